@@ -1,0 +1,3 @@
+namespace Config2{using System;
+using System.Collections;using SQLiteWrapper;using System.Collections.Generic;public class JiuxingbamenBaseConfig: IConfigObj{int _id;string _name;public JiuxingbamenBaseConfig(){}public void Read(SQliteDataReader row){row.ReadRow(OnReadField);}public int id{get{return _id;}}public string name{get{return _name;}}public void OnReadField(string name, object val, SQLiteBase.SQLiteDataTypes type){switch(name){case "id": _id = SqlUtil.SafeGetInt(val, type); break;case "name": _name = SqlUtil.SafeGetStr(val, type); break;}}public JiuxingbamenBaseConfig Clone(){return new JiuxingbamenBaseConfig(){_id = _id,_name = _name,};}static Dictionary<string, int> ordMap = new Dictionary<string, int>();}
+}

@@ -1,0 +1,3 @@
+namespace Config2{using System;
+using System.Collections;using SQLiteWrapper;using System.Collections.Generic;public class KingdomBattleBasic: IConfigObj{string _id;string _val;public KingdomBattleBasic(){}public void Read(SQliteDataReader row){row.ReadRow(OnReadField);}public string id{get{return _id;}}public string val{get{return _val;}}public void OnReadField(string name, object val, SQLiteBase.SQLiteDataTypes type){switch(name){case "id": _id = SqlUtil.SafeGetStr(val, type); break;case "val": _val = SqlUtil.SafeGetStr(val, type); break;}}public KingdomBattleBasic Clone(){return new KingdomBattleBasic(){_id = _id,_val = _val,};}static Dictionary<string, int> ordMap = new Dictionary<string, int>();}
+}

@@ -1,0 +1,3 @@
+namespace Config2{using System;
+using System.Collections;using SQLiteWrapper;using System.Collections.Generic;public class KingdomDupScore: IConfigObj{int _id;int _score;public KingdomDupScore(){}public void Read(SQliteDataReader row){row.ReadRow(OnReadField);}public int id{get{return _id;}}public int score{get{return _score;}}public void OnReadField(string name, object val, SQLiteBase.SQLiteDataTypes type){switch(name){case "id": _id = SqlUtil.SafeGetInt(val, type); break;case "score": _score = SqlUtil.SafeGetInt(val, type); break;}}public KingdomDupScore Clone(){return new KingdomDupScore(){_score = _score,_id = _id,};}static Dictionary<string, int> ordMap = new Dictionary<string, int>();}
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+using Config2;
+
+namespace Config2.configutil
+{
+	public static class CornucopiaBasicUtil
+	{
+		/// <summary>
+		/// Returns the val text for this key, or an empty string when no row matches.
+		/// </summary>
+		public static string getFuncDesc(string key)
+		{
+			CornucopiaBasicConfig tmpCfg = ConfigAsset2.Instance.GetById<CornucopiaBasicConfig>(key);
+			return tmpCfg == null ? string.Empty : tmpCfg.val;
+		}
+	}
+}

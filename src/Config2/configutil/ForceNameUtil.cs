@@ -1,0 +1,18 @@
+using UnityEngine;
+using Config2;
+
+namespace Config2.configutil
+{
+	public static class ForceNameUtil
+	{
+		
+		/// <summary>
+		/// Returns the val text for this key, or an empty string when no row matches.
+		/// </summary>
+		public static string getFuncDesc(string key)
+		{
+			ForceNameConfig tmpCfg = ConfigAsset2.Instance.GetById<ForceNameConfig>(key);
+			return tmpCfg == null ? string.Empty : tmpCfg.val;
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+using Config2;
+
+namespace Config2.configutil
+{
+	public static class LXDTBasicUtil
+	{
+		public static string getFuncDesc(string key)
+		{
+			// Returns the val text for this key, or an empty string when no row matches.
+			LXDTBasicConfig tmpCfg = ConfigAsset2.Instance.GetById<LXDTBasicConfig>(key);
+			return tmpCfg == null ? string.Empty : tmpCfg.val;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using UnityEngine;
+using Config2;
+
+namespace Config2.configutil
+{
+	public static class LianfuBasicUtil
+	{
+		
+		public static string getFuncDesc(string key)
+		{
+			// Returns the val text for this key, or empty when no row matches.
+			LianfuBasic tmpCfg = ConfigAsset2.Instance.GetById<LianfuBasic>(key);
+			return tmpCfg == null ? string.Empty : tmpCfg.val;
+		}
+	}
+}

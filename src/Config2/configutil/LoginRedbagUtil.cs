@@ -1,0 +1,16 @@
+using UnityEngine;
+using Config2;
+
+namespace Config2.configutil
+{
+	public static class LoginRedbagUtil
+	{
+		
+		public static string getFuncDesc(string key)
+		{
+			// Returns the val text for this key, or an empty string when no row matches.
+			LoginInRedbag tmpCfg = ConfigAsset2.Instance.GetById<LoginInRedbag>(key);
+			return tmpCfg == null ? string.Empty : tmpCfg.val;
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+using Config2;
+
+namespace Config2.configutil
+{
+	public static class PVPFamilyBasicUtil
+	{
+		public static string getFuncDesc(string key)
+		{
+			// Returns the val text for this key, or an empty string when no row matches.
+			PVPFamilyBasic tmpCfg = ConfigAsset2.Instance.GetById<PVPFamilyBasic>(key);
+			return tmpCfg == null ? string.Empty : tmpCfg.val;
+		}
+	}
+}

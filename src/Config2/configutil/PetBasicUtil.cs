@@ -1,0 +1,15 @@
+using UnityEngine;
+using Config2;
+
+namespace Config2.configutil
+{
+	public static class PetBasicUtil
+	{
+		public static string getFuncDesc(string key)
+		{
+			// Returns the val text for this key, or empty when no row matches.
+			PetBasicConfig tmpCfg = ConfigAsset2.Instance.GetById<PetBasicConfig>(key);
+			return tmpCfg == null ? string.Empty : tmpCfg.val;
+		}
+	}
+}

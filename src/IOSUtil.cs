@@ -1,0 +1,11 @@
+using UnityEngine;
+using Tools;
+
+
+/// <summary>
+/// Declares no members and holds no state.
+/// </summary>
+public class IOSUtil {
+
+
+}

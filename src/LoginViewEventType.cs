@@ -1,0 +1,8 @@
+using sw.model;
+using sw.config;
+using mitevex.util;
+
+public class LoginViewEventType
+{
+    public const string SET_SERVER_LIST = "set_server_list";
+}

@@ -1,0 +1,98 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace ProtoCmd
+{
+  /// <summary>
+  /// Header only. With byCmd 106, byParam 88 and a zero timestamp, every field equals its default,
+  /// so the message encodes to zero bytes and decodes back through the initializers.
+  /// </summary>
+  [Serializable, ProtoContract(Name = "c_OnePieceEquipLibTidy")]
+  public class c_OnePieceEquipLibTidy : IExtensible, BaseCmd
+  {
+    public const byte TYPE = 106;
+
+      public const byte SUBTYPE = 88;
+      private uint _byCmd = 106u;
+
+      private uint _byParam = 88u;
+
+      private uint _dwTimestamp;
+
+      private IExtension extensionObject;
+
+      [DefaultValue(106u), ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public uint byCmd
+      {
+        get
+        {
+          return this._byCmd;
+        }
+        set
+        {
+          this._byCmd = value;
+        }
+      }
+
+      [DefaultValue(88u), ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public uint byParam
+      {
+        get
+        {
+          return this._byParam;
+        }
+        set
+        {
+          this._byParam = value;
+        }
+      }
+
+      /// <summary>
+      /// By default a non-zero timestamp is the only field this message writes. It takes 2 bytes
+      /// with its tag for values below 128, and 6 bytes for the largest uint.
+      /// </summary>
+      [DefaultValue(0u), ProtoMember(3, IsRequired = false, Name = "dwTimestamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public uint dwTimestamp
+      {
+        get
+        {
+          return this._dwTimestamp;
+        }
+        set
+        {
+          this._dwTimestamp = value;
+        }
+      }
+
+      /// <summary>
+      /// Holds fields with tags this class does not know, so they survive a decode and re-encode.
+      /// </summary>
+      IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      {
+        return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+      }
+
+       public uint cmdVal
+       {
+           get { return _byCmd; }
+
+           set { _byCmd = value; }
+       }
+
+       public uint paramVal
+       {
+           get { return _byParam; }
+
+           set { _byParam = value; }
+       }
+
+       public uint timestampVal
+       {
+           get { return _dwTimestamp; }
+
+           set { _dwTimestamp = value; }
+       }
+    }
+
+}

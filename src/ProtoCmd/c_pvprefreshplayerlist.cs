@@ -1,0 +1,71 @@
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace ProtoCmd
+{
+    /// <summary>
+    /// Client request to refresh the opponent list (54/13); it carries only the shared header.
+    /// </summary>
+    [ProtoContract(Name = @"c_PVPRefreshPlayerList")]
+    [System.Serializable]
+    public class c_PVPRefreshPlayerList : IExtensible , BaseCmd
+    {
+          /// <summary>
+          /// Keep in step with _byCmd/_byParam and the DefaultValue attributes.
+          /// </summary>
+          public const byte TYPE = 54;public const byte SUBTYPE = 13;
+      
+        private uint _dwTimestamp = default(uint);
+
+        /// <summary>
+        /// Preset so a new request is ready to send; equal to DefaultValue, so omitted on the wire.
+        /// </summary>
+        private uint _byCmd = (uint)54;
+        private uint _byParam = (uint)13;
+        public c_PVPRefreshPlayerList() {}
+        
+       public uint cmdVal
+        {
+            set { _byCmd = value; }
+            get { return _byCmd; }
+        }
+
+        public uint paramVal
+        {
+            set { _byParam = value; }
+            get { return _byParam; }
+        }
+        
+        public uint timestampVal
+        {
+            set { _dwTimestamp = value; }
+            get { return _dwTimestamp; }
+        }
+
+        [ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue((uint)54)]
+        public uint byCmd
+        {
+            get { return _byCmd; }
+            set { _byCmd = value; }
+        }
+        [ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue((uint)13)]
+        public uint byParam
+        {
+            get { return _byParam; }
+            set { _byParam = value; }
+        }
+        [ProtoMember(3, IsRequired = false, Name = @"dwTimestamp", DataFormat = DataFormat.TwosComplement)]
+        [DefaultValue((uint)0)]
+        public uint dwTimestamp
+        {
+            get { return _dwTimestamp; }
+            set { _dwTimestamp = value; }
+        }
+
+    private ProtoBuf.IExtension extensionObject;
+    IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        }
+}

@@ -1,0 +1,66 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+namespace ProtoCmd
+{
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"c_rqBossSuitUpgrade")]
+    public partial class c_rqBossSuitUpgrade : global::ProtoBuf.IExtensible,BaseCmd
+    {
+        /// <summary>
+        /// Request to upgrade boss equipment, subcode 144; field layout matches the breakdown
+        /// request at 145.
+        /// </summary>
+        public const byte TYPE = 106;
+        public const byte SUBTYPE = 144;
+        public c_rqBossSuitUpgrade() {}
+        public uint cmdVal { get { return this._byCmd; } set { this._byCmd = value;}}
+        public uint paramVal { get { return this._byParam; } set { this._byParam = value;}}
+        public uint timestampVal { get { return this._dwTimestamp; } set { this._dwTimestamp = value;}}
+        private uint _byCmd = (uint)106;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue((uint)106)]
+        public uint byCmd
+        {
+            get { return _byCmd; }
+            set { _byCmd = value; }
+        }
+
+        /// <summary>
+        /// Only this subcode separates upgrade from breakdown, so it must not collide with 145.
+        /// </summary>
+        private uint _byParam = (uint)144;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue((uint)144)]
+        public uint byParam
+        {
+            get { return _byParam; }
+            set { _byParam = value; }
+        }
+
+        private uint _dwTimestamp = default(uint);
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"dwTimestamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint dwTimestamp
+        {
+            get { return _dwTimestamp; }
+            set { _dwTimestamp = value; }
+        }
+
+        /// <summary>
+        /// Slot position; zero is omitted on the wire and reads back as zero.
+        /// </summary>
+        private uint _pos = default(uint);
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"pos", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint pos
+        {
+            get { return _pos; }
+            set { _pos = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
+
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006

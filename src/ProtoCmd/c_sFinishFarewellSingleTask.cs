@@ -1,0 +1,98 @@
+using System;
+using ProtoBuf;
+
+namespace ProtoCmd {
+	[Serializable, ProtoContract(Name = @"c_sFinishFarewellSingleTask")]
+	public class c_sFinishFarewellSingleTask : IExtensible ,BaseCmd {
+	
+		/// <summary>
+		/// Command code 61 with sub-code 73; no payload beyond the header fields.
+		/// </summary>
+		public const byte TYPE = 61;
+		public const byte SUBTYPE = 73;
+	
+		private uint _dwTimestamp;
+		/// <summary>
+		/// Seeded from the constants so the request is addressed without extra setup.
+		/// </summary>
+		private uint _byCmd = TYPE;
+		private uint _byParam = SUBTYPE;
+		public c_sFinishFarewellSingleTask() {
+		}
+
+		/// <summary>
+		/// Same storage as byCmd; a change through either is what gets serialized.
+		/// </summary>
+		public uint cmdVal {
+			get {
+				return _byCmd;
+			}
+			set {
+				_byCmd = value;
+			}
+		}
+
+		public uint paramVal {
+			get {
+				return _byParam;
+			}
+			set {
+				_byParam = value;
+			}
+		}
+
+        public uint timestampVal
+        {
+			get {
+				return _dwTimestamp;
+			}
+			set {
+				_dwTimestamp = value;
+			}
+		}
+
+		/// <summary>
+		/// Equal to its DefaultValue, so protobuf-net normally does not write it.
+		/// </summary>
+		[ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValueAttribute((long)TYPE)]
+		public uint byCmd {
+			get {
+				return _byCmd;
+			}
+			set {
+				_byCmd = value;
+			}
+		}
+
+		[ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValueAttribute((long)SUBTYPE)]
+		public uint byParam {
+			get {
+				return _byParam;
+			}
+			set {
+				_byParam = value;
+			}
+		}
+
+		/// <summary>
+		/// Zero is the default and is not sent.
+		/// </summary>
+		[ProtoMember(3, IsRequired = false, Name = @"dwTimestamp", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValueAttribute(default(uint))]
+		public uint dwTimestamp {
+			get {
+				return _dwTimestamp;
+			}
+			set {
+				_dwTimestamp = value;
+			}
+		}
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing) {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+	}
+}

@@ -1,0 +1,73 @@
+using System;
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace ProtoCmd
+{
+    /// <summary>
+    /// Client request with command 77, sub-command 14, naming one site by its id.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = "c_stReqFairChildUnlockSite")]
+    public class c_stReqFairChildUnlockSite : global::ProtoBuf.IExtensible, BaseCmd
+    {
+        public const byte TYPE = 77;
+        public const byte SUBTYPE = 14;
+        /// <summary>
+        /// TYPE and SUBTYPE must match the initialisers and DefaultValue of _byCmd and _byParam.
+        /// </summary>
+        private uint _byCmd = 77u;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = "byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(77u)]
+        public uint byCmd
+        {
+            get { return this._byCmd; }
+            set { this._byCmd = value; }
+        }
+        private uint _byParam = 14u;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = "byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(14u)]
+        public uint byParam
+        {
+            get { return this._byParam; }
+            set { this._byParam = value; }
+        }
+        private uint _dwTimestamp;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = "dwTimestamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint dwTimestamp
+        {
+            get { return this._dwTimestamp; }
+            set { this._dwTimestamp = value; }
+        }
+        public uint cmdVal
+        {
+            get { return this._byCmd; }
+            set { this._byCmd = value; }
+        }
+        public uint paramVal
+        {
+            get { return this._byParam; }
+            set { this._byParam = value; }
+        }
+        public uint timestampVal
+        {
+            get { return this._dwTimestamp; }
+            set { this._dwTimestamp = value; }
+        }
+        private uint _siteId;
+        /// <summary>
+        /// siteId is tag 4 here but tag 5 in c_stReqFairChildPlay, where childId takes tag 4. A
+        /// siteId of 0 is not sent.
+        /// </summary>
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name = "siteId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint siteId
+        {
+            get { return this._siteId; }
+            set { this._siteId = value; }
+        }
+        /// <summary>
+        /// Storage for unrecognised fields.
+        /// </summary>
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+}

@@ -1,0 +1,77 @@
+using System;
+using ProtoBuf;
+using System.ComponentModel;
+namespace ProtoCmd {
+  /// <summary>
+  /// Request for kill records, subcommand 33, keyed by a single npcid.
+  /// </summary>
+  [global::System.Serializable, ProtoContract(Name=@"rqBossTWKillRec")]
+  public class rqBossTWKillRec : global::ProtoBuf.IExtensible, BaseCmd
+  {
+    public const byte TYPE = (byte)101;
+	  public const byte SUBTYPE = (byte)33;
+
+	  private uint _byCmd = (uint)101;
+    private uint _byParam = (uint)33;
+    private uint _dwTimestamp = (uint)0;
+    private uint _npcid = (uint)0;
+    
+    public rqBossTWKillRec(){
+    }
+
+    #region 公有方法
+
+    public uint cmdVal{
+      get { return _byCmd; }
+      set{ _byCmd = value; }
+    }
+
+    public uint paramVal{
+      get { return _byParam; }
+      set{ _byParam = value; }
+    }
+
+    public uint timestampVal{
+      get { return _dwTimestamp; }
+      set{ _dwTimestamp = value; }
+    }
+
+    #endregion
+
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue((uint)101)]
+    public uint byCmd{
+      get { return _byCmd; }
+      set { _byCmd = value; }
+    }
+  
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue((uint)33)]
+    public uint byParam{
+      get { return _byParam; }
+      set { _byParam = value; }
+    }
+  
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"dwTimestamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue((uint)0)]
+    public uint dwTimestamp{
+      get { return _dwTimestamp; }
+      set { _dwTimestamp = value; }
+    }
+  
+    /// <summary>
+    /// The field is named "npcid" here but "npcId" in the other messages. The Name value is part of
+    /// the contract and is kept as it stands.
+    /// </summary>
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"npcid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::System.ComponentModel.DefaultValue((uint)0)]
+    public uint npcid{
+      get { return _npcid; }
+      set { _npcid = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+  }
+  
+}

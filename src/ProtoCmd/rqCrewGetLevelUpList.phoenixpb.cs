@@ -1,0 +1,75 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+namespace ProtoCmd
+{
+
+    /// <summary>
+    /// Request message with command 72, sub-command 18, asking for the level-up reward records.
+    /// Only header fields are sent.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"rqCrewGetLevelUpList")]
+    public class rqCrewGetLevelUpList : global::ProtoBuf.IExtensible , BaseCmd
+    {
+        /// <summary>
+        /// These must match the _byCmd and _byParam initialisers and the DefaultValue attributes.
+        /// </summary>
+        public const byte TYPE = 72;
+        public const byte SUBTYPE = 18;
+        public rqCrewGetLevelUpList() {}
+
+        private uint _dwTimestamp;
+        private uint _byCmd = 72;
+        /// <summary>
+        /// Equal to DefaultValue(18), so it is omitted on the wire until changed.
+        /// </summary>
+        private uint _byParam = 18;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue((uint)72)]
+        public uint byCmd
+        {
+            get { return _byCmd; }
+            set { _byCmd = value; }
+        }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue((uint)18)]
+        public uint byParam
+        {
+            get { return _byParam; }
+            set { _byParam = value; }
+        }
+        
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"dwTimestamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(uint))]
+        public uint dwTimestamp
+        {
+            get { return _dwTimestamp; }
+            set { _dwTimestamp = value; }
+        }
+
+        /// <summary>
+        /// This reads and writes the same field as byCmd.
+        /// </summary>
+        public uint cmdVal
+        {
+            get { return _byCmd; }
+            set { _byCmd = value; }
+        }
+
+        public uint paramVal
+        {
+            get { return _byParam; }
+            set { _byParam = value; }
+        }
+
+        public uint timestampVal
+        {
+            get { return _dwTimestamp; }
+            set { _dwTimestamp = value; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
+}
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,0 +1,105 @@
+namespace ProtoCmd
+{
+	using Proto;
+	using ProtoBuf;
+	using System;
+	using System.Collections.Generic;
+	using System.ComponentModel;
+	/// <summary>
+	/// Login-reward settings, identified by command 76 and param 77. Note that the list holds
+	/// bizLoginRewardData, not the BizLoginRewardItem used by the info message.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"s_cBizLoginRewardConfig")]
+	public class s_cBizLoginRewardConfig : global::ProtoBuf.IExtensible, BaseCmd
+	{
+		public const byte TYPE = 76;
+		public const byte SUBTYPE = 77;
+		private uint _dwTimestamp;
+		private bizActivityCommon _bizCommon;
+		private uint _size;
+
+		private uint _byCmd = TYPE;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(TYPE)]
+		public uint byCmd
+		{
+			get { return _byCmd; }
+			set { _byCmd = value; }
+		}
+
+		private uint _byParam = SUBTYPE;
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(SUBTYPE)]
+		public uint byParam
+		{
+			get { return _byParam; }
+			set { _byParam = value; }
+		}
+
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"dwTimestamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(uint))]
+		public uint dwTimestamp
+		{
+			get { return _dwTimestamp; }
+			set { _dwTimestamp = value; }
+		}
+		/// <summary>
+		/// Null when the common activity block is not sent.
+		/// </summary>
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"bizCommon", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public bizActivityCommon bizCommon
+		{
+			get { return _bizCommon; }
+			set { _bizCommon = value; }
+		}
+
+		/// <summary>
+		/// Server-supplied count. It is independent of the length of the data list.
+		/// </summary>
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"size", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(uint))]
+		public uint size
+		{
+			get { return _size; }
+			set { _size = value; }
+		}
+		/// <summary>
+		/// Pre-created readonly list, so deserialisation fills it in place. An absent field leaves
+		/// it empty, never null.
+		/// </summary>
+		private readonly global::System.Collections.Generic.List<bizLoginRewardData> _data = new global::System.Collections.Generic.List<bizLoginRewardData>();
+		/// <summary>
+		/// Field number 6, one higher than in the info message, because bizCommon takes number 4
+		/// here.
+		/// </summary>
+		[ProtoBuf.ProtoMember(6, Name=@"data", DataFormat = DataFormat.Default)]
+		public global::System.Collections.Generic.List<bizLoginRewardData> data
+		{
+			get { return _data; }
+		}
+        /// <summary>
+        /// Mirrors byCmd for the BaseCmd interface.
+        /// </summary>
+        public uint cmdVal
+        {
+            get { return _byCmd; }
+            set { _byCmd = value; }
+        }
+
+        public uint paramVal
+        {
+            get { return _byParam; }
+            set { _byParam = value; }
+        }
+
+        private IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    public uint timestampVal
+        {
+            get { return _dwTimestamp; }
+            set { _dwTimestamp = value; }
+        }
+    }
+}

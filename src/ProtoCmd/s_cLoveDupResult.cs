@@ -1,0 +1,128 @@
+using System;
+using ProtoBuf;
+using System.ComponentModel;
+namespace ProtoCmd
+{
+    /// <summary>
+    /// Message with TYPE 61, SUBTYPE 58; constants and field initializers must agree.
+    /// </summary>
+    [Serializable, ProtoContract(Name = @"s_cLoveDupResult")]
+    public class s_cLoveDupResult : IExtensible, BaseCmd
+    {
+        public const byte TYPE = 61;
+        public const byte SUBTYPE = 58;
+        /// <summary>
+        /// Initial values equal the DefaultValue attributes, so omitted header fields decode to 61
+        /// and 58.
+        /// </summary>
+        private uint _byCmd = (uint)61;
+        private uint _byParam = (uint)58;
+        private uint _dwTimestamp;
+        private uint _result;
+        private IExtension extensionObject;
+
+        public uint cmdVal
+        {
+            get
+            {
+                return _byCmd;
+            }
+            set
+            {
+                _byCmd = value;
+            }
+        }
+
+        public uint paramVal
+        {
+            get
+            {
+                return _byParam;
+            }
+            set
+            {
+                _byParam = value;
+            }
+        }
+
+        public uint timestampVal
+        {
+            get
+            {
+                return _dwTimestamp;
+            }
+            set
+            {
+                _dwTimestamp = value;
+            }
+        }
+
+        [ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)61)]
+
+        public uint byCmd
+        {
+            get
+            {
+                return _byCmd;
+            }
+            set
+            {
+                _byCmd = value;
+            }
+        }
+
+        [ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)58)]
+
+        public uint byParam
+        {
+            get
+            {
+                return _byParam;
+            }
+            set
+            {
+                _byParam = value;
+            }
+        }
+
+        [ProtoMember(3, IsRequired = false, Name = @"dwTimestamp", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)0)]
+
+        public uint dwTimestamp
+        {
+            get
+            {
+                return _dwTimestamp;
+            }
+            set
+            {
+                _dwTimestamp = value;
+            }
+        }
+
+        /// <summary>
+        /// Tag 4; a result of 0 is the default and is never written, so a receiver reads 0 whether
+        /// it was sent or not.
+        /// </summary>
+        [ProtoMember(4, IsRequired = false, Name = @"result", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)0)]
+
+        public uint result
+        {
+            get
+            {
+                return _result;
+            }
+            set
+            {
+                _result = value;
+            }
+        }
+
+        /// <summary>
+        /// Stores unknown tags so they survive a decode and re-encode.
+        /// </summary>
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+}

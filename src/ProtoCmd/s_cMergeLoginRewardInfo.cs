@@ -1,0 +1,79 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using ProtoBuf;
+namespace ProtoCmd
+{
+	/// <summary>
+	/// Login reward state after a server merge, TYPE 76 and SUBTYPE 128.
+	/// </summary>
+	[Serializable, ProtoContract(Name = @"s_cMergeLoginRewardInfo")]
+	public class s_cMergeLoginRewardInfo : IExtensible, BaseCmd
+	{
+		public const byte TYPE = 76;
+		public const byte SUBTYPE = 128;
+		private uint _byCmd = (uint)76;
+		[ProtoMember(1, IsRequired = false, Name = @"byCmd", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)76)]
+		public uint byCmd
+		{
+			get { return this._byCmd; }
+			set { this._byCmd = value; }
+		}
+		private uint _byParam = (uint)128;
+		[ProtoMember(2, IsRequired = false, Name = @"byParam", DataFormat = DataFormat.TwosComplement), DefaultValue((uint)128)]
+		public uint byParam
+		{
+			get { return this._byParam; }
+			set { this._byParam = value; }
+		}
+		private uint _dwTimestamp = default(uint);
+		[ProtoMember(3, IsRequired = false, Name = @"dwTimestamp", DataFormat = DataFormat.TwosComplement), DefaultValue(default(uint))]
+		public uint dwTimestamp
+		{
+			get { return this._dwTimestamp; }
+			set { this._dwTimestamp = value; }
+		}
+
+		/// <summary>
+		/// size is a separate field and nothing in this class ties it to data.Count.
+		/// </summary>
+		private uint _size = default(uint);
+		[ProtoMember(4, IsRequired = false, Name = @"size", DataFormat = DataFormat.TwosComplement), DefaultValue(default(uint))]
+		public uint size
+		{
+			get { return this._size; }
+			set { this._size = value; }
+		}
+		/// <summary>
+		/// Never null; deserialization adds items to this list, so reusing an instance for another
+		/// message will accumulate entries from both.
+		/// </summary>
+		private readonly List<MergeLoginRewardItem> _data = new List<MergeLoginRewardItem>();
+		[ProtoMember(5, Name = @"data", DataFormat = DataFormat.Default)]
+		public List<MergeLoginRewardItem> data
+		{
+			get { return this._data; }
+		}
+		/// <summary>
+		/// These are aliases of byCmd, byParam and dwTimestamp and point at the same storage.
+		/// </summary>
+		public uint cmdVal
+		{
+			get { return this._byCmd; }
+			set { this._byCmd = value; }
+		}
+		public uint paramVal
+		{
+			get { return this._byParam; }
+			set { this._byParam = value; }
+		}
+		public uint timestampVal
+		{
+			get { return this._dwTimestamp; }
+			set { this._dwTimestamp = value; }
+		}
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+}

@@ -1,0 +1,96 @@
+using System;
+
+namespace ProtoCmd
+{
+	// Send from client [client-到-server]
+	[System.Serializable]
+	[global::ProtoBuf.ProtoContract(Name = @"stDragonChangeNoticeUserCmd")]
+	public class stDragonChangeNoticeUserCmd : global::ProtoBuf.IExtensible, BaseCmd
+	{
+		/// <summary>
+		/// Command 68, subtype 12; these must stay equal to the initial values of _byCmd and
+		/// _byParam.
+		/// </summary>
+		public const byte TYPE = 68;
+		public const byte SUBTYPE = 12;
+		public stDragonChangeNoticeUserCmd() { }
+
+
+		//消息类型
+		private uint _byCmd = (uint)68;
+
+        //数据类型
+		private uint _byParam = (uint)12;
+
+		//时间戳
+		private uint _dwTimestamp;
+		public uint cmdVal {
+		get {
+			return _byCmd;
+		}
+		set {
+			_byCmd = value;
+			}
+		}
+		
+		public uint paramVal {
+		get {
+			return _byParam;
+		}
+		set {
+			_byParam = value;
+			}
+		}
+		
+		public uint timestampVal {
+		get {
+			return _dwTimestamp;
+		}
+		set {
+			_dwTimestamp = value;
+			}
+		}
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"byCmd", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue((uint) 68)]
+		public uint byCmd
+		{
+			get { return _byCmd; }
+			set { _byCmd = value; }
+		}
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"byParam", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue((uint) 12)]
+		public uint byParam
+		{
+			get { return _byParam; }
+			set { _byParam = value; }
+		}
+		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"dwTimestamp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue(default(uint))]
+		public uint dwTimestamp
+		{
+			get { return _dwTimestamp; }
+			set { _dwTimestamp = value; }
+		}
+		
+		/// <summary>
+		/// The notice is initialized to "" to match DefaultValue(""); an empty notice may be left
+		/// off the wire and read back as "".
+		/// </summary>
+		private string _notice = "";
+		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"notice", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue("")]
+		public string notice
+		{
+			get { return _notice; }
+			set { _notice = value; }
+		}
+		
+		/// <summary>
+		/// This keeps unknown fields through a decode and a re-encode.
+		/// </summary>
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
+	
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class RootTips : MonoBehaviour {
+    public UICamera camera;
+    public Transform tipsPos;
+}

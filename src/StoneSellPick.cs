@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class StoneSellPick : MonoBehaviour {
+    public UIButton btnClose;
+    public UIButton pick;
+    public UIButton sell;
+    public UILabel actionName;
+
+}

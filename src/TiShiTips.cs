@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class TiShiTips : MonoBehaviour {
+    public UIButton mCloseBtn;
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+using ProtoCmd;
+namespace mitevex.game
+{
+	/// <summary>
+	/// Registers no commands, so no server message is routed through this processor.
+	/// </summary>
+	public class HunYuUserCmdProcessor : BaseCmdProcessor {
+		public HunYuUserCmdProcessor()
+		{
+		}
+		
+	}
+}

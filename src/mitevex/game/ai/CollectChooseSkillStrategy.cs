@@ -1,0 +1,42 @@
+using pet.component;
+using pet.subsys;
+using ProtoCmd;
+using mitevex.game;
+using mitevex.game.model;
+using UnityEngine;
+
+namespace mitevex.game.ai
+{
+    public class CollectChooseSkillStrategy : IChooseSkillStrategy
+    {
+        int curSkill = -1;
+        public CollectChooseSkillStrategy()
+        {
+        }
+
+        /// <summary>
+        /// Returns the collect skill only when its cooldown is ready and no collect action is under
+        /// way (lastCollectId 0).
+        /// </summary>
+        public MainPlayerSkill getNextSkill(int tm)
+        {
+            MainPlayerSkill skill = DataRepository.Instance.collectSkill;
+            if (skill != null)
+            {
+                if (CDManager.Instance.checkSkillCD(skill.cfg.skillid) && DataRepository.Instance.lastCollectId == 0)
+                {
+                    return skill;
+                }
+                else
+                {
+                    return null;
+                }
+            }
+            return null;
+        }
+
+        public void Dispose()
+        {
+        }
+    }
+}

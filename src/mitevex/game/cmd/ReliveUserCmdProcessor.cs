@@ -1,0 +1,23 @@
+using ProtoCmd;
+using mitevex.game.dup;
+using mitevex.game.ai;
+
+namespace mitevex.game.cmd
+{
+    public class ReliveUserCmdProcessor : BaseCmdProcessor
+    {
+        public ReliveUserCmdProcessor()
+        {
+        }
+
+        /// <summary>
+        /// Switches the player AI to tp 5 through "player.change.ai".
+        /// </summary>
+        private void reliveAndAutofight()
+        {
+            PlayerAIData data = new PlayerAIData();
+            data.tp = 5;
+            EventDispatcher.DispatchEvent("player.change.ai", new object[] { data });
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+namespace mitevex.game.model
+{
+	/// <summary>
+	/// Lazy singleton mapping a key to a zone name, filled by readData.
+	/// </summary>
+	public class ZoneConfigAsset
+	{
+		public Dictionary<string, string> zoneConfigDict;
+		private static ZoneConfigAsset _instance;
+		public static ZoneConfigAsset instance {
+			get {
+				if (_instance == null) {
+					_instance = new ZoneConfigAsset ();
+				}
+				return _instance;
+			}
+			set {
+				_instance = value;
+			}
+		}
+		/// <summary>
+		/// Entries are separated by ';' and fields by ':'. Field 3 lists values and field 4 lists
+		/// keys, matched by position; later duplicate keys overwrite earlier ones. Entries with
+		/// fewer than four fields are skipped.
+		/// </summary>
+		public void readData (string data)
+		{
+			this.zoneConfigDict = new Dictionary<string, string> ();
+			string[] array = data.Split (new char[]{ ';' });
+			string[] array2 = array;
+			for (int i = 0; i < array2.Length; i++) {
+				string text = array2 [i];
+				string[] array3 = text.Split (new char[]{ ':' });
+				if (array3.Length < 4) {
+					continue;
+				}
+				string[] array4 = array3 [2].Split (new char[]{ ',' });
+				string[] array5 = array3 [3].Split (new char[]{ ',' });
+				for (int j = 0; j < array5.Length; j++) {
+					string key = array5 [j];
+					// If there are more keys than values this throws IndexOutOfRange.
+					this.zoneConfigDict [key] = array4 [j];
+				}
+			}
+		}
+	}
+}

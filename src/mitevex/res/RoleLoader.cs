@@ -1,0 +1,15 @@
+using UnityEngine;
+using config;
+
+namespace mitevex.res
+{
+	/// <summary>
+	/// Holds no state and has no members beyond the constructor.
+	/// </summary>
+	public class RoleLoader
+	{
+		public RoleLoader()
+		{
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+using mitevex.game.user;
+
+namespace mitevex.util
+{
+    /// <summary>
+    /// Plain data holder with public mutable fields; t defaults to 1.
+    /// </summary>
+    public class TimeCtrlData
+    {
+        public int type;
+        public double deadLine;
+        public double t = 1;
+        public TimeCtrl.CompleteHandler completeHandle;
+        public TimeCtrl.EveryHandle everyHandle;
+        public double id;
+    }
+}
