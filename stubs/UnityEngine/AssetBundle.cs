@@ -1,0 +1,262 @@
+// Stands in for UnityEngine.AssetBundle: a bundle file read as a zip of assets (or one asset, the whole file), handing out text assets.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+
+namespace UnityEngine
+{
+    public class AssetBundle : Object
+    {
+        static readonly List<AssetBundle> s_Loaded = new List<AssetBundle>();
+        readonly Dictionary<string, byte[]> m_Entries = new Dictionary<string, byte[]>(StringComparer.OrdinalIgnoreCase);
+        readonly Dictionary<string, Object> m_Assets = new Dictionary<string, Object>(StringComparer.OrdinalIgnoreCase);
+
+        AssetBundle(string name, byte[] bytes)
+        {
+            this.name = name;
+            if (bytes.Length >= 4 && bytes[0] == 'P' && bytes[1] == 'K' && bytes[2] == 3 && bytes[3] == 4)
+            {
+                using (ZipArchive zip = new ZipArchive(new MemoryStream(bytes), ZipArchiveMode.Read))
+                {
+                    foreach (ZipArchiveEntry e in zip.Entries)
+                    {
+                        if (e.FullName.EndsWith("/", StringComparison.Ordinal))
+                            continue;
+                        using (Stream s = e.Open())
+                        {
+                            MemoryStream ms = new MemoryStream();
+                            s.CopyTo(ms);
+                            m_Entries[e.FullName] = ms.ToArray();
+                        }
+                    }
+                }
+            }
+            else
+                m_Entries[name] = bytes;
+            s_Loaded.Add(this);
+        }
+
+        public Object mainAsset
+        {
+            get
+            {
+                foreach (string n in m_Entries.Keys)
+                    return LoadAsset(n);
+                return null;
+            }
+        }
+
+        public bool isStreamedSceneAssetBundle
+        {
+            get { return false; }
+        }
+
+        public static AssetBundle LoadFromFile(string path)
+        {
+            return LoadFromFile(path, 0, 0);
+        }
+
+        public static AssetBundle LoadFromFile(string path, uint crc)
+        {
+            return LoadFromFile(path, crc, 0);
+        }
+
+        public static AssetBundle LoadFromFile(string path, uint crc, ulong offset)
+        {
+            if (!File.Exists(path))
+            {
+                Debug.LogError("Unable to open archive file: " + path);
+                return null;
+            }
+            byte[] all = File.ReadAllBytes(path);
+            if (offset > 0)
+            {
+                byte[] rest = new byte[all.Length - (int)offset];
+                Array.Copy(all, (int)offset, rest, 0, rest.Length);
+                all = rest;
+            }
+            return new AssetBundle(Path.GetFileName(path), all);
+        }
+
+        public static AssetBundle LoadFromMemory(byte[] binary)
+        {
+            return LoadFromMemory(binary, 0);
+        }
+
+        public static AssetBundle LoadFromMemory(byte[] binary, uint crc)
+        {
+            if (binary == null || binary.Length == 0)
+                return null;
+            return new AssetBundle("memory", binary);
+        }
+
+        public static AssetBundle CreateFromMemoryImmediate(byte[] binary)
+        {
+            return LoadFromMemory(binary);
+        }
+
+        public static AssetBundle CreateFromFile(string path)
+        {
+            return LoadFromFile(path);
+        }
+
+        public static AssetBundleCreateRequest LoadFromFileAsync(string path)
+        {
+            return new AssetBundleCreateRequest(LoadFromFile(path));
+        }
+
+        public static AssetBundleCreateRequest LoadFromFileAsync(string path, uint crc)
+        {
+            return new AssetBundleCreateRequest(LoadFromFile(path));
+        }
+
+        public static AssetBundleCreateRequest LoadFromFileAsync(string path, uint crc, ulong offset)
+        {
+            return new AssetBundleCreateRequest(LoadFromFile(path, crc, offset));
+        }
+
+        public static AssetBundleCreateRequest LoadFromMemoryAsync(byte[] binary)
+        {
+            return new AssetBundleCreateRequest(LoadFromMemory(binary));
+        }
+
+        public static AssetBundleCreateRequest CreateFromMemory(byte[] binary)
+        {
+            return LoadFromMemoryAsync(binary);
+        }
+
+        public static AssetBundle[] GetAllLoadedAssetBundles()
+        {
+            return s_Loaded.ToArray();
+        }
+
+        public static void UnloadAllAssetBundles(bool unloadAllObjects)
+        {
+            foreach (AssetBundle b in s_Loaded.ToArray())
+                b.Unload(unloadAllObjects);
+        }
+
+        string Find(string name)
+        {
+            if (m_Entries.ContainsKey(name))
+                return name;
+            foreach (string key in m_Entries.Keys)
+            {
+                string file = Path.GetFileName(key);
+                if (string.Equals(file, name, StringComparison.OrdinalIgnoreCase) || string.Equals(Path.GetFileNameWithoutExtension(file), name, StringComparison.OrdinalIgnoreCase))
+                    return key;
+            }
+            return null;
+        }
+
+        public bool Contains(string name)
+        {
+            return Find(name) != null;
+        }
+
+        public Object LoadAsset(string name)
+        {
+            return LoadAsset(name, typeof(Object));
+        }
+
+        public T LoadAsset<T>(string name) where T : Object
+        {
+            return (T)LoadAsset(name, typeof(T));
+        }
+
+        public Object LoadAsset(string name, Type type)
+        {
+            string key = Find(name);
+            if (key == null)
+                return null;
+            Object asset;
+            string cacheKey = key + "|" + type.FullName;
+            if (m_Assets.TryGetValue(cacheKey, out asset) && asset != null)
+                return asset;
+            byte[] bytes = m_Entries[key];
+            string assetName = Path.GetFileNameWithoutExtension(key);
+            if (type.IsAssignableFrom(typeof(TextAsset)))
+                asset = new TextAsset(assetName, bytes);
+            else if (type == typeof(AssetBundleManifest))
+                asset = new AssetBundleManifest(new TextAsset(assetName, bytes).text);
+            else if (type.IsAssignableFrom(typeof(Texture2D)))
+            {
+                Texture2D t = new Texture2D(2, 2);
+                t.name = assetName;
+                t.LoadImage(bytes);
+                asset = t;
+            }
+            else
+                return null;
+            m_Assets[cacheKey] = asset;
+            return asset;
+        }
+
+        public AssetBundleRequest LoadAssetAsync(string name)
+        {
+            return new AssetBundleRequest(LoadAsset(name), null);
+        }
+
+        public AssetBundleRequest LoadAssetAsync<T>(string name) where T : Object
+        {
+            return new AssetBundleRequest(LoadAsset(name, typeof(T)), null);
+        }
+
+        public AssetBundleRequest LoadAssetAsync(string name, Type type)
+        {
+            return new AssetBundleRequest(LoadAsset(name, type), null);
+        }
+
+        public Object[] LoadAllAssets()
+        {
+            return LoadAllAssets(typeof(Object));
+        }
+
+        public T[] LoadAllAssets<T>() where T : Object
+        {
+            return Array.ConvertAll(LoadAllAssets(typeof(T)), o => (T)o);
+        }
+
+        public Object[] LoadAllAssets(Type type)
+        {
+            List<Object> list = new List<Object>();
+            foreach (string key in new List<string>(m_Entries.Keys))
+            {
+                Object o = LoadAsset(key, type);
+                if (o != null)
+                    list.Add(o);
+            }
+            return list.ToArray();
+        }
+
+        public AssetBundleRequest LoadAllAssetsAsync()
+        {
+            Object[] all = LoadAllAssets();
+            return new AssetBundleRequest(all.Length > 0 ? all[0] : null, all);
+        }
+
+        public string[] GetAllAssetNames()
+        {
+            return new List<string>(m_Entries.Keys).ConvertAll(k => k.ToLowerInvariant()).ToArray();
+        }
+
+        public string[] GetAllScenePaths()
+        {
+            return new string[0];
+        }
+
+        public void Unload(bool unloadAllLoadedObjects)
+        {
+            if (unloadAllLoadedObjects)
+            {
+                foreach (Object o in m_Assets.Values)
+                    DestroyImmediate(o);
+            }
+            m_Assets.Clear();
+            m_Entries.Clear();
+            s_Loaded.Remove(this);
+            m_Destroyed = true;
+        }
+    }
+}

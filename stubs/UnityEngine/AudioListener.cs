@@ -1,0 +1,10 @@
+// Stands in for UnityEngine.AudioListener: the ears of the scene, with the global volume and pause kept as values.
+namespace UnityEngine
+{
+    public sealed class AudioListener : Behaviour
+    {
+        public static float volume { get; set; } = 1f;
+
+        public static bool pause { get; set; }
+    }
+}

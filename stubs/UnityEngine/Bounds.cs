@@ -1,0 +1,147 @@
+// Stands in for UnityEngine.Bounds: an axis-aligned box by centre and extents.
+using System;
+
+namespace UnityEngine
+{
+    [Serializable]
+    public struct Bounds : IEquatable<Bounds>
+    {
+        Vector3 m_Center;
+        Vector3 m_Extents;
+
+        public Bounds(Vector3 center, Vector3 size)
+        {
+            m_Center = center;
+            m_Extents = size * 0.5f;
+        }
+
+        public Vector3 center { get { return m_Center; } set { m_Center = value; } }
+        public Vector3 extents { get { return m_Extents; } set { m_Extents = value; } }
+
+        public Vector3 size
+        {
+            get { return m_Extents * 2f; }
+            set { m_Extents = value * 0.5f; }
+        }
+
+        public Vector3 min
+        {
+            get { return m_Center - m_Extents; }
+            set { SetMinMax(value, max); }
+        }
+
+        public Vector3 max
+        {
+            get { return m_Center + m_Extents; }
+            set { SetMinMax(min, value); }
+        }
+
+        public void SetMinMax(Vector3 min, Vector3 max)
+        {
+            m_Extents = (max - min) * 0.5f;
+            m_Center = min + m_Extents;
+        }
+
+        public void Encapsulate(Vector3 point)
+        {
+            SetMinMax(Vector3.Min(min, point), Vector3.Max(max, point));
+        }
+
+        public void Encapsulate(Bounds bounds)
+        {
+            Encapsulate(bounds.min);
+            Encapsulate(bounds.max);
+        }
+
+        public void Expand(float amount)
+        {
+            m_Extents += new Vector3(amount, amount, amount) * 0.5f;
+        }
+
+        public void Expand(Vector3 amount)
+        {
+            m_Extents += amount * 0.5f;
+        }
+
+        public bool Contains(Vector3 point)
+        {
+            Vector3 lo = min, hi = max;
+            return point.x >= lo.x && point.y >= lo.y && point.z >= lo.z && point.x <= hi.x && point.y <= hi.y && point.z <= hi.z;
+        }
+
+        public bool Intersects(Bounds bounds)
+        {
+            return min.x <= bounds.max.x && max.x >= bounds.min.x && min.y <= bounds.max.y && max.y >= bounds.min.y && min.z <= bounds.max.z && max.z >= bounds.min.z;
+        }
+
+        public Vector3 ClosestPoint(Vector3 point)
+        {
+            return Vector3.Max(min, Vector3.Min(max, point));
+        }
+
+        public float SqrDistance(Vector3 point)
+        {
+            return (ClosestPoint(point) - point).sqrMagnitude;
+        }
+
+        public bool IntersectRay(Ray ray)
+        {
+            float d;
+            return IntersectRay(ray, out d);
+        }
+
+        public bool IntersectRay(Ray ray, out float distance)
+        {
+            float tmin = float.NegativeInfinity, tmax = float.PositiveInfinity;
+            Vector3 lo = min, hi = max;
+            for (int i = 0; i < 3; i++)
+            {
+                float o = ray.origin[i], d = ray.direction[i];
+                if (Math.Abs(d) < 1E-12f)
+                {
+                    if (o < lo[i] || o > hi[i])
+                    {
+                        distance = 0f;
+                        return false;
+                    }
+                    continue;
+                }
+                float t1 = (lo[i] - o) / d, t2 = (hi[i] - o) / d;
+                tmin = Math.Max(tmin, Math.Min(t1, t2));
+                tmax = Math.Min(tmax, Math.Max(t1, t2));
+            }
+            distance = tmin < 0f ? 0f : tmin;
+            return tmax >= Math.Max(tmin, 0f);
+        }
+
+        public static bool operator ==(Bounds lhs, Bounds rhs)
+        {
+            return lhs.center == rhs.center && lhs.extents == rhs.extents;
+        }
+
+        public static bool operator !=(Bounds lhs, Bounds rhs)
+        {
+            return !(lhs == rhs);
+        }
+
+        public bool Equals(Bounds other)
+        {
+            return m_Center.Equals(other.m_Center) && m_Extents.Equals(other.m_Extents);
+        }
+
+        public override bool Equals(object other)
+        {
+            return other is Bounds && Equals((Bounds)other);
+        }
+
+        public override int GetHashCode()
+        {
+            return m_Center.GetHashCode() ^ (m_Extents.GetHashCode() << 2);
+        }
+
+        public override string ToString()
+        {
+            return "Center: " + m_Center + ", Extents: " + m_Extents;
+        }
+    }
+}

@@ -1,0 +1,44 @@
+// Stands in for UnityEngine.ColorUtility: colours to and from HTML strings.
+using System.Globalization;
+
+namespace UnityEngine
+{
+    public class ColorUtility
+    {
+        public static bool TryParseHtmlString(string htmlString, out Color color)
+        {
+            color = new Color(0f, 0f, 0f, 1f);
+            if (string.IsNullOrEmpty(htmlString) || htmlString[0] != '#')
+                return false;
+            string hex = htmlString.Substring(1);
+            if (hex.Length == 3 || hex.Length == 4)
+            {
+                string full = "";
+                foreach (char c in hex)
+                    full += new string(c, 2);
+                hex = full;
+            }
+            if (hex.Length != 6 && hex.Length != 8)
+                return false;
+            uint v;
+            if (!uint.TryParse(hex, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out v))
+                return false;
+            if (hex.Length == 6)
+                v = (v << 8) | 0xFF;
+            color = new Color32((byte)(v >> 24), (byte)(v >> 16), (byte)(v >> 8), (byte)v);
+            return true;
+        }
+
+        public static string ToHtmlStringRGB(Color color)
+        {
+            Color32 c = color;
+            return string.Format("{0:X2}{1:X2}{2:X2}", c.r, c.g, c.b);
+        }
+
+        public static string ToHtmlStringRGBA(Color color)
+        {
+            Color32 c = color;
+            return string.Format("{0:X2}{1:X2}{2:X2}{3:X2}", c.r, c.g, c.b, c.a);
+        }
+    }
+}

@@ -1,0 +1,8 @@
+// Stands in for UnityEngine.ICanvasRaycastFilter: a UI element that decides whether a point hits it.
+namespace UnityEngine
+{
+    public interface ICanvasRaycastFilter
+    {
+        bool IsRaycastLocationValid(Vector2 sp, Camera eventCamera);
+    }
+}

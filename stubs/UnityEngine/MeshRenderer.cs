@@ -1,0 +1,8 @@
+// Stands in for UnityEngine.MeshRenderer: draws a mesh; nothing is drawn.
+namespace UnityEngine
+{
+    public class MeshRenderer : Renderer
+    {
+        public Mesh additionalVertexStreams { get; set; }
+    }
+}

@@ -1,0 +1,169 @@
+// Stands in for UnityEngine.MonoBehaviour: script messages in the engine's order, coroutines and Invoke.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class MonoBehaviour : Behaviour
+    {
+        internal bool m_Awoken;
+        internal bool m_Started;
+        internal bool m_OnEnableCalled;
+
+        public bool useGUILayout { get; set; }
+
+        public bool runInEditMode { get; set; }
+
+        internal override void OnHierarchyActivated()
+        {
+            if (!m_Awoken)
+            {
+                m_Awoken = true;
+                EngineLoop.Register(this);
+                Messages.Call(this, "Awake");
+                if (m_Destroyed || !m_GameObject.activeInHierarchy)
+                    return;
+            }
+            if (enabled && !m_OnEnableCalled)
+            {
+                m_OnEnableCalled = true;
+                Messages.Call(this, "OnEnable");
+            }
+        }
+
+        internal override void OnHierarchyDeactivated()
+        {
+            if (m_OnEnableCalled)
+            {
+                m_OnEnableCalled = false;
+                Messages.Call(this, "OnDisable");
+            }
+            StopAllCoroutines();
+        }
+
+        internal override void OnEnabledChanged(bool value)
+        {
+            if (value)
+                OnHierarchyActivated();
+            else if (m_OnEnableCalled)
+            {
+                m_OnEnableCalled = false;
+                Messages.Call(this, "OnDisable");
+            }
+        }
+
+        internal override void DestroyComponent(bool alone)
+        {
+            if (m_Destroyed)
+                return;
+            if (m_OnEnableCalled)
+            {
+                m_OnEnableCalled = false;
+                Messages.Call(this, "OnDisable");
+            }
+            StopAllCoroutines();
+            CancelInvoke();
+            if (m_Awoken)
+                Messages.Call(this, "OnDestroy");
+            EngineLoop.Unregister(this);
+            base.DestroyComponent(alone);
+        }
+
+        public Coroutine StartCoroutine(IEnumerator routine)
+        {
+            if (routine == null)
+                throw new NullReferenceException("routine is null");
+            if (m_Destroyed || m_GameObject == null || !m_GameObject.activeInHierarchy)
+            {
+                Debug.LogError("Coroutine couldn't be started because the the game object '" + name + "' is inactive!");
+                return null;
+            }
+            return EngineLoop.StartCoroutine(this, routine, null);
+        }
+
+        public Coroutine StartCoroutine(string methodName)
+        {
+            return StartCoroutine(methodName, null);
+        }
+
+        public Coroutine StartCoroutine(string methodName, object value)
+        {
+            System.Reflection.MethodInfo m = Messages.Find(GetType(), methodName);
+            if (m == null)
+            {
+                Debug.LogError("Coroutine '" + methodName + "' couldn't be started!");
+                return null;
+            }
+            object[] args = m.GetParameters().Length == 0 ? null : new object[] { value };
+            IEnumerator routine = m.Invoke(this, args) as IEnumerator;
+            if (routine == null)
+                return null;
+            if (m_Destroyed || !m_GameObject.activeInHierarchy)
+                return null;
+            return EngineLoop.StartCoroutine(this, routine, methodName);
+        }
+
+        public Coroutine StartCoroutine_Auto(IEnumerator routine)
+        {
+            return StartCoroutine(routine);
+        }
+
+        public void StopCoroutine(IEnumerator routine)
+        {
+            if (routine != null)
+                EngineLoop.StopCoroutines(this, c => c.m_Root == routine);
+        }
+
+        public void StopCoroutine(Coroutine routine)
+        {
+            if (routine != null)
+                EngineLoop.StopCoroutines(this, c => c == routine);
+        }
+
+        public void StopCoroutine(string methodName)
+        {
+            EngineLoop.StopCoroutines(this, c => c.m_MethodName == methodName);
+        }
+
+        public void StopAllCoroutines()
+        {
+            EngineLoop.StopCoroutines(this, c => true);
+        }
+
+        public void Invoke(string methodName, float time)
+        {
+            EngineLoop.AddInvoke(this, methodName, time, -1f);
+        }
+
+        public void InvokeRepeating(string methodName, float time, float repeatRate)
+        {
+            EngineLoop.AddInvoke(this, methodName, time, repeatRate);
+        }
+
+        public void CancelInvoke()
+        {
+            EngineLoop.CancelInvoke(this, null);
+        }
+
+        public void CancelInvoke(string methodName)
+        {
+            EngineLoop.CancelInvoke(this, methodName);
+        }
+
+        public bool IsInvoking()
+        {
+            return EngineLoop.IsInvoking(this, null);
+        }
+
+        public bool IsInvoking(string methodName)
+        {
+            return EngineLoop.IsInvoking(this, methodName);
+        }
+
+        public static void print(object message)
+        {
+            Debug.Log(message);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+// Stands in for UnityEngine.ResourceRequest: the result of Resources.LoadAsync.
+namespace UnityEngine
+{
+    public class ResourceRequest : AsyncOperation
+    {
+        internal Object m_Asset;
+
+        public Object asset
+        {
+            get { return m_Asset; }
+        }
+    }
+}

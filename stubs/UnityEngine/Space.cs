@@ -1,0 +1,9 @@
+// Stands in for UnityEngine.Space: the frame a Transform moves in.
+namespace UnityEngine
+{
+    public enum Space
+    {
+        World = 0,
+        Self = 1
+    }
+}

@@ -1,0 +1,14 @@
+// Stands in for UnityEngine.SpriteRenderer: draws a sprite; nothing is drawn.
+namespace UnityEngine
+{
+    public sealed class SpriteRenderer : Renderer
+    {
+        public Sprite sprite { get; set; }
+
+        public Color color { get; set; } = Color.white;
+
+        public bool flipX { get; set; }
+
+        public bool flipY { get; set; }
+    }
+}

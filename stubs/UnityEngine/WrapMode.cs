@@ -1,0 +1,13 @@
+// Stands in for UnityEngine.WrapMode: what an animation or curve does past its ends.
+namespace UnityEngine
+{
+    public enum WrapMode
+    {
+        Once = 1,
+        Loop = 2,
+        PingPong = 4,
+        Default = 0,
+        ClampForever = 8,
+        Clamp = 1
+    }
+}
