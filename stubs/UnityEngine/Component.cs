@@ -251,7 +251,7 @@ namespace UnityEngine
 
         static bool Serialized(FieldInfo f)
         {
-            if (f.IsNotSerialized || f.IsStatic)
+            if (f.IsDefined(typeof(NonSerializedAttribute), false) || f.IsStatic)
                 return false;
             if (!f.IsPublic && f.GetCustomAttribute(typeof(SerializeFieldAttribute)) == null)
                 return false;
@@ -268,7 +268,7 @@ namespace UnityEngine
                 return true;
             if (t.IsGenericType || t.IsInterface || t.IsAbstract || typeof(Delegate).IsAssignableFrom(t))
                 return false;
-            return t.IsValueType ? t.Namespace == "UnityEngine" || t.IsSerializable : t.IsSerializable;
+            return t.IsValueType ? t.Namespace == "UnityEngine" || t.IsDefined(typeof(SerializableAttribute), false) : t.IsDefined(typeof(SerializableAttribute), false);
         }
 
         static object CopyValue(object value, Dictionary<Object, Object> map, bool shallow)
@@ -303,7 +303,7 @@ namespace UnityEngine
             }
             if (t.IsValueType && t.Namespace == "UnityEngine")
                 return value;
-            if (!t.IsSerializable || typeof(Delegate).IsAssignableFrom(t))
+            if (!t.IsDefined(typeof(SerializableAttribute), false) || typeof(Delegate).IsAssignableFrom(t))
                 return value;
             object copy = System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(t);
             for (Type bt = t; bt != null && bt != typeof(object); bt = bt.BaseType)
