@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Config;
 using SQLiteWrapper;
 
 namespace Config2

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Config;
 using SQLiteWrapper;
 
 namespace Config2

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Table;
 namespace Config2
 {
     /// <summary>

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Text;
 using mitevex;
-using Config;
 using SQLiteWrapper;
 
 namespace Config2
@@ -33,7 +32,7 @@ namespace Config2
 		/// <summary>
 		/// 合成主字符串缓存
 		/// </summary>
-		private static Dictionary<string, Dictionary<string, IConfigObj>> _cacheMulIdGp;
+		private Dictionary<string, Dictionary<string, IConfigObj>> _cacheMulIdGp;
 
 		private string cacheListName = string.Empty;
 		const string defaultId = "id";

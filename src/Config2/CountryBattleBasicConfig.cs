@@ -1,5 +1,4 @@
 using SQLiteWrapper;
-using Logic;
 using System.Collections.Generic;
 
 namespace Config2 {

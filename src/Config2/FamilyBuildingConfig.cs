@@ -1,6 +1,5 @@
 using SQLiteWrapper;
 using System.Collections.Generic;
-using Main;
 
 namespace Config2
 {

@@ -8,7 +8,7 @@ namespace Config2
 	/// One row of the mount-race settings table; Read fills it field by field, and every getter
 	/// only returns what was read.
 	/// </summary>
-	public class HorseRaceConfig : global::IConfigObj
+	public class HorseRaceConfig : IConfigObj
 	{
 		private int						_id;
 		private string					_startTime;

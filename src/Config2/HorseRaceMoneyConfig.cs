@@ -7,7 +7,7 @@ namespace Config2
 	/// <summary>
 	/// A row that keeps only its id; every other column is skipped by the switch.
 	/// </summary>
-	public class HorseRaceMoneyConfig : global::IConfigObj
+	public class HorseRaceMoneyConfig : IConfigObj
 	{
 		private int						_id;
 

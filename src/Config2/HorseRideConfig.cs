@@ -7,7 +7,7 @@ namespace Config2
 	/// <summary>
 	/// One row of mount-riding settings: an id and a weaponType, both read as integers.
 	/// </summary>
-	public class HorseRideConfig : global::IConfigObj
+	public class HorseRideConfig : IConfigObj
 	{
 		private int						_id;
 		private int						_weaponType;

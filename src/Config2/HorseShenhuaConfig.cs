@@ -8,7 +8,7 @@ namespace Config2
 	/// One row of mount transformation settings. The percent is kept as the raw integer from the
 	/// table and is not scaled here.
 	/// </summary>
-	public class HorseShenhuaConfig : global::IConfigObj
+	public class HorseShenhuaConfig : IConfigObj
 	{
 		private int						_id;
 		private int						_percent;

@@ -8,7 +8,7 @@ namespace Config2
 	/// Keyed by the same column rather than an id; the lookup from a match count to its exp value
 	/// is left to the caller.
 	/// </summary>
-	public class HorseSlotMachineConfig : global::IConfigObj
+	public class HorseSlotMachineConfig : IConfigObj
 	{
 		private int						_same;
 		private int						_exp;

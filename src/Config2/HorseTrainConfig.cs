@@ -8,7 +8,7 @@ namespace Config2
 	/// One training level. Cost and speed-up prices are stored as a currency-type string paired
 	/// with an amount, and the four stat gains are str, inti, con and dex.
 	/// </summary>
-	public class HorseTrainConfig : global::IConfigObj
+	public class HorseTrainConfig : IConfigObj
 	{
 		private int						_level;
 		private int						_minutes;

@@ -8,7 +8,7 @@ namespace Config2
 	/// One transformation step, identified by group_id and level together. It carries up to five
 	/// stat bonuses and up to four item costs, keyed from 1.
 	/// </summary>
-	public class HorseTransformConfig : global::IConfigObj
+	public class HorseTransformConfig : IConfigObj
 	{
 		private int						_group_id;
 		private int						_level;

@@ -8,7 +8,7 @@ namespace Config2
 	/// One premium membership tier: up to three reward items keyed 1 to 3, plus one extra item for
 	/// the yearly tier.
 	/// </summary>
-	public class HuangZuanConfig : global::IConfigObj
+	public class HuangZuanConfig : IConfigObj
 	{
 		private int						_id;
 		private int						_icon;

@@ -7,7 +7,7 @@ namespace Config2
 	/// <summary>
 	/// One soul-jade item: its icon, its name, the item it exchanges for and how many, and preItem.
 	/// </summary>
-	public class HunyuConfig : global::IConfigObj
+	public class HunyuConfig : IConfigObj
 	{
 		private int						_id;
 		private int						_iconId;

@@ -8,7 +8,7 @@ namespace Config2
 	/// One soul-jade growth row. growValue, bangOdds and bangMultiples are kept as the raw integers
 	/// from the table, with no scaling or range check applied here.
 	/// </summary>
-	public class HunyuGrowupConfig : global::IConfigObj
+	public class HunyuGrowupConfig : IConfigObj
 	{
 		private int						_id;
 		private int						_growValue;

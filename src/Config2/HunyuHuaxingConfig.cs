@@ -8,7 +8,7 @@ namespace Config2
 	/// One soul-jade form change. It stores the totalLv value along with the model, icon and skill
 	/// ids for that form.
 	/// </summary>
-	public class HunyuHuaxingConfig : global::IConfigObj
+	public class HunyuHuaxingConfig : IConfigObj
 	{
 		private int						_id;
 		private int						_totalLv;

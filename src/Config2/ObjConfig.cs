@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SimpleLitJson;
 using SQLiteWrapper;
 
 namespace Config2

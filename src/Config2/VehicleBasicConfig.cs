@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ScriptableFramework;
 using SQLiteWrapper;
 namespace Config2
 {

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using SQLiteWrapper;
-using JaldeLio.Table;
 
 namespace Config2
 {

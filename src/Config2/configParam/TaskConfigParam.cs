@@ -1,4 +1,3 @@
-using Differ;
 using UnityEngine;
 using Config2;
 

@@ -1,6 +1,5 @@
 using Config2;
 using Config2.configutil;
-using mitevex.game.config;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,5 +1,4 @@
 using System.Collections;
-using SimpleJSON;
 
 namespace mitevex.game.model
 {

@@ -1,0 +1,6 @@
+namespace mitevex.game.wordfilter
+{
+    public class WordFilterCfg
+    {
+    }
+}
