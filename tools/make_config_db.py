@@ -1,0 +1,84 @@
+#!/usr/bin/env python3
+"""Makes Assets/StreamingAssets/data/data.db, the config database that ConfigAsset2 reads.
+
+One table per class implementing Config2.IConfigObj, named after the class; its columns are the
+names the class's OnReadField switches on, typed by the SqlUtil getter that reads each. The rows
+below are the few that the start needs; every other column of a row takes its default.
+Run from anywhere: python3 tools/make_config_db.py
+"""
+import os, re, sqlite3
+
+ROOT = os.path.dirname(os.path.dirname(os.path.abspath(__file__)))
+OUT = os.path.join(ROOT, "Assets", "StreamingAssets", "data", "data.db")
+
+ROWS = {
+    "UIPreload": [{"res": "ui/prefab/LoginUI"}],
+    "BasicConfig": [{"id": "playerLevelCap", "val": "100"}, {"id": "FTYZOpenLevel", "val": "60"}],
+}
+
+SQL_TYPE = {"SafeGetInt": "INTEGER", "SafeGetShort": "INTEGER", "SafeGetByte": "INTEGER",
+            "SafeGetUint": "INTEGER", "SafeGetFloat": "REAL", "SafeGetDouble": "REAL", "SafeGetStr": "TEXT"}
+DEFAULT = {"INTEGER": "0", "REAL": "0", "TEXT": "''"}
+
+DECL = re.compile(r"\bclass\s+(\w+)\s*(:[^{]*)?\{")
+READ = re.compile(r"\bOnReadField\s*\(\s*(?:System\.)?[Ss]tring\b")
+CASE = re.compile(r'(?:case\s+"(\w+)"\s*:|\w+\s*[!=]=\s*"(\w+)")(.*?)(?=case\s+"|\w+\s*[!=]=\s*"|default\s*:|$)', re.S)
+GETTER = re.compile(r"SqlUtil\.(SafeGet\w+)")
+
+
+def block(text, start):
+    depth = 0
+    for i in range(start, len(text)):
+        depth += {"{": 1, "}": -1}.get(text[i], 0)
+        if depth == 0:
+            return text[start:i]
+    return text[start:]
+
+
+def read_schema():
+    bodies, configs = {}, set()
+    for top, _, files in os.walk(os.path.join(ROOT, "src")):
+        for fn in sorted(files):
+            if fn.endswith(".cs"):
+                text = open(os.path.join(top, fn), encoding="utf-8-sig").read()
+                for m in DECL.finditer(text):
+                    bodies.setdefault(m.group(1), []).append(block(text, m.end() - 1))
+                    if m.group(2) and re.search(r"\bIConfigObj\b", m.group(2)):
+                        configs.add(m.group(1))
+    tables = {}
+    for name in configs:
+        text = "".join(bodies[name])
+        m = READ.search(text)
+        if m is None:
+            continue
+        cols = {}
+        for c in CASE.finditer(block(text, text.index("{", m.end()))):
+            g = GETTER.search(c.group(3))
+            cols.setdefault(c.group(1) or c.group(2), SQL_TYPE.get(g.group(1), "TEXT") if g else "TEXT")
+        tables[name] = cols
+    return tables
+
+
+def main():
+    tables = read_schema()
+    os.makedirs(os.path.dirname(OUT), exist_ok=True)
+    if os.path.exists(OUT):
+        os.remove(OUT)
+    db = sqlite3.connect(OUT)
+    db.execute("PRAGMA page_size=1024")
+    for name in sorted(tables):
+        cols = ", ".join('"%s" %s NOT NULL DEFAULT %s' % (c, t, DEFAULT[t]) for c, t in tables[name].items())
+        db.execute('CREATE TABLE "%s" (%s)' % (name, cols))
+    for name, rows in ROWS.items():
+        for row in rows:
+            keys = list(row)
+            db.execute('INSERT INTO "%s" (%s) VALUES (%s)' % (name, ", ".join('"%s"' % k for k in keys),
+                       ", ".join("?" for _ in keys)), [row[k] for k in keys])
+    db.commit()
+    db.execute("VACUUM")
+    db.close()
+    print("%s: %d tables" % (os.path.relpath(OUT, ROOT), len(tables)))
+
+
+if __name__ == "__main__":
+    main()
