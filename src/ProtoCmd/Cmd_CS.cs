@@ -1,5 +1,4 @@
 using UnityEngine;
-using util;
 using ProtoBuf;
 using ProtoCmd;
 

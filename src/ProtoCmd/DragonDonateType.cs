@@ -1,6 +1,5 @@
 namespace ProtoCmd
 {
-  using Captain;
 
   /// <summary>
   /// Donation kinds start at zero, unlike daily activity ids.

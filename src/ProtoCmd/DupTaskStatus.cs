@@ -1,6 +1,5 @@
 namespace ProtoCmd
 {
-  using Captain;
 
   /// <summary>
   /// In-progress is zero, so an unset status reads as in progress.

@@ -1,6 +1,5 @@
 namespace ProtoCmd
 {
-  using Captain;
 
   /// <summary>
   /// Same numbering as the cross-arena status, but it is a separate type.

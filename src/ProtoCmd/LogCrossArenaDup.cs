@@ -1,6 +1,5 @@
 namespace ProtoCmd
 {
-  using Captain;
 
   /// <summary>
   /// Values are shared between client and server, so renumbering breaks the other side.

@@ -1,6 +1,5 @@
 namespace ProtoCmd
 {
-  using Captain;
 
   public class DailyActivityType
   {

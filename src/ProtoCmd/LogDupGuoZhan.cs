@@ -1,6 +1,5 @@
 namespace ProtoCmd
 {
-  using Captain;
 
   /// <summary>
   /// Zero means no join state, distinct from being forbidden to join.

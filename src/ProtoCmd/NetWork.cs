@@ -1,10 +1,8 @@
 using UnityEngine;
 using ProtoBuf;
-using PDNetWork;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using PileInfo;
 using Ionic.Zlib;
 
 namespace ProtoCmd

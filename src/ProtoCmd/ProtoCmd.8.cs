@@ -1,6 +1,5 @@
 namespace ProtoCmd
 {
-  using STRINGS;
   using System;
   using System.Collections.Generic;
   

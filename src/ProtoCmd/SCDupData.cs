@@ -686,4 +686,14 @@ namespace ProtoCmd
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"stDupStatusShilian")]
+    public class stDupStatusShilian : global::ProtoBuf.IExtensible
+    {
+        public stDupStatusShilian() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
 }

@@ -852,7 +852,7 @@ namespace ProtoCmd
 
         private  stCSUnionDupAwardInfo _csUnionDup;
 
-        private  stXianWangAwardInfo _xianwangAward;
+        private  st_XianWangAwardInfo _xianwangAward;
 
         private  stRace1v1AwardInfo _race1v1Award;
 
@@ -915,8 +915,8 @@ namespace ProtoCmd
         }
 
         [ProtoMember(6, IsRequired = false, Name = "xianwangAward", DataFormat = DataFormat.Default)]
-        [global::System.ComponentModel.DefaultValue(default(stXianWangAwardInfo))]
-        public stXianWangAwardInfo xianwangAward
+        [global::System.ComponentModel.DefaultValue(default(st_XianWangAwardInfo))]
+        public st_XianWangAwardInfo xianwangAward
         {
             get { return _xianwangAward; }
             set { _xianwangAward = value; }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Ionic.Zlib;
 using ProtoBuf;
-using SystemProtocol;
 using ProtoBuf.Meta;
 
 namespace ProtoCmd

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Ionic.Zlib;
 using ProtoBuf;
-using SystemProtocol;
 using ProtoBuf.Meta;
 
 namespace ProtoCmd

@@ -1,6 +1,5 @@
 namespace ProtoCmd
 {
-	using Proto;
 	using ProtoBuf;
 	using System;
 	using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using System;
 using System.IO;using System.Collections;
 using System.ComponentModel;
-using x7s.module.def;
 using UnityEngine;
 using ProtoBuf;
 

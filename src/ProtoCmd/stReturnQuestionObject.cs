@@ -1,9 +1,8 @@
 using System;
-using System.Collections;using Prime31; using System.Collections.Generic;
+using System.Collections;using System.Collections.Generic;
 using ProtoBuf;
 using System.ComponentModel;
 using UnityEngine;
-using DG.Tweening;
 
 
 using ProtoCmd;

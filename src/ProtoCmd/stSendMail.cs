@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Debug = BaseUtility.Debug;
 using ProtoBuf;
 
 namespace ProtoCmd

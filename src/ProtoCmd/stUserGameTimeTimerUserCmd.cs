@@ -1,5 +1,4 @@
 using System;
-using Debug = BaseUtility.Debug;
 using ProtoBuf;
 
 namespace ProtoCmd

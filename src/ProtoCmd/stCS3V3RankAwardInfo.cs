@@ -1,0 +1,14 @@
+using System;
+
+namespace ProtoCmd
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"stCS3V3RankAwardInfo")]
+    public class stCS3V3RankAwardInfo : global::ProtoBuf.IExtensible
+    {
+        public stCS3V3RankAwardInfo() {}
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}
