@@ -1,0 +1,8 @@
+namespace ParaCmd
+{
+    public enum DupCat
+    {
+        DUP_CAT_FENTIANZHILU = 1,
+        DUP_CAT_WARDUP = 2,
+    }
+}

@@ -1,0 +1,7 @@
+namespace ParaCmd
+{
+    public enum enumMonsterKind
+    {
+        MONSTERKIND_PET = 1,
+    }
+}

@@ -1,0 +1,7 @@
+namespace ParaCmd
+{
+    public enum enumWayPoint
+    {
+        WAYPOINT_STATE_ACTIVE = 1,
+    }
+}

@@ -1,0 +1,10 @@
+namespace ProtoCmd
+{
+    public enum MOVE_USERCMD_PARA
+    {
+        USER_MOVE_MOVE_USERCMD_PARA = 2,
+        NPC_MOVE_MOVE_USERCMD_PARA = 5,
+        SHUANGXIUREQUEST_USER_CMD_PARA = 7,
+        SHUANGXIUANSWER_USER_CMD_PARA = 8,
+    }
+}

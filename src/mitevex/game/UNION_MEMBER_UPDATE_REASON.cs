@@ -1,0 +1,8 @@
+namespace mitevex.game
+{
+    public enum UNION_MEMBER_UPDATE_REASON
+    {
+        UNION_MEMBER_UPDATE_REASON_LEAVEUNION = 1,
+        UNION_MEMBER_UPDATE_REASON_FAMILY_REPUTATION = 2,
+    }
+}

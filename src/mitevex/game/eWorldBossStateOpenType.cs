@@ -1,0 +1,7 @@
+namespace mitevex.game
+{
+    public enum eWorldBossStateOpenType
+    {
+        EWorldBossState_Open = 1,
+    }
+}

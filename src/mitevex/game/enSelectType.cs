@@ -1,0 +1,7 @@
+namespace mitevex.game
+{
+    public enum enSelectType
+    {
+        TYPE_USER = 1,
+    }
+}

@@ -1,0 +1,7 @@
+namespace mitevex.game
+{
+    public enum enumBlessProcessType
+    {
+        EBPT_SUC = 1,
+    }
+}

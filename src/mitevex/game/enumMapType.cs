@@ -1,0 +1,7 @@
+namespace mitevex.game
+{
+    public enum enumMapType
+    {
+        MAPTYPE_DUP = 1,
+    }
+}

@@ -1,0 +1,7 @@
+namespace mitevex.game
+{
+    public enum stBossState
+    {
+        STAT_DEAD = 1,
+    }
+}
