@@ -1,5 +1,4 @@
 using System.Collections;
-using CommandNumber;
 using ProtoCmd;
 using mitevex.util.config;
 using Config2;

@@ -162,6 +162,12 @@ namespace Common {
             addProcessor(66, new LootMingFuProcessor());
             addProcessor(68, new DragWarProcessor());
             addProcessor(101, new NewSceneProcessor());
+            addProcessor(7, new RankingUserCmdProcessor());
+            addProcessor(12, new ReliveUserCmdProcessor());
+            addProcessor(17, new TradeUserCmdProcessor());
+            addProcessor(50, new FabaoUserCmdProcessor());
+            addProcessor(54, new PVPUserCmdProcessor());
+            addProcessor(67, new LittleUserCmdProcessor());
         }
 
         void onDispose(params object[] arg)

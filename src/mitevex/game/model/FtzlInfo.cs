@@ -5,9 +5,6 @@ using ProtoCmd;
 using UnityEngine;
 using mitevex.util;
 using sw.net;
-using StringSplitSpace;
-using StringSplit;
-using CommandNumber;
 
 namespace mitevex.game.model
 {

@@ -1,4 +1,3 @@
-using CommandNumber;
 using ProtoCmd;
 using mitevex.util;
 using Config2;
