@@ -162,9 +162,13 @@ namespace UnityEngine
                     Messages.Call(mb, "Start");
                 }
             }
-            Time.InFixedStep = true;
-            CallAll("FixedUpdate");
-            Time.InFixedStep = false;
+            while (Time.fixedTime + Time.fixedDeltaTime <= Time.time)
+            {
+                Time.InFixedStep = true;
+                Time.fixedTime += Time.fixedDeltaTime;
+                CallAll("FixedUpdate");
+                Time.InFixedStep = false;
+            }
             CallAll("Update");
             RunCoroutines(false);
             RunInvokes();

@@ -7,7 +7,12 @@ namespace UnityEngine
         static float s_LevelLoadTime;
         internal static bool InFixedStep;
 
-        public static float time { get; private set; }
+        public static float time
+        {
+            get { return InFixedStep ? fixedTime : s_Time; }
+        }
+
+        static float s_Time;
 
         public static float deltaTime
         {
@@ -22,10 +27,7 @@ namespace UnityEngine
 
         public static float smoothDeltaTime { get; private set; }
 
-        public static float fixedTime
-        {
-            get { return time; }
-        }
+        public static float fixedTime { get; internal set; }
 
         public static float fixedUnscaledTime
         {
@@ -80,13 +82,13 @@ namespace UnityEngine
             unscaledDeltaTime = unscaled;
             unscaledTime += unscaled;
             s_DeltaTime = unscaled * s_TimeScale;
-            time += s_DeltaTime;
+            s_Time += s_DeltaTime;
             smoothDeltaTime = smoothDeltaTime == 0f ? s_DeltaTime : smoothDeltaTime * 0.8f + s_DeltaTime * 0.2f;
         }
 
         internal static void LevelLoaded()
         {
-            s_LevelLoadTime = time;
+            s_LevelLoadTime = s_Time;
         }
     }
 }
