@@ -240,8 +240,6 @@ namespace UnityEngine
                     e.time += e.repeat;
                 else
                     s_Invokes.Remove(e);
-                if (!e.owner.gameObject.activeInHierarchy && e.repeat > 0f)
-                    continue;
                 if (Messages.Find(e.owner.GetType(), e.method) == null)
                     Debug.LogError("Trying to Invoke method: " + e.owner.GetType().Name + "." + e.method + " couldn't be called.");
                 else
