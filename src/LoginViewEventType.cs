@@ -1,5 +1,3 @@
-using sw.model;
-using sw.config;
 using mitevex.util;
 
 public class LoginViewEventType

@@ -128,11 +128,13 @@ namespace Common
             stServerReturnLoginFailedCmd data = (stServerReturnLoginFailedCmd)arg[0];
             // Clearing the flag lets start run again.
             m_logined = false;
+            EventDispatcher.DispatchEvent(ServerHandler.LOGIN_FAIL, data.byReturnCode);
         }
         void onGateLoginFailed(params object[] arg)
         {
             stGateReturnLoginFailedCmd data = (stGateReturnLoginFailedCmd)arg[0];
             m_logined = false;
+            EventDispatcher.DispatchEvent(ServerHandler.LOGIN_FAIL, data.byReturnCode);
         }
         public void onLoginOut(params object[] arg)
         {

@@ -727,7 +727,7 @@ namespace Common {
         {
             BaseCmd cmd = (BaseCmd)arg[0];
             ICmdProcessor processor = null;
-            if (this.m_cmdProcessor.TryGetValue(cmd.cmdVal, out processor))
+            if (this.m_cmdProcessor.TryGetValue((int)cmd.cmdVal, out processor))
             {
                 processor.process(cmd);
             }
@@ -737,7 +737,7 @@ namespace Common {
         {
             BaseCmd cmd = (BaseCmd)arg[0];
             ICmdProcessor2 processor = null;
-            if (this.m_cmdProcessor2.TryGetValue(cmd.cmdVal, out processor))
+            if (this.m_cmdProcessor2.TryGetValue((int)cmd.cmdVal, out processor))
             {
                 processor.process(cmd);
             }
@@ -786,7 +786,7 @@ namespace Common {
                             }
                         }else{
                             ICmdProcessor processor = null;
-                            if (this.m_cmdProcessor.TryGetValue(cmd.cmdVal, out processor))
+                            if (this.m_cmdProcessor.TryGetValue((int)cmd.cmdVal, out processor))
                             {
                                 processor.process(cmd);
                                 cnt++;
@@ -795,6 +795,7 @@ namespace Common {
                             {
                                 LoggerHelper.Warning("no processor for cmd:" + cmd.cmdVal);
                             }
+                            EventDispatcher.DispatchEvent(SocketEventType.getCmdMsgType(cmd), cmd);
                         }
                     }
                 }
@@ -825,7 +826,7 @@ namespace Common {
                     else
                     {
                         ICmdProcessor processor = null;
-                        if (this.m_cmdProcessor.TryGetValue(cmd.cmdVal, out processor))
+                        if (this.m_cmdProcessor.TryGetValue((int)cmd.cmdVal, out processor))
                         {
                             processor.process(cmd);
                             cnt++;
@@ -834,6 +835,7 @@ namespace Common {
                         {
                             LoggerHelper.Warning("no processor for cmd:" + cmd.cmdVal);
                         }
+                        EventDispatcher.DispatchEvent(SocketEventType.getCmdMsgType(cmd), cmd);
                     }
                     double deltaTm = TimeCtrl.Instance.GetNowTimeMs() - begin;
                 }

@@ -1,0 +1,4 @@
+namespace mitevex.game
+{
+    public delegate void CmdHandler<T>(T cmd);
+}
