@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using MyUnitySDKLib;
 using DG.Tweening;
 public class MessageBoxData : MonoBehaviour
 {

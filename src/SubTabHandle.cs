@@ -3,12 +3,8 @@ using mitevex.game;
 using mitevex.util;
 using mitevex.ui;
 using mitevex.game.data;
-using Sw;
-using sw.net.logic;
 using mitevex.ui.view;
-using sw.data;
 using mitevex.ui.ctrl;
-using sw.net.proto;
 
 
 

@@ -1,9 +1,6 @@
 using UnityEngine;
 using System;
-using MyUnitySDKLib;
-using mitevex.Events;
 using mitevex.util;
-using mitevex.mgr;
 using mitevex.res;
 
 public class TabItem : MonoBehaviour

@@ -1,13 +1,9 @@
 using System;
 using UnityEngine;
-using sw.assert;
 using mitevex.ui.ctrl;
-using sw.module;
 using mitevex.res;
 using mitevex;
-using sw.ipc;
 using mitevex.util;
-using sw.localization;
 using SimpleFramework;
 
 

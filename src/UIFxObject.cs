@@ -3,7 +3,6 @@ using UnityEngine;
 using mitevex;
 using mitevex.res;
 using DG.Tweening;
-using sw.module.fuben;
 using mitevex.util;
 
 //一个UIFx包括,fx是即将播放一次的垃圾fx

@@ -1,5 +1,4 @@
 using UnityEngine;
-using sw.fx;
 
 namespace uiext
 {

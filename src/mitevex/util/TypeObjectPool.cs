@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-public interface IPoolObj{
-	System.Action<IPoolObj> DisposeHandler {get; set;}
-	void SetupObject (params object[] setupParameters);
-}
 namespace mitevex.util{
 	public class TypeObjectPool<T> where T : IPoolObj , new ()
 	{

@@ -1,5 +1,4 @@
 using UnityEngine;
-using mitevex.commond;
 using mitevex.res;
 
 

@@ -1,0 +1,4 @@
+public interface IPoolObj{
+	System.Action<IPoolObj> DisposeHandler {get; set;}
+	void SetupObject (params object[] setupParameters);
+}
