@@ -1,0 +1,6 @@
+namespace mitevex.anim
+{
+    public interface IMovieClip
+    {
+    }
+}
