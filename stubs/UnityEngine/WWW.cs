@@ -158,6 +158,21 @@ namespace UnityEngine
             return GetAudioClip();
         }
 
+        public AudioClip GetAudioClipCompressed()
+        {
+            return GetAudioClip();
+        }
+
+        public AudioClip GetAudioClipCompressed(bool threeD)
+        {
+            return GetAudioClip();
+        }
+
+        public AudioClip GetAudioClipCompressed(bool threeD, AudioType audioType)
+        {
+            return GetAudioClip();
+        }
+
         public void LoadImageIntoTexture(Texture2D tex)
         {
             tex.LoadImage(bytes);
