@@ -49,6 +49,12 @@ namespace UnityEngine
         {
             get
             {
+                Canvas canvas = m_GameObject == null ? null : m_GameObject.GetComponent<Canvas>();
+                if (canvas != null && canvas.renderMode != RenderMode.WorldSpace && canvas.isRootCanvas)
+                {
+                    float scale = canvas.scaleFactor > 0f ? canvas.scaleFactor : 1f;
+                    return new Rect(-m_Pivot.x * Screen.width / scale, -m_Pivot.y * Screen.height / scale, Screen.width / scale, Screen.height / scale);
+                }
                 Rect pr = ParentRect;
                 Vector2 size = new Vector2(pr.width * (m_AnchorMax.x - m_AnchorMin.x) + m_SizeDelta.x, pr.height * (m_AnchorMax.y - m_AnchorMin.y) + m_SizeDelta.y);
                 return new Rect(-m_Pivot.x * size.x, -m_Pivot.y * size.y, size.x, size.y);
