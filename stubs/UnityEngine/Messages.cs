@@ -11,6 +11,12 @@ namespace UnityEngine
 
         public static MethodInfo Find(Type type, string name)
         {
+            MethodInfo m = FindAny(type, name);
+            return m != null && m.GetParameters().Length == 0 ? m : null;
+        }
+
+        public static MethodInfo FindAny(Type type, string name)
+        {
             Dictionary<string, MethodInfo> byName;
             if (!s_Cache.TryGetValue(type, out byName))
             {
@@ -71,7 +77,7 @@ namespace UnityEngine
 
         public static bool Send(MonoBehaviour target, string name, object arg)
         {
-            MethodInfo m = Find(target.GetType(), name);
+            MethodInfo m = FindAny(target.GetType(), name);
             if (m == null)
                 return false;
             if (m.GetParameters().Length == 0 && arg != null)

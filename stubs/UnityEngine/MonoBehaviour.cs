@@ -89,7 +89,7 @@ namespace UnityEngine
 
         public Coroutine StartCoroutine(string methodName, object value)
         {
-            System.Reflection.MethodInfo m = Messages.Find(GetType(), methodName);
+            System.Reflection.MethodInfo m = Messages.FindAny(GetType(), methodName);
             if (m == null)
             {
                 Debug.LogError("Coroutine '" + methodName + "' couldn't be started!");

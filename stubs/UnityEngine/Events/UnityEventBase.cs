@@ -31,11 +31,5 @@ namespace UnityEngine.Events
             if (i >= 0)
                 m_Listeners.RemoveAt(i);
         }
-
-        internal void Call(params object[] args)
-        {
-            foreach (Delegate d in m_Listeners.ToArray())
-                d.DynamicInvoke(args);
-        }
     }
 }
