@@ -1,11 +1,7 @@
 using System.Linq;
 using System.Text;
-using mitevex.game.user;
 using System;
-using Lang = mitevex.util.LanguageModel;
-using sw.logic.item;
 using UnityEngine;
-using PigeonCoopToolkit.Effects.Trails;
 
 namespace mitevex.util
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using mitevex.game.user;
 
 namespace mitevex.util
 {

@@ -1,0 +1,16 @@
+using UnityEngine;
+
+namespace mitevex.util
+{
+    /// <summary>
+    /// Shows the device's system information once it is added.
+    /// </summary>
+    public class SystemInfoUtil : MonoBehaviour
+    {
+        void Start()
+        {
+            LoggerHelper.Debug("SYSTEM_INFO device:" + SystemInfo.deviceModel + ",os:" + SystemInfo.operatingSystem
+                + ",memory:" + SystemInfo.systemMemorySize + ",screen:" + Screen.width + "*" + Screen.height);
+        }
+    }
+}

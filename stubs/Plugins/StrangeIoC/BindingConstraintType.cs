@@ -1,0 +1,10 @@
+// Stand-in for StrangeIoC's BindingConstraintType, how many values a binding holds.
+namespace strange.framework.api
+{
+    public enum BindingConstraintType
+    {
+        ONE,
+        MANY,
+        POOL,
+    }
+}

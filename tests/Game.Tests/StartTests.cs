@@ -1,0 +1,138 @@
+using System.Collections.Generic;
+using System.Threading;
+using mitevex.util;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void ListenerRemovedDuringDispatchIsNotCalledAndOneAddedWaits()
+        {
+            var calls = new List<string>();
+            double second = -1;
+            double added = -1;
+            double first = EventDispatcher.AddEventListener("start.test.remove", args =>
+            {
+                calls.Add("first:" + args[0]);
+                EventDispatcher.RemoveEventListener("start.test.remove", second);
+                if (added < 0)
+                {
+                    added = EventDispatcher.AddEventListener("start.test.remove", a => calls.Add("added"));
+                }
+            });
+            second = EventDispatcher.AddEventListener("start.test.remove", args => calls.Add("second"));
+
+            EventDispatcher.DispatchEvent("start.test.remove", 7);
+            Assert.Equal(new[] { "first:7" }, calls);
+
+            calls.Clear();
+            EventDispatcher.DispatchEvent("start.test.remove", 8);
+            Assert.Equal(new[] { "first:8", "added" }, calls);
+
+            EventDispatcher.RemoveEventListener("start.test.remove", first);
+            EventDispatcher.RemoveEventListener("start.test.remove", added);
+        }
+
+        [Fact]
+        public void RemovalNeedsTheNameTheListenerWasAddedUnder()
+        {
+            int count = 0;
+            double id = EventDispatcher.AddEventListener("start.test.name", args => count++);
+            EventDispatcher.RemoveEventListener("start.test.other", id);
+            EventDispatcher.DispatchEvent("start.test.name");
+            EventDispatcher.RemoveEventListener("start.test.name", id);
+            EventDispatcher.DispatchEvent("start.test.name");
+            Assert.Equal(1, count);
+        }
+
+        [Fact]
+        public void MainThreadEventsWaitForOnUpdate()
+        {
+            object got = null;
+            double id = EventDispatcher.AddEventListener("start.test.main", args => got = args[1]);
+            var worker = new Thread(() => EventDispatcher.DispatchEventMainThread("start.test.main", 1, "from worker"));
+            worker.Start();
+            worker.Join();
+            Assert.Null(got);
+            EventDispatcher.OnUpdate();
+            Assert.Equal("from worker", got);
+            EventDispatcher.RemoveEventListener("start.test.main", id);
+        }
+
+        [Fact]
+        public void OneShotTimerRunsOnceAndRepeatingRunsOncePerTickUntilDeleted()
+        {
+            int once = 0;
+            int repeat = 0;
+            TimerManager.AddTimer(0, 0, () => once++);
+            uint repeatId = TimerManager.AddTimer(0, 1, () => repeat++);
+            TimerManager.Tick();
+            Thread.Sleep(20);
+            TimerManager.Tick();
+            Assert.Equal(1, once);
+            Assert.Equal(2, repeat);
+
+            TimerManager.DelTimer(repeatId);
+            Thread.Sleep(5);
+            TimerManager.Tick();
+            Assert.Equal(2, repeat);
+        }
+
+        [Fact]
+        public void TimerWithArgumentWaitsForItsStart()
+        {
+            var got = new List<string>();
+            TimerManager.AddTimer<string>(60000, 0, s => got.Add(s), "late");
+            TimerManager.AddTimer<string>(0, 0, s => got.Add(s), "now");
+            TimerManager.Tick();
+            Assert.Equal(new[] { "now" }, got);
+        }
+
+        int stepCount;
+
+        void Step()
+        {
+            stepCount++;
+            TimerManager2.DelTimer(Step);
+        }
+
+        [Fact]
+        public void TimerKnownByHandlerIsReplacedAndDeletesItselfWhileRunning()
+        {
+            TimerManager2.AddTimer(0, 1, Step);
+            TimerManager2.AddTimer(0, 1, new System.Action(Step));
+            TimerManager2.Tick();
+            Thread.Sleep(5);
+            TimerManager2.Tick();
+            Assert.Equal(1, stepCount);
+        }
+
+        [Fact]
+        public void NextFrameCallsRunOnTheNextTickAndTheirOwnCallsOnTheOneAfter()
+        {
+            var calls = new List<string>();
+            TimerManager2.CallNextFrame(() =>
+            {
+                calls.Add("first");
+                TimerManager2.CallNextFrame(() => calls.Add("second"));
+            });
+            Assert.Empty(calls);
+            TimerManager2.Tick();
+            Assert.Equal(new[] { "first" }, calls);
+            TimerManager2.Tick();
+            Assert.Equal(new[] { "first", "second" }, calls);
+        }
+
+        [Fact]
+        public void CountDownCompletesOnceAndIsGone()
+        {
+            var done = new List<double>();
+            double id = TimeCtrl.Instance.SetCountDownMs(0, tid => done.Add(tid));
+            TimeCtrl.Tick();
+            TimeCtrl.Tick();
+            Assert.Equal(new[] { id }, done);
+        }
+    }
+}
