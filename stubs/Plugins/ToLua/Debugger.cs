@@ -1,0 +1,16 @@
+// Stands in for tolua's Debugger: the Lua bridge's log, written to the engine log.
+namespace LuaInterface
+{
+    public static class Debugger
+    {
+        public static void Log(object message)
+        {
+            UnityEngine.Debug.Log(message);
+        }
+
+        public static void Log(string format, params object[] args)
+        {
+            UnityEngine.Debug.Log(args == null || args.Length == 0 ? format : string.Format(format, args));
+        }
+    }
+}
