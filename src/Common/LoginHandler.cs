@@ -1,5 +1,4 @@
 using System.Linq;
-using Mogo.GameData;
 using ProtoCmd;
 using mitevex.game;
 using mitevex.util;
