@@ -9,6 +9,20 @@ namespace mitevex.game.model
 	/// </summary>
 	public class TaskInfo
 	{
+		public const uint ALLOW = TaskDataManager.TASK_AVAILABLE;
+		public const int KIND_NORMAL_QUEST = (int)mitevex.game.TaskKind.KIND_NORMAL_QUEST;
+
+		public const int ACT_NONE = 0;
+		public const int ACT_FUNCTION_GUIDE = 1;
+		public const int ACT_OPEN_DIALOG = 2;
+		public const int ACT_OPEN_BEGIN_SCREEN_TALK = 3;
+		public const int ACT_OPEN_WEEK_DIALOG = 4;
+		public const int ACT_33_SLAYING = 33;
+		public const int ACT_35_GUIDE_UI = 35;
+		public const int ACT_ID_10001 = 10001;
+		public const int ACT_ID_10006 = 10006;
+		public const int ACT_ID_10007 = 10007;
+
 		public uint id;
 		public uint status;
 		public uint star;
