@@ -18,6 +18,25 @@ namespace UnityEngine
         static readonly List<Action> s_NextFrame = new List<Action>();
         static readonly Stopwatch s_Clock = Stopwatch.StartNew();
         static double s_LastFrame = -1;
+        static readonly object s_Sync = new object();
+
+        static void Add<T>(List<T> list, T item)
+        {
+            lock (s_Sync)
+                list.Add(item);
+        }
+
+        static void Remove<T>(List<T> list, T item)
+        {
+            lock (s_Sync)
+                list.Remove(item);
+        }
+
+        static T[] Snap<T>(List<T> list)
+        {
+            lock (s_Sync)
+                return list.ToArray();
+        }
 
         class InvokeEntry
         {
@@ -34,32 +53,32 @@ namespace UnityEngine
 
         internal static void Register(GameObject go)
         {
-            s_GameObjects.Add(go);
+            Add(s_GameObjects, go);
         }
 
         internal static void Unregister(GameObject go)
         {
-            s_GameObjects.Remove(go);
+            Remove(s_GameObjects, go);
         }
 
         internal static void Register(MonoBehaviour mb)
         {
-            s_Behaviours.Add(mb);
+            Add(s_Behaviours, mb);
         }
 
         internal static void Unregister(MonoBehaviour mb)
         {
-            s_Behaviours.Remove(mb);
+            Remove(s_Behaviours, mb);
         }
 
         internal static IEnumerable<GameObject> GameObjects()
         {
-            return s_GameObjects.ToArray();
+            return Snap(s_GameObjects);
         }
 
         internal static IEnumerable<Object> AllObjectsOfType(Type type, bool includeInactive)
         {
-            foreach (GameObject go in s_GameObjects.ToArray())
+            foreach (GameObject go in Snap(s_GameObjects))
             {
                 if (go.m_Destroyed || (!includeInactive && !go.activeInHierarchy))
                     continue;
@@ -75,22 +94,22 @@ namespace UnityEngine
 
         internal static void QueueDestroy(Object obj)
         {
-            s_DestroyQueue.Add(obj);
+            Add(s_DestroyQueue, obj);
         }
 
         internal static void DestroyLater(Object obj, float t)
         {
-            s_DelayedDestroys.Add(new KeyValuePair<Object, float>(obj, Time.time + t));
+            Add(s_DelayedDestroys, new KeyValuePair<Object, float>(obj, Time.time + t));
         }
 
         internal static void Track(AsyncOperation op)
         {
-            s_Operations.Add(op);
+            Add(s_Operations, op);
         }
 
         internal static void OnNextFrame(Action action)
         {
-            s_NextFrame.Add(action);
+            Add(s_NextFrame, action);
         }
 
         internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine, string methodName)
@@ -100,38 +119,40 @@ namespace UnityEngine
             c.m_Root = routine;
             c.m_MethodName = methodName;
             c.m_Stack.Push(routine);
-            s_Coroutines.Add(c);
+            Add(s_Coroutines, c);
             c.Step();
             if (c.m_Done)
-                s_Coroutines.Remove(c);
+                Remove(s_Coroutines, c);
             return c;
         }
 
         internal static void StopCoroutines(MonoBehaviour owner, Predicate<Coroutine> match)
         {
-            foreach (Coroutine c in s_Coroutines.ToArray())
+            foreach (Coroutine c in Snap(s_Coroutines))
             {
                 if (c.m_Owner == (object)owner && match(c))
                 {
                     c.m_Done = true;
-                    s_Coroutines.Remove(c);
+                    Remove(s_Coroutines, c);
                 }
             }
         }
 
         internal static void AddInvoke(MonoBehaviour owner, string method, float time, float repeat)
         {
-            s_Invokes.Add(new InvokeEntry { owner = owner, method = method, time = Time.time + time, repeat = repeat });
+            Add(s_Invokes, new InvokeEntry { owner = owner, method = method, time = Time.time + time, repeat = repeat });
         }
 
         internal static void CancelInvoke(MonoBehaviour owner, string method)
         {
-            s_Invokes.RemoveAll(e => e.owner == (object)owner && (method == null || e.method == method));
+            lock (s_Sync)
+                s_Invokes.RemoveAll(e => e.owner == (object)owner && (method == null || e.method == method));
         }
 
         internal static bool IsInvoking(MonoBehaviour owner, string method)
         {
-            return s_Invokes.Exists(e => e.owner == (object)owner && (method == null || e.method == method));
+            lock (s_Sync)
+                return s_Invokes.Exists(e => e.owner == (object)owner && (method == null || e.method == method));
         }
 
         /// <summary>Runs one frame with the real time passed since the last one.</summary>
@@ -149,12 +170,16 @@ namespace UnityEngine
             Time.BeginFrame(deltaTime);
             if (s_NextFrame.Count > 0)
             {
-                Action[] actions = s_NextFrame.ToArray();
-                s_NextFrame.Clear();
+                Action[] actions;
+                lock (s_Sync)
+                {
+                    actions = s_NextFrame.ToArray();
+                    s_NextFrame.Clear();
+                }
                 foreach (Action a in actions)
                     Run(a);
             }
-            foreach (MonoBehaviour mb in s_Behaviours.ToArray())
+            foreach (MonoBehaviour mb in Snap(s_Behaviours))
             {
                 if (!mb.m_Started && mb.isActiveAndEnabled)
                 {
@@ -194,7 +219,7 @@ namespace UnityEngine
 
         static void CallAll(string message)
         {
-            foreach (MonoBehaviour mb in s_Behaviours.ToArray())
+            foreach (MonoBehaviour mb in Snap(s_Behaviours))
             {
                 if (mb.m_Started && mb.isActiveAndEnabled && Messages.Find(mb.GetType(), message) != null)
                     Messages.Call(mb, message);
@@ -203,43 +228,46 @@ namespace UnityEngine
 
         static void RunCoroutines(bool endOfFrame)
         {
-            foreach (Coroutine c in s_Coroutines.ToArray())
+            foreach (Coroutine c in Snap(s_Coroutines))
             {
                 if (c.m_Done)
                 {
-                    s_Coroutines.Remove(c);
+                    Remove(s_Coroutines, c);
                     continue;
                 }
                 if (c.m_Owner.m_Destroyed)
                 {
                     c.m_Done = true;
-                    s_Coroutines.Remove(c);
+                    Remove(s_Coroutines, c);
                     continue;
                 }
                 if (c.Ready(endOfFrame))
                 {
                     c.Step();
                     if (c.m_Done)
-                        s_Coroutines.Remove(c);
+                        Remove(s_Coroutines, c);
                 }
             }
         }
 
         static void RunInvokes()
         {
-            foreach (InvokeEntry e in s_Invokes.ToArray())
+            foreach (InvokeEntry e in Snap(s_Invokes))
             {
                 if (e.owner.m_Destroyed)
                 {
-                    s_Invokes.Remove(e);
+                    Remove(s_Invokes, e);
                     continue;
                 }
-                if (Time.time < e.time || !s_Invokes.Contains(e))
+                bool live;
+                lock (s_Sync)
+                    live = s_Invokes.Contains(e);
+                if (Time.time < e.time || !live)
                     continue;
                 if (e.repeat > 0f)
                     e.time += e.repeat;
                 else
-                    s_Invokes.Remove(e);
+                    Remove(s_Invokes, e);
                 if (Messages.Find(e.owner.GetType(), e.method) == null)
                     Debug.LogError("Trying to Invoke method: " + e.owner.GetType().Name + "." + e.method + " couldn't be called.");
                 else
@@ -249,11 +277,11 @@ namespace UnityEngine
 
         static void RunDelayedDestroys()
         {
-            foreach (KeyValuePair<Object, float> p in s_DelayedDestroys.ToArray())
+            foreach (KeyValuePair<Object, float> p in Snap(s_DelayedDestroys))
             {
                 if (Time.time >= p.Value)
                 {
-                    s_DelayedDestroys.Remove(p);
+                    Remove(s_DelayedDestroys, p);
                     Object.Destroy(p.Key);
                 }
             }
@@ -261,10 +289,10 @@ namespace UnityEngine
 
         static void RunOperations()
         {
-            foreach (AsyncOperation op in s_Operations.ToArray())
+            foreach (AsyncOperation op in Snap(s_Operations))
             {
                 if (op.isDone)
-                    s_Operations.Remove(op);
+                    Remove(s_Operations, op);
             }
         }
 
@@ -272,8 +300,12 @@ namespace UnityEngine
         {
             while (s_DestroyQueue.Count > 0)
             {
-                Object[] objs = s_DestroyQueue.ToArray();
-                s_DestroyQueue.Clear();
+                Object[] objs;
+                lock (s_Sync)
+                {
+                    objs = s_DestroyQueue.ToArray();
+                    s_DestroyQueue.Clear();
+                }
                 foreach (Object o in objs)
                 {
                     if (!o.m_Destroyed)
@@ -285,7 +317,7 @@ namespace UnityEngine
         /// <summary>Sends OnApplicationQuit to every live script, as the player does when it closes.</summary>
         public static void Shutdown()
         {
-            foreach (MonoBehaviour mb in s_Behaviours.ToArray())
+            foreach (MonoBehaviour mb in Snap(s_Behaviours))
             {
                 if (!mb.m_Destroyed)
                     Messages.Call(mb, "OnApplicationQuit");
@@ -295,15 +327,18 @@ namespace UnityEngine
         /// <summary>Destroys every object at once: the player's own objects and those kept over scene loads.</summary>
         public static void DestroyAll()
         {
-            foreach (GameObject go in s_GameObjects.ToArray())
+            foreach (GameObject go in Snap(s_GameObjects))
             {
                 if (!go.m_Destroyed && go.transform.parent == null)
                     go.DestroyNow();
             }
-            s_Coroutines.Clear();
-            s_Invokes.Clear();
-            s_DelayedDestroys.Clear();
-            s_DestroyQueue.Clear();
+            lock (s_Sync)
+            {
+                s_Coroutines.Clear();
+                s_Invokes.Clear();
+                s_DelayedDestroys.Clear();
+                s_DestroyQueue.Clear();
+            }
         }
     }
 }
