@@ -1,0 +1,50 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+/// <summary>
+/// Hands the pointer events of its object to delegates: press and release with the event data,
+/// enter and exit with the object.
+/// </summary>
+public class EventListener : MonoBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler
+{
+    public delegate void VoidDelegate(GameObject go);
+    public delegate void EventDelegate(PointerEventData eventData);
+    public delegate void BaseEventDelegate(BaseEventData eventData);
+
+    public EventDelegate onDown;
+    public EventDelegate onUp;
+    public VoidDelegate onEnter;
+    public VoidDelegate onExit;
+
+    public void OnPointerDown(PointerEventData eventData)
+    {
+        if (onDown != null)
+        {
+            onDown(eventData);
+        }
+    }
+
+    public void OnPointerUp(PointerEventData eventData)
+    {
+        if (onUp != null)
+        {
+            onUp(eventData);
+        }
+    }
+
+    public void OnPointerEnter(PointerEventData eventData)
+    {
+        if (onEnter != null)
+        {
+            onEnter(gameObject);
+        }
+    }
+
+    public void OnPointerExit(PointerEventData eventData)
+    {
+        if (onExit != null)
+        {
+            onExit(gameObject);
+        }
+    }
+}

@@ -1,0 +1,27 @@
+// Stand-in for NGUI's UIButton: calls its onClick delegates when clicked while enabled.
+using System.Collections.Generic;
+using UnityEngine;
+
+public class UIButton : MonoBehaviour
+{
+    public static UIButton current;
+
+    public List<EventDelegate> onClick = new List<EventDelegate>();
+
+    public bool isEnabled
+    {
+        get { return enabled; }
+        set { enabled = value; }
+    }
+
+    void OnClick()
+    {
+        if (current != null || !isEnabled)
+        {
+            return;
+        }
+        current = this;
+        EventDelegate.Execute(onClick);
+        current = null;
+    }
+}

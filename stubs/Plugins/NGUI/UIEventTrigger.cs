@@ -1,0 +1,34 @@
+// Stand-in for NGUI's UIEventTrigger: calls its delegate lists when NGUI's events reach its object.
+using System.Collections.Generic;
+using UnityEngine;
+
+public class UIEventTrigger : MonoBehaviour
+{
+    public static UIEventTrigger current;
+
+    public List<EventDelegate> onPress = new List<EventDelegate>();
+    public List<EventDelegate> onRelease = new List<EventDelegate>();
+    public List<EventDelegate> onClick = new List<EventDelegate>();
+
+    void OnPress(bool pressed)
+    {
+        if (current != null)
+        {
+            return;
+        }
+        current = this;
+        EventDelegate.Execute(pressed ? onPress : onRelease);
+        current = null;
+    }
+
+    void OnClick()
+    {
+        if (current != null)
+        {
+            return;
+        }
+        current = this;
+        EventDelegate.Execute(onClick);
+        current = null;
+    }
+}

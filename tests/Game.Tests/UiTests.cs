@@ -1,0 +1,147 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Game.Tests
+{
+    public class UiTests
+    {
+        static void Frames(int n, float dt = 0.1f)
+        {
+            for (int i = 0; i < n; i++)
+            {
+                EngineLoop.Step(dt);
+                Input.ClearFrameState();
+            }
+        }
+
+        static RectTransform Rect(string name, Transform parent, Vector2 size, Vector2 pos)
+        {
+            GameObject go = new GameObject(name, typeof(RectTransform));
+            RectTransform rt = (RectTransform)go.transform;
+            rt.SetParent(parent, false);
+            rt.sizeDelta = size;
+            rt.anchoredPosition = pos;
+            return rt;
+        }
+
+        /// <summary>
+        /// An overlay canvas of 800 by 600 with its raycaster and an event system reading the mouse.
+        /// </summary>
+        static RectTransform Canvas()
+        {
+            RectTransform canvas = Rect("canvas", null, new Vector2(800, 600), new Vector2(400, 300));
+            canvas.gameObject.AddComponent<Canvas>();
+            canvas.gameObject.AddComponent<GraphicRaycaster>();
+            canvas.gameObject.AddComponent<EventSystem>();
+            Frames(1);
+            return canvas;
+        }
+
+        static void Press(Vector2 pos, bool down)
+        {
+            Input.mousePosition = pos;
+            Input.SetKey(KeyCode.Mouse0, down);
+            Frames(1);
+        }
+
+        [Fact]
+        public void TweenMovesItsTargetAndEnds()
+        {
+            GameObject go = new GameObject("tweened");
+            int finished = 0;
+            TweenPosition tween = TweenUtil.StartPos(go, new Vector3(100, 0, 0), Vector3.zero, 1f, UITweener.Method.Linear, UITweener.Style.Once, () => finished++);
+            Frames(3);
+            Assert.InRange(go.transform.localPosition.x, 10f, 90f);
+            Assert.Equal(0, finished);
+            Frames(10);
+            Assert.Equal(new Vector3(100, 0, 0), go.transform.localPosition);
+            Assert.Equal(1, finished);
+            Assert.False(tween.enabled);
+            Object.DestroyImmediate(go);
+        }
+
+        class Observer : uiext.ILayoutObserver
+        {
+            public int built;
+
+            public void OnBuildEnd(LayoutGroup lg)
+            {
+                built++;
+            }
+        }
+
+        [Fact]
+        public void ListFillsItsGridAndScrollsToAnItem()
+        {
+            RectTransform scroll = Rect("scroll", null, new Vector2(200, 300), Vector2.zero);
+            RectTransform viewport = Rect("viewport", scroll, new Vector2(200, 300), Vector2.zero);
+            RectTransform content = Rect("content", viewport, new Vector2(200, 0), Vector2.zero);
+            content.anchorMin = new Vector2(0, 1);
+            content.anchorMax = new Vector2(0, 1);
+            content.pivot = new Vector2(0, 1);
+            uiext.GridLayoutGroupEx grid = content.gameObject.AddComponent<uiext.GridLayoutGroupEx>();
+            grid.cellSize = new Vector2(100, 100);
+            grid.constraint = GridLayoutGroup.Constraint.FixedColumnCount;
+            grid.constraintCount = 2;
+            Observer observer = new Observer();
+            grid.SetObserver(observer);
+            content.gameObject.AddComponent<ContentSizeFitter>().verticalFit = ContentSizeFitter.FitMode.PreferredSize;
+            uiext.ScrollRectEx sr = scroll.gameObject.AddComponent<uiext.ScrollRectEx>();
+            sr.viewport = viewport;
+            sr.content = content;
+            sr.horizontal = false;
+
+            string[] data = { "a", "b", "c", "d", "e", "f", "g", "h", "i", "j" };
+            foreach (string d in data)
+            {
+                Rect(d, content, Vector2.zero, Vector2.zero);
+            }
+            Frames(1);
+
+            Assert.Equal(500f, content.rect.height);
+            RectTransform item = (RectTransform)content.GetChild(5);
+            Assert.Equal(new Vector2(150, -250), item.anchoredPosition);
+            Assert.True(observer.built > 0);
+            Assert.Equal(1f, sr.verticalNormalizedPosition, 3);
+
+            sr.CenterOnItem(content.GetChild(9).gameObject);
+            Assert.Equal(350f, content.anchoredPosition.y, 3);
+            Assert.True(sr.verticalNormalizedPosition < 1f);
+            Object.DestroyImmediate(scroll.gameObject);
+        }
+
+        [Fact]
+        public void TabClickShowsItsPageAndHidesTheOther()
+        {
+            RectTransform canvas = Canvas();
+            ToggleGroup group = canvas.gameObject.AddComponent<ToggleGroup>();
+            LayerToggle[] tabs = new LayerToggle[2];
+            GameObject[] pages = new GameObject[2];
+            for (int i = 0; i < 2; i++)
+            {
+                pages[i] = Rect("page" + i, canvas, new Vector2(400, 400), new Vector2(0, -50)).gameObject;
+                pages[i].SetActive(false);
+                RectTransform tab = Rect("tab" + i, canvas, new Vector2(100, 40), new Vector2(-300 + i * 120, 250));
+                tab.gameObject.AddComponent<Image>();
+                tabs[i] = tab.gameObject.AddComponent<LayerToggle>();
+                tabs[i].onLayer = pages[i];
+                tabs[i].group = group;
+            }
+            tabs[0].isOn = true;
+            Assert.True(pages[0].activeSelf);
+            Assert.False(pages[1].activeSelf);
+
+            Vector2 second = new Vector2(400 - 300 + 120, 300 + 250);
+            Press(second, true);
+            Press(second, false);
+
+            Assert.True(tabs[1].isOn);
+            Assert.False(tabs[0].isOn);
+            Assert.True(pages[1].activeSelf);
+            Assert.False(pages[0].activeSelf);
+            Object.DestroyImmediate(canvas.gameObject);
+        }
+    }
+}
