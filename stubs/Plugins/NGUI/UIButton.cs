@@ -8,15 +8,9 @@ public class UIButton : MonoBehaviour
 
     public List<EventDelegate> onClick = new List<EventDelegate>();
 
-    public bool isEnabled
-    {
-        get { return enabled; }
-        set { enabled = value; }
-    }
-
     void OnClick()
     {
-        if (current != null || !isEnabled)
+        if (current != null || !enabled)
         {
             return;
         }

@@ -13,11 +13,6 @@ public class UICamera : MonoBehaviour
 
     private static readonly List<GameObject> mPressed = new List<GameObject>();
 
-    public Camera cachedCamera
-    {
-        get { return GetComponent<Camera>(); }
-    }
-
     void Awake()
     {
         if (currentCamera == null)

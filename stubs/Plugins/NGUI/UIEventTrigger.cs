@@ -6,20 +6,7 @@ public class UIEventTrigger : MonoBehaviour
 {
     public static UIEventTrigger current;
 
-    public List<EventDelegate> onPress = new List<EventDelegate>();
-    public List<EventDelegate> onRelease = new List<EventDelegate>();
     public List<EventDelegate> onClick = new List<EventDelegate>();
-
-    void OnPress(bool pressed)
-    {
-        if (current != null)
-        {
-            return;
-        }
-        current = this;
-        EventDelegate.Execute(pressed ? onPress : onRelease);
-        current = null;
-    }
 
     void OnClick()
     {

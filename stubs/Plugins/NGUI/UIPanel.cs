@@ -1,5 +1,4 @@
 // Stand-in for NGUI's UIPanel: the drawing group of the widgets below it, with a sorting order and a clip region that may scroll.
-using System.Collections.Generic;
 using UnityEngine;
 
 public class UIPanel : MonoBehaviour
@@ -8,7 +7,6 @@ public class UIPanel : MonoBehaviour
 
     public OnClippingMoved onClipMove;
     public int sortingOrder = 0;
-    public int depth = 0;
 
     private Vector2 mClipOffset = Vector2.zero;
     private Vector4 mClipRange = new Vector4(0f, 0f, 300f, 200f);
@@ -28,15 +26,6 @@ public class UIPanel : MonoBehaviour
                 onClipMove(this);
             }
         }
-    }
-
-    /// <summary>
-    /// Centre (x, y) and size (z, w) of the clip region in local units, before the offset.
-    /// </summary>
-    public Vector4 baseClipRegion
-    {
-        get { return mClipRange; }
-        set { mClipRange = value; }
     }
 
     /// <summary>

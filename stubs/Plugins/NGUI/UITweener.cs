@@ -36,7 +36,7 @@ public abstract class UITweener : MonoBehaviour
     private float mAmountPerDelta = 1000f;
     private float mFactor = 0f;
 
-    public float amountPerDelta
+    private float amountPerDelta
     {
         get
         {
@@ -47,12 +47,6 @@ public abstract class UITweener : MonoBehaviour
             }
             return mAmountPerDelta;
         }
-    }
-
-    public float tweenFactor
-    {
-        get { return mFactor; }
-        set { mFactor = Mathf.Clamp01(value); }
     }
 
     protected virtual void Start()

@@ -5,9 +5,6 @@ using mitevex.game;
 using mitevex.ui.ctrl;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
-using sw.data;
-using sw.net.sproto;
-using sw.net;
 using UnityEngine;
 
 namespace mitevex.ui.view
