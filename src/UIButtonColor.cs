@@ -23,22 +23,6 @@ public delegate void Callback<T, U>(T arg1, U arg2);
 public delegate void Callback<T, U, V>(T arg1, U arg2, V arg3);
 
 /// <summary>
-/// These global-namespace copies are separate types from the ones in namespace LitJson. Code inside
-/// that namespace binds to its own versions.
-/// </summary>
-internal enum Condition
-{
-    InArray = 0,
-    InObject = 1,
-    NotAProperty = 2,
-    Property = 3,
-    Value = 4,
-}
-
-internal delegate void ExporterFunc(object obj, JsonWriter writer);
-public delegate void ExporterFunc<T>(T obj, JsonWriter writer);
-
-/// <summary>
 /// Size equals the number of event kinds before it, here 7. Keep it last so arrays sized by it stay
 /// correct.
 /// </summary>
@@ -88,32 +72,6 @@ public enum IMove
     Turn = 2,
 }
 
-public interface IPlayerModelData
-{
-    uint GetBodyID();
-    byte GetOccupy();
-    uint GetLeftHandID();
-    uint GetHorseID();
-    byte GetHorseAppearID();
-    byte GetHorseTransformLevel();
-    uint GetWingID();
-    byte GetWingAppearID();
-    byte GetWingTransformLevel();
-    uint GetFabaoID();
-    uint GetAttachSoulSuitId();
-}
-
-public interface IPlayerModelData2
-{
-    string GetBodyID();
-    string GetBodyMat();
-    string GetHorseID();
-    string GetLeftHandID();
-    string GetRightHandID();
-    string GetWindID();
-    uint GetAttachSoulSuitId();
-}
-
 public interface ISkeletonAnimation
 {
     event UpdateBonesDelegate UpdateLocal;
@@ -122,9 +80,6 @@ public interface ISkeletonAnimation
     void LateUpdate();
     Spine.Skeleton Skeleton { get; }
 }
-
-internal delegate object ImporterFunc(object input);
-public delegate TValue ImporterFunc<TJson, TValue>(TJson input);
 
 /// <summary>
 /// As a struct it is copied on assignment; default instances hold null strings and a null
@@ -165,13 +120,6 @@ public delegate object LuaCallback(string handler, object[] param);
 public delegate object LuaCallbackReturn(object[] param);
 public delegate void MessageBoxEvent();
 public delegate void MessageBoxEventMuti(int num);
-
-internal struct PropertyMetadata
-{
-    public MemberInfo Info;
-    public bool       IsField;
-    public Type       Type;
-}
 
 public enum ResourceRequestType
 {
@@ -278,14 +226,3 @@ public enum UState
 }
 
 public delegate void UpdateBonesDelegate(SkeletonRenderer skeletonRenderer);
-
-public delegate IJsonWrapper WrapperFactory();
-
-internal struct stepInfo
-{
-    public string id;
-    public string findSrc;
-    public string runTime;
-    public long intervalTime;
-    public string RootPanel;
-}
