@@ -1,3 +1,4 @@
+using LuaInterface;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -141,6 +142,57 @@ namespace Game.Tests
             Assert.False(tabs[0].isOn);
             Assert.True(pages[1].activeSelf);
             Assert.False(pages[0].activeSelf);
+            Object.DestroyImmediate(canvas.gameObject);
+        }
+
+        [Fact]
+        public void ClickReachesClickListener()
+        {
+            RectTransform canvas = Canvas();
+            RectTransform button = Rect("button", canvas, new Vector2(100, 40), Vector2.zero);
+            button.gameObject.AddComponent<Image>();
+            uiext.ClickListener listener = button.gameObject.AddComponent<uiext.ClickListener>();
+            GameObject clicked = null;
+            listener.onClick = go => clicked = go;
+
+            Press(new Vector2(410, 305), true);
+            Assert.Null(clicked);
+            Press(new Vector2(410, 305), false);
+            Assert.Same(button.gameObject, clicked);
+
+            clicked = null;
+            Press(new Vector2(100, 100), true);
+            Press(new Vector2(100, 100), false);
+            Assert.Null(clicked);
+            Object.DestroyImmediate(canvas.gameObject);
+        }
+
+        [Fact]
+        public void DragReachesDragListenerAndIsNoClick()
+        {
+            RectTransform canvas = Canvas();
+            RectTransform item = Rect("item", canvas, new Vector2(100, 100), Vector2.zero);
+            item.gameObject.AddComponent<Image>();
+            LuaState lua = new LuaState();
+            lua.DoString("phases = '' function on(p) return function(e) phases = phases .. p .. ',' end end begin, drag, stop = on('begin'), on('drag'), on('end')");
+            uiext.DragListener drag = item.gameObject.AddComponent<uiext.DragListener>();
+            drag.onbegin = lua.GetFunction("begin");
+            drag.ondrag = lua.GetFunction("drag");
+            drag.onend = lua.GetFunction("stop");
+            GameObject clicked = null;
+            item.gameObject.AddComponent<uiext.ClickListener>().onClick = go => clicked = go;
+
+            Press(new Vector2(400, 300), true);
+            Input.mousePosition = new Vector2(403, 300);
+            Frames(1);
+            Assert.Equal("", lua["phases"]);
+            Input.mousePosition = new Vector2(460, 300);
+            Frames(1);
+            Press(new Vector2(460, 300), false);
+
+            Assert.Equal("begin,drag,end,", lua["phases"]);
+            Assert.Null(clicked);
+            lua.Dispose();
             Object.DestroyImmediate(canvas.gameObject);
         }
     }
