@@ -17,6 +17,8 @@ namespace ProtoCmd
         /// </summary>
         public const byte TYPE = 27;
         public const byte SUBTYPE = 26;
+        public const uint OPTYPE_INSPECTFAMILY = 1;
+        public const uint OPTYPE_INSPECTFAMILYRANK = 2;
 
         public stFamilyInspectResultUserCmd()
         {

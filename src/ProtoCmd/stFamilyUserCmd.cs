@@ -573,6 +573,12 @@ namespace ProtoCmd {
     public const byte TYPE = 27;
     public const byte SUBTYPE = 3;
     
+    public enum UPDATE_REASON
+    {
+      UPDATE_REASON_NEWMEMBER = 3,
+      UPDATE_REASON_EVILTION = 4
+    }
+    
     private uint _byCmd = (uint)27;
     public uint cmdVal {
       get { return _byCmd; }

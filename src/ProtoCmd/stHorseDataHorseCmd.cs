@@ -17,6 +17,17 @@ namespace ProtoCmd
         public const byte TYPE = 49;
         public const byte SUBTYPE = 3;
 
+        public static class HORSE_OPERATION_REASON
+        {
+            public const uint HORSE_OPERATION_QUALITY_FAIL = 1;
+            public const uint HORSE_OPERATION_QUALITY_OK = 2;
+            public const uint HORSE_OPERATION_ADD_EXP = 3;
+            public const uint HORSE_OPERATION_ADE_OK = 4;
+            public const uint HORSE_OPERATION_WASHBONE = 5;
+            public const uint HORSE_OPERATION_OTHER_GET = 6;
+            public const uint HORSE_OPERATION_SYNOC = 7;
+        }
+
         private uint _byCmd = (uint)49U;
 
         private uint _byParam = (uint)3U;
