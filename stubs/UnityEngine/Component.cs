@@ -236,6 +236,8 @@ namespace UnityEngine
         internal void CopySerializedFrom(Component src, Dictionary<Object, Object> map)
         {
             bool engineType = GetType().Assembly == typeof(Component).Assembly;
+            if (this is Behaviour)
+                ((Behaviour)this).m_Enabled = ((Behaviour)src).m_Enabled;
             for (Type t = src.GetType(); t != typeof(MonoBehaviour) && t != typeof(Behaviour) && t != typeof(Component) && t != null; t = t.BaseType)
             {
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
@@ -281,9 +283,15 @@ namespace UnityEngine
                 Object mapped;
                 return map.TryGetValue(o, out mapped) ? mapped : o;
             }
-            if (shallow)
-                return value;
             Type t = value.GetType();
+            if (shallow)
+            {
+                if (value is Array)
+                    return ((Array)value).Clone();
+                if (t.IsGenericType && (t.GetGenericTypeDefinition() == typeof(List<>) || t.GetGenericTypeDefinition() == typeof(Dictionary<,>) || t.GetGenericTypeDefinition() == typeof(HashSet<>)))
+                    return Activator.CreateInstance(t, value);
+                return value;
+            }
             if (t.IsPrimitive || t.IsEnum || value is string)
                 return value;
             if (t.IsArray)

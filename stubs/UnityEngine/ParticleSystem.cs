@@ -8,12 +8,6 @@ namespace UnityEngine
         float m_PausedAt;
         float m_Offset;
 
-        public ParticleSystem()
-        {
-            main = new MainModule(this);
-            emission = new EmissionModule(this);
-        }
-
         public float duration { get; set; } = 5f;
 
         public bool loop { get; set; } = true;
@@ -48,9 +42,15 @@ namespace UnityEngine
 
         public uint randomSeed { get; set; }
 
-        public MainModule main { get; private set; }
+        public MainModule main
+        {
+            get { return new MainModule(this); }
+        }
 
-        public EmissionModule emission { get; private set; }
+        public EmissionModule emission
+        {
+            get { return new EmissionModule(this); }
+        }
 
         public int particleCount
         {
