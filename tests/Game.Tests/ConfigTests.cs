@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Config2;
 using mitevex;
 using SQLiteWrapper;
 using Xunit;
@@ -13,11 +14,13 @@ namespace Game.Tests
         public ConfigTests()
         {
             Directory.CreateDirectory(dir);
+            ConfigAsset2.Dispose();
             DBManager.Dispose();
         }
 
         public void Dispose()
         {
+            ConfigAsset2.Dispose();
             DBManager.Dispose();
             Directory.Delete(dir, true);
         }
@@ -45,6 +48,59 @@ namespace Game.Tests
             {
                 return false;
             }
+        }
+
+        string MakeAwardDb()
+        {
+            return MakeDb("award.db",
+                "create table ActivityAwardConfig(id integer, name text, ObjectId1 integer, ObjectId2 integer, ObjectId3 integer, ObjectId4 integer, ObjectNum1 integer)",
+                "insert into ActivityAwardConfig values(7, 'boss', 101, 102, 103, 104, 5)",
+                "insert into ActivityAwardConfig(id, ObjectId1) values(8, 201)");
+        }
+
+        [Fact]
+        public void RecordIsFilledFromARowAndKeepsFieldsItsColumnsLack()
+        {
+            SQLiteBase db = DBManager.Instance.GetDB(MakeAwardDb());
+            var cfg = new ActivityAwardConfig();
+            using (SQliteDataReader row = db.ExecuteQuery("select * from ActivityAwardConfig where id = 7"))
+            {
+                Assert.True(row.Step());
+                cfg.Read(row);
+            }
+
+            Assert.Equal(7, cfg.id);
+            Assert.Equal("boss", cfg.name);
+            Assert.Equal(new[] { 101, 102, 103, 104 }, new[] { cfg.ObjectId(1), cfg.ObjectId(2), cfg.ObjectId(3), cfg.ObjectId(4) });
+            Assert.Equal(4, cfg.getCount_ObjectId());
+            Assert.Equal(5, cfg.ObjectNum(1));
+            Assert.Equal(1, cfg.getCount_ObjectNum());
+
+            using (SQliteDataReader row = db.ExecuteQuery("select id, ObjectId1 from ActivityAwardConfig where id = 8"))
+            {
+                Assert.True(row.Step());
+                cfg.Read(row);
+                Assert.False(row.Step());
+            }
+
+            Assert.Equal(8, cfg.id);
+            Assert.Equal(201, cfg.ObjectId(1));
+            Assert.Equal("boss", cfg.name);
+            Assert.Equal(102, cfg.ObjectId(2));
+        }
+
+        [Fact]
+        public void ConfigAssetFindsARecordByIdAndNullForAMissingId()
+        {
+            Assert.Null(ConfigAsset2.Instance.GetById<ActivityAwardConfig>(7));
+
+            ConfigAsset2.Instance.Open(MakeAwardDb());
+
+            ActivityAwardConfig cfg = ConfigAsset2.Instance.GetById<ActivityAwardConfig>(7);
+            Assert.Equal("boss", cfg.name);
+            Assert.Equal(104, cfg.ObjectId(4));
+            Assert.Null(ConfigAsset2.Instance.GetById<ActivityAwardConfig>(99));
+            Assert.Equal(2, ConfigAsset2.Instance.GetLen<ActivityAwardConfig>());
         }
 
         [Fact]
