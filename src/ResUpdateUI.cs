@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using mitevex.game.model;
-using sw.bag.models;
 using mitevex;
 using mitevex.util;
 using mitevex.res;

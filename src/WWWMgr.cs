@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using LuaFramework;
 using mitevex.game;
-using sw.config;
-using sw.model;
-using sw.net.message;
 using mitevex.util;
 
 public class WWWMgr

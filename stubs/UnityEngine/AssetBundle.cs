@@ -15,7 +15,7 @@ namespace UnityEngine
         AssetBundle(string name, byte[] bytes)
         {
             this.name = name;
-            if (bytes.Length >= 4 && bytes[0] == 'P' && bytes[1] == 'K' && bytes[2] == 3 && bytes[3] == 4)
+            if (bytes.Length >= 4 && bytes[0] == 'P' && bytes[1] == 'K' && (bytes[2] == 3 && bytes[3] == 4 || bytes[2] == 5 && bytes[3] == 6))
             {
                 using (ZipArchive zip = new ZipArchive(new MemoryStream(bytes), ZipArchiveMode.Read))
                 {
@@ -168,12 +168,18 @@ namespace UnityEngine
         public Object LoadAsset(string name, Type type)
         {
             string key = Find(name);
-            if (key == null)
-                return null;
             Object asset;
-            string cacheKey = key + "|" + type.FullName;
+            string cacheKey = (key ?? name) + "|" + type.FullName;
             if (m_Assets.TryGetValue(cacheKey, out asset) && asset != null)
                 return asset;
+            if (key == null || type == typeof(GameObject))
+            {
+                // A missing asset (and any prefab, which a file can't describe) is a blank placeholder.
+                asset = Placeholder(Path.GetFileNameWithoutExtension(name), type);
+                if (asset != null)
+                    m_Assets[cacheKey] = asset;
+                return asset;
+            }
             byte[] bytes = m_Entries[key];
             string assetName = Path.GetFileNameWithoutExtension(key);
             if (type.IsAssignableFrom(typeof(TextAsset)))
@@ -191,6 +197,39 @@ namespace UnityEngine
                 return null;
             m_Assets[cacheKey] = asset;
             return asset;
+        }
+
+        static GameObject s_PlaceholderRoot;
+
+        static Object Placeholder(string name, Type type)
+        {
+            if (type == typeof(GameObject))
+            {
+                if (s_PlaceholderRoot == null)
+                {
+                    s_PlaceholderRoot = new GameObject("AssetBundlePlaceholders");
+                    s_PlaceholderRoot.SetActive(false);
+                    DontDestroyOnLoad(s_PlaceholderRoot);
+                }
+                GameObject go = new GameObject(name);
+                go.transform.SetParent(s_PlaceholderRoot.transform, false);
+                return go;
+            }
+            if (type == typeof(Sprite))
+            {
+                Texture2D t = new Texture2D(2, 2);
+                t.name = name;
+                Sprite s = Sprite.Create(t, new Rect(0, 0, 2, 2), Vector2.zero);
+                s.name = name;
+                return s;
+            }
+            if (type == typeof(Texture) || type == typeof(Texture2D))
+            {
+                Texture2D t = new Texture2D(2, 2);
+                t.name = name;
+                return t;
+            }
+            return null;
         }
 
         public AssetBundleRequest LoadAssetAsync(string name)

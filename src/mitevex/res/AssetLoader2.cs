@@ -3,16 +3,10 @@ using System.Collections.Generic;
 using System.IO;
 using System.Diagnostics;
 using UnityEngine;
-using MapEffect;
-using mitevex.res.ilo;
 using mitevex.util;
 using mitevex.ui.view;
 using mitevex.anim;
-using mitevex.media;
-using priralor.test;
 using Object = UnityEngine.Object;
-using mitevex.ui.tex;
-using mitevex.debug;
 using Debug = UnityEngine.Debug;
 
 namespace mitevex.res
@@ -181,7 +175,7 @@ namespace mitevex.res
             {
                 if (parent != null)
                 {
-                    go = GameObjectUtil.Instantiate(obj, parent);
+                    go = GameObjectUtil.Instantiate(obj, parent, false);
                 }
                 else
                 {

@@ -3,9 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using System.Linq;
-using SuperWarChariotUi;
 using mitevex.util;
-using sw.tool;
 using mitevex.ui.view;
 
 namespace mitevex.res

@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using SuperWarChariotUi;
-using sw.bundle;
 
 namespace mitevex.res
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using mitevex.debug;
 using Debug = UnityEngine.Debug;
 namespace mitevex.res
 {

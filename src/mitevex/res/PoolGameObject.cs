@@ -1,5 +1,4 @@
 using System;
-using SuperWarChariotUi;
 using mitevex.util;
 using UnityEngine;
 using UnityEngine.Events;

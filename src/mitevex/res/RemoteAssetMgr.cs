@@ -1,7 +1,5 @@
 using System;
-using config;
 using System.Collections.Generic;
-using transit;
 using UnityEngine;
 
 

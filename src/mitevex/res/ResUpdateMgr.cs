@@ -14,7 +14,6 @@ using System.Text;
 
 using UnityEngine;
 using System.Net;
-using mitevex.ui.logic;
 
 namespace mitevex.res
 {
@@ -24,6 +23,22 @@ namespace mitevex.res
     /// </summary>
     public class ResUpdateMgr : MonoBehaviour
     {
+        /// <summary>
+        /// The steps "require.resupdate" asks for and "resupdate.result" answers; Unpack is the progress report.
+        /// </summary>
+        public enum ResCheckStatus
+        {
+            CheckVersion = 1,
+            Uncompress = 2,
+            Unzipping = 3,
+            UpdateVersion = 4,
+            Upgrading = 5,
+            GetDownSize = 6,
+            Download = 7,
+            Unpack = 8,
+            Whole = 9,
+        }
+
         #region//网络更新使用
         static ResUpdateMgr _instance;
         bool isStop = false;
@@ -569,12 +584,20 @@ namespace mitevex.res
             string zipFilePath = StringTools.AppendString(FileUtilNew.GetLocalPath(),
                         "/" + "res" + ".zip");
             string tarPath = FileUtilNew.GetLocalPath();
-            ZipMgr.ZipHelper.UnZipFile(zipFilePath, tarPath);
+            string error = string.Empty;
+            try
+            {
+                ZipMgr.ZipHelper.UnZipFile(zipFilePath, tarPath);
+            }
+            catch (Exception ex)
+            {
+                error = ex.Message;
+            }
             LoggerHelper.Debug("end unzip");
-            // The extracted zip copy is deleted afterwards to free space. No unzip.result event is
-            // raised here, so OnUnzipCB depends on another sender.
+            // The extracted zip copy is deleted afterwards to free space.
             FileManager.DelFile(zipFilePath);
             LoggerHelper.Debug("end delete");
+            EventDispatcher.DispatchEventMainThread("unzip.result", string.IsNullOrEmpty(error), error);
         }
 
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using config;
 
 namespace mitevex.res
 {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using mitevex.util;
-using mitevex.file;
 
 
 namespace mitevex.res

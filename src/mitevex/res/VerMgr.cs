@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.IO;
 using mitevex.game;
 using mitevex.util;
-using mitevex.file;
 using mitevex;
 using UnityEngine;
 using Ionic.Zlib;

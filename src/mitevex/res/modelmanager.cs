@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using mitevex.anim;
-using GameLogic;
-using SuperWarChariotUi;
 using mitevex.util;
 
 namespace mitevex.res

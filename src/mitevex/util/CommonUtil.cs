@@ -26,6 +26,14 @@ namespace mitevex.util
             md5Dict.Clear();
         }
 
+        /// <summary>
+        /// The file name under the persistent data path a downloaded file of the version list is kept as.
+        /// </summary>
+        public static string GetLocalEncryptPath(VerData data)
+        {
+            return data.GetSaltFileName(key);
+        }
+
         public static string Md5Sum(string input)
         {
             string result;

@@ -6,7 +6,7 @@ using System.Net;
 using System.IO;
 using System.Threading;
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using ICSharpCode.SharpZipLib.GZip;
 using ICSharpCode.SharpZipLib.Core;
 
@@ -120,7 +120,7 @@ namespace mitevex.util
 		{
 			try {
 				// Entry names are decoded as UTF-8.
-				ZipConstants.DefaultCodePage = System.Text.Encoding.UTF8.CodePage;
+				ZipStrings.CodePage = System.Text.Encoding.UTF8.CodePage;
 				if(!Directory.Exists(tsk.unpackDir)){
 					Directory.CreateDirectory(tsk.unpackDir);
 				}

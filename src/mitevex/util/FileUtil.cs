@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.IO;
 using System;
-using mitevex.Game;
 
 namespace mitevex.util
 {

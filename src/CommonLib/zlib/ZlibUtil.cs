@@ -1,0 +1,39 @@
+using System.IO;
+using Ionic.Zlib;
+
+namespace CommonLib.zlib
+{
+    /// <summary>
+    /// zlib streams (the version lists, the saved settings, downloaded packed files) through DotNetZip.
+    /// </summary>
+    public class ZlibUtil
+    {
+        public static byte[] Compress(byte[] data)
+        {
+            return ZlibStream.CompressBuffer(data);
+        }
+
+        public static byte[] Decompress(byte[] data)
+        {
+            return ZlibStream.UncompressBuffer(data);
+        }
+
+        /// <summary>
+        /// Unpacks the file src into dest, replacing dest.
+        /// </summary>
+        public static bool Decompress(string src, string dest)
+        {
+            using (FileStream input = new FileStream(src, FileMode.Open, FileAccess.Read))
+            {
+                using (ZlibStream zs = new ZlibStream(input, CompressionMode.Decompress))
+                {
+                    using (FileStream output = new FileStream(dest, FileMode.Create))
+                    {
+                        zs.CopyTo(output);
+                    }
+                }
+            }
+            return true;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace mitevex.Common
+{
+    /// <summary>
+    /// What a CommonPool disposes when it drops an item.
+    /// </summary>
+    public interface IDisposable
+    {
+        void Dispose();
+    }
+}
