@@ -1,0 +1,21 @@
+namespace ProtoCmd
+{
+    /// <summary>
+    /// A received command left undecoded for the Lua side: the header values and the protobuf
+    /// body as it came off the wire.
+    /// </summary>
+    public class ByteCmd : BaseCmd
+    {
+        public uint cmdVal { get; set; }
+        public uint paramVal { get; set; }
+        public uint timestampVal { get; set; }
+        public byte[] data;
+
+        public ByteCmd(uint cmd, uint param, byte[] data)
+        {
+            cmdVal = cmd;
+            paramVal = param;
+            this.data = data;
+        }
+    }
+}

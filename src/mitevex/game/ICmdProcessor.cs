@@ -1,0 +1,7 @@
+namespace mitevex.game
+{
+    public interface ICmdProcessor
+    {
+        bool process(ProtoCmd.BaseCmd cmd);
+    }
+}
