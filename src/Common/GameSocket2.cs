@@ -19,8 +19,8 @@ namespace Common
     public class GameSocket2 : IDisposable
     {
         public const uint COMPRESSED = 0x80000000;
-        const int COMPRESS_MIN = 1024;//从此大小起压缩
-        const uint FIRST_CMD = 2;//时间指令优先派发
+        const int COMPRESS_MIN = 1024; // bodies from this size on are sent compressed
+        const uint FIRST_CMD = 2; // timer commands, dispatched ahead of the frame budget
 
         public Action OnConnected;
         public Action OnClosed;
