@@ -433,6 +433,9 @@ namespace GameServer
                 log("gateway no role " + c.charNo);
                 return;
             }
+            stGameTimeTimerUserCmd time = new stGameTimeTimerUserCmd();
+            time.qwGameTime = (ulong)DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+            send(s, time);
             stMainUserDataUserCmd main = new stMainUserDataUserCmd();
             main.data = new t_MainUserData();
             main.data.dwUserID = role.id;

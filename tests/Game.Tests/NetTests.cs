@@ -179,6 +179,7 @@ namespace Game.Tests
                 stLoginSelectUserCmd select = new stLoginSelectUserCmd();
                 select.charNo = role.id;
                 gate.sendCmd(select);
+                Assert.IsType<stGameTimeTimerUserCmd>(wait(() => gate.GetFirstCmd(), gate));
                 Assert.IsType<stMainUserDataUserCmd>(wait(() => gate.getCmd(), gate));
                 Assert.Equal(7u, ((stMapScreenSizeDataUserCmd)wait(() => gate.getCmd(), gate)).mapid);
                 gate.Dispose();
