@@ -1,6 +1,5 @@
 using mitevex.ui;
 using mitevex.res;
-using mitevex.protocal.message;
 using mitevex.game;
 using mitevex.game.model;
 

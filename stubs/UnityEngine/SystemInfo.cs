@@ -223,6 +223,16 @@ namespace UnityEngine
             get { return 8192; }
         }
 
+        public static float batteryLevel
+        {
+            get { return -1f; }
+        }
+
+        public static BatteryStatus batteryStatus
+        {
+            get { return BatteryStatus.Unknown; }
+        }
+
         public static bool SupportsRenderTextureFormat(RenderTextureFormat format)
         {
             return true;

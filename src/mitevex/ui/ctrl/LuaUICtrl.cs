@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Tools;
-using mitevex.game.data;
 using mitevex.util;
 
 namespace mitevex.ui.ctrl

@@ -1,0 +1,12 @@
+// Stands in for UnityEngine.BatteryStatus: the battery's charging state.
+namespace UnityEngine
+{
+    public enum BatteryStatus
+    {
+        Unknown = 0,
+        Charging = 1,
+        Discharging = 2,
+        NotCharging = 3,
+        Full = 4
+    }
+}
