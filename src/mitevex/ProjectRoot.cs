@@ -1,6 +1,7 @@
 using UnityEngine;
 using mitevex.util;
 using mitevex.view;
+using LuaFramework;
 
 namespace mitevex
 {
@@ -57,6 +58,7 @@ namespace mitevex
             }
             started = true;
             LoggerHelper.Debug("ProjectRoot StartGame:" + Time.time);
+            gameObject.AddComponent<LuaManager>();
         }
 
         void OnDestroy()
