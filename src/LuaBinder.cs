@@ -10,6 +10,11 @@ public static class LuaBinder
         UnityEngine_SystemInfoWrap.Register(L);
         UnityEngine_TrackedReferenceWrap.Register(L);
         L.EndModule();
+        L.BeginModule("mitevex");
+        L.BeginModule("util");
+        sw_util_UGUICSUtilWrap.Register(L);
+        L.EndModule();
+        L.EndModule();
         L.EndModule();
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using LuaFramework;
 using LuaInterface;
+using SimpleFramework;
 using UnityEngine;
 using Xunit;
 
@@ -30,6 +31,14 @@ end
 function Probe.Same(a, b) return a:Equals(b), a == b end
 function Probe.BadCall(a) return pcall(function() return a:Equals() end) end
 function Probe.Record(name, flag) Probe.got = name .. tostring(flag) end
+");
+            Directory.CreateDirectory(Path.Combine(dir, "lua", "ui"));
+            File.WriteAllText(Path.Combine(dir, "lua", "ui", "ShopPanel.lua"), @"
+ShopPanel = {}
+ShopPanel.__index = ShopPanel
+function ShopPanel.New() return setmetatable({}, ShopPanel) end
+function ShopPanel:Awake(lb) self.awoke = lb == self.lb and self.gameObject ~= nil and self.transform ~= nil end
+function ShopPanel:OnClose() shopClosed = self.gameObject ~= nil end
 ");
             File.WriteAllText(Path.Combine(dir, "lua", "model", "serviceData.lua"), @"
 loads = (loads or 0) + 1
@@ -96,6 +105,20 @@ serviceInfo = { loads = loads }
             object[] r = lua.CallFunction("Probe.BadCall", new TrackedReference());
             Assert.Equal(false, r[0]);
             Assert.Contains("arguments", (string)r[1]);
+        }
+
+        [Fact]
+        public void LuaBehaviourMakesItsScriptInstanceAndClosesIt()
+        {
+            GameObject go = new GameObject("ShopPanel");
+            go.SetActive(false);
+            LuaBehaviour lb = go.AddComponent<LuaBehaviour>();
+            lb.SetInitInfo("ui/ShopPanel.lua", new List<BindItem>());
+            go.SetActive(true);
+            Assert.Equal(true, lb.tb["awoke"]);
+
+            UnityEngine.Object.DestroyImmediate(go);
+            Assert.Equal(true, lua.GetObject("shopClosed"));
         }
 
         [Fact]

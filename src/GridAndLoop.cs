@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class GridAndLoop : MonoBehaviour
+{
+    public delegate void OnInitializeItem(GameObject go, int wrapIndex, int realIndex);
+}

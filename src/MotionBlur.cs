@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class MotionBlur : MonoBehaviour
+{
+    public delegate void RenderBack(RenderTexture rt);
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class NewCenterOnChild : MonoBehaviour
+{
+    public delegate void OnCenterHandler(GameObject centerChild, int index);
+}
