@@ -9,6 +9,12 @@ using Xunit;
 
 namespace Game.Tests
 {
+    [CollectionDefinition("lua", DisableParallelization = true)]
+    public class LuaCollection
+    {
+    }
+
+    [Collection("lua")]
     public class LuaTests : IDisposable
     {
         readonly string dir;
