@@ -5,6 +5,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using LuaInterface;
 using UnityEngine;
+using uiext;
 
 namespace LuaFramework
 {
@@ -77,6 +78,25 @@ namespace LuaFramework
         public static int GetBatteryLevel()
         {
             return (int)(SystemInfo.batteryLevel * 100);
+        }
+
+        public static GuideClickListener GetClickListener(GameObject go)
+        {
+            GuideClickListener listener = go.GetComponent<GuideClickListener>();
+            if (listener == null)
+            {
+                listener = go.AddComponent<GuideClickListener>();
+            }
+            return listener;
+        }
+
+        public static void RemoveClickListener(GameObject go)
+        {
+            GuideClickListener listener = go.GetComponent<GuideClickListener>();
+            if (listener != null)
+            {
+                UnityEngine.Object.Destroy(listener);
+            }
         }
 
         public static string GetImeiStr()
