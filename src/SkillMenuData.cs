@@ -3,7 +3,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using ProtoCmd ;
 using RecordData;
-using CommonLib;
 
 public class SkillMenuData
 {

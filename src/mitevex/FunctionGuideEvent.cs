@@ -1,4 +1,3 @@
-using mitevex.datarepo;
 
 namespace mitevex
 {

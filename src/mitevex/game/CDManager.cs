@@ -3,16 +3,12 @@ using UnityEngine;
 using Config2.configutil;
 
 using mitevex.util;
-using sw.resource;
 using mitevex.game.model;
 using mitevex.ui.ctrl;
 using mitevex.game;
-using sw.network;
 using ProtoCmd;
 
 using Config2;
-using sw.network.protocol;
-using sw.config;
 
 namespace mitevex.game {
 /// <summary>

@@ -1,7 +1,5 @@
 using UnityEngine;
-using pb;
 using System.Net.Sockets;
-using Google.ProtocolBuffers;
 using mitevex.game.evt;
 using mitevex.util;
 

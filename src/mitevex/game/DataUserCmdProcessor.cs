@@ -8,7 +8,6 @@ namespace mitevex.game
     using UnityEngine;
     using ProtoCmd;
     using mitevex.game.model;
-    using mitevex.game.Config2;
     using mitevex.util;
     using mitevex.sdk;
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using mitevex.game.model;
 using ProtoCmd;
-using Google.ProtocolBuffers;
 using DG.Tweening;
 
 namespace mitevex.game

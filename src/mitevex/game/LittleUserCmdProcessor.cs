@@ -1,20 +1,14 @@
 using System.Collections.Generic;
 using UnityEngine;
 using ProtoCmd;
-using sw.script;
-using sw.net;
-using sw.net.core;
 using Config2;
 using mitevex.sdk;
-using sw.core.util;
 using mitevex.util;
 using mitevex.ui.ctrl;
 using DG.Tweening;
 using mitevex.scene.view;
-using PelvoNix.Base;
 using mitevex.manager;
 using mitevex.game.model;
-using Test;
 using System;
 
 namespace mitevex.game

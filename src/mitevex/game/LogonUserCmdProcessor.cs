@@ -2,15 +2,10 @@ using UnityEngine.SceneManagement;
 using Common;
 using UnityEngine;
 using ProtoCmd;
-using sw.script;
-using sw.net;
 using mitevex.util;
-using sw.core.util;
 using mitevex.sdk;
 using mitevex.ui.ctrl;
-using sw.net.core;
 using UnityEngine.UI;
-using PelvoNix.Base;
 
 namespace mitevex.game
 {

@@ -1,11 +1,7 @@
 using UnityEngine;
 using ProtoCmd;
-using sw.script;
-using sw.net;
-using sw.net.core;
 using Config2;
 using mitevex.sdk;
-using sw.core.util;
 using mitevex.util;
 using mitevex.ui.ctrl;
 using DG.Tweening;

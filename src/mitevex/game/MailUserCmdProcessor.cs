@@ -2,19 +2,13 @@ using UnityEngine.UI;
 using Common;
 using UnityEngine;
 using ProtoCmd;
-using sw.script;
-using sw.net;
-using sw.net.core;
 using UnityEngine.SceneManagement;
 using Config2;
 using mitevex.sdk;
 using mitevex.util;
 using mitevex.ui.ctrl;
-using sw.core.util;
-using sw.core.baseclass;
 using DG.Tweening;
 using mitevex.scene.view;
-using PelvoNix.Base;
 
 namespace mitevex.game
 {

@@ -1,7 +1,6 @@
 using System;
 using mitevex.Common;
 using UnityEngine;
-using HTTP;
 
 namespace mitevex.game
 {

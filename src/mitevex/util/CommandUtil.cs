@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using mitevex.game.model;
 using UnityEngine;
+using LuaInterface;
 
 namespace mitevex.util
 {

@@ -1352,11 +1352,11 @@ namespace mitevex.util
                                                 break;
                                             case (int)TaskFinishKind.Talk:
                                                 {
-                                                    MapConfig cfgmap = ConfigAsset2.Instance.GetById<MapConfig>(task.cfg.param1ConditionMapId);
+                                                    MapConfig talkMap = ConfigAsset2.Instance.GetById<MapConfig>(task.cfg.param1ConditionMapId);
                                                     NpcConfig cfgnpc = ConfigAsset2.Instance.GetById<NpcConfig>(task.cfg.param1Condition);
-                                                    if (cfgmap != null)
+                                                    if (talkMap != null)
                                                     {
-                                                        info += string.Format("去{6}寻找{7}[u]{1}[/u][-]对话", task.id, cfgnpc.name, task.cfg.param1ConditionMapId, task.cfg.param1ConditionMapX, task.cfg.param1ConditionMapY, task.cfg.param1Condition, cfgmap.name, COLOR);
+                                                        info += string.Format("去{6}寻找{7}[u]{1}[/u][-]对话", task.id, cfgnpc.name, task.cfg.param1ConditionMapId, task.cfg.param1ConditionMapX, task.cfg.param1ConditionMapY, task.cfg.param1Condition, talkMap.name, COLOR);
                                                     }
                                                 }
                                                 break;

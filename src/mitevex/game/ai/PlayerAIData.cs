@@ -1,4 +1,3 @@
-using sw.net;
 using UnityEngine;
 using mitevex.util;
 using LuaInterface;

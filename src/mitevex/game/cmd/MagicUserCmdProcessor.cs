@@ -1,9 +1,6 @@
 using ProtoCmd;
 using Common;
-using sw.net;
-using sw.core.util;
 using mitevex.manager;
-using sw.net.core;
 using mitevex.scene.view;
 using mitevex.util;
 using mitevex.game.model;

@@ -4,12 +4,9 @@ using UnityEngine;
 using mitevex.anim;
 using mitevex.game.model;
 using mitevex.scene.view;
-using mitevex.scene.logic;
-using mitevex.scene.fight;
 using mitevex.util;
 using mitevex.ui.ctrl;
 using mitevex.ui;
-using sw.anim2;
 using mitevex.game;
 namespace mitevex.game.cmd
 {

@@ -5,7 +5,6 @@ using mitevex.game;
 using mitevex.game.ai;
 using mitevex.util;
 using Config2;
-using mitevex.game.dup;
 
 namespace mitevex.game.cmd
 {

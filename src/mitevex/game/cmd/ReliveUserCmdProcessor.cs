@@ -1,5 +1,4 @@
 using ProtoCmd;
-using mitevex.game.dup;
 using mitevex.game.ai;
 
 namespace mitevex.game.cmd

@@ -1,4 +1,3 @@
-using mitevex.game.view;
 
 namespace mitevex.game.evt
 {

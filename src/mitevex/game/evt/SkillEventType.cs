@@ -1,4 +1,3 @@
-using Mogo.Event;
 
 namespace mitevex.game.evt
 {

@@ -1,5 +1,4 @@
 using Config2;
-using sw.Calculate;
 using mitevex.game;
 using mitevex.util;
 using System.Collections.Generic;

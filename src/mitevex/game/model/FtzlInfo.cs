@@ -4,7 +4,6 @@ using Config2;
 using ProtoCmd;
 using UnityEngine;
 using mitevex.util;
-using sw.net;
 
 namespace mitevex.game.model
 {

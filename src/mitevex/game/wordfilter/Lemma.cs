@@ -1,5 +1,4 @@
 using mitevex.util;
-using mitevex.asset;
 using UnityEngine;
 
 namespace mitevex.game.wordfilter {
