@@ -160,3 +160,80 @@ public class MessageBoxList
         msgBoxList.Clear();
     }
 }
+
+/// <summary>
+/// Tips go to the tips view through "messagebox.showtips" (text first, then the style the caller
+/// gave). An OK/cancel box is asked for with "CS_SHOW_ALERT_TWO" (id, ok text, content, title); its
+/// answer comes back on "CALL_CS_ALERT_RESULT" with the id and whether OK was pressed (a lone id
+/// means OK).
+/// </summary>
+public class MessageBox
+{
+    public enum Trigger
+    {
+        TYPE_CLICK = 1,
+    }
+
+    private static int alertId = 0;
+
+    public static void ShowTips(string text)
+    {
+        EventDispatcher.DispatchEvent("messagebox.showtips", text);
+    }
+
+    public static void ShowTips(string text, int colorCfgId)
+    {
+        EventDispatcher.DispatchEvent("messagebox.showtips", text, colorCfgId);
+    }
+
+    public static void ShowTips(string text, Trigger trigger)
+    {
+        EventDispatcher.DispatchEvent("messagebox.showtips", text, trigger);
+    }
+
+    public static void ShowLableTips(string text)
+    {
+        ShowTips(text);
+    }
+
+    public static void ShowSubLableTips(string text)
+    {
+        ShowTips(text);
+    }
+
+    public static void ShowTipsOneByOne(string text)
+    {
+        ShowTips(text);
+    }
+
+    public static void ShowUpPos(string text)
+    {
+        ShowTips(text);
+    }
+
+    public static void ShowSpecialLableTips(string text, Vector3 from, Vector3 to, float time, Color color, int fontSize)
+    {
+        EventDispatcher.DispatchEvent("messagebox.showtips", text, from, to, time, color, fontSize);
+    }
+
+    public static void ShowOKCancel(string content, MessageBoxEvent okEvent, MessageBoxEvent cancelEvent, string okText, string title)
+    {
+        string id = "MESSAGEBOX_" + (++alertId);
+        double listenId = -1;
+        listenId = EventDispatcher.AddEventListener("CALL_CS_ALERT_RESULT", (object[] args) =>
+        {
+            if (args == null || args.Length == 0 || (args[0] as string) != id)
+            {
+                return;
+            }
+            EventDispatcher.RemoveEventListener("CALL_CS_ALERT_RESULT", listenId);
+            bool ok = args.Length < 2 || !(args[1] is bool) || (bool)args[1];
+            MessageBoxEvent evt = ok ? okEvent : cancelEvent;
+            if (evt != null)
+            {
+                evt();
+            }
+        });
+        EventDispatcher.DispatchEvent("CS_SHOW_ALERT_TWO", new object[] { id, okText, content, title });
+    }
+}

@@ -195,5 +195,25 @@ namespace Game.Tests
             lua.Dispose();
             Object.DestroyImmediate(canvas.gameObject);
         }
+
+        [Fact]
+        public void AlertShowsAndItsButtonAnswersThroughAlertResult()
+        {
+            object[] shown = null;
+            double showId = EventDispatcher.AddEventListener("CS_SHOW_ALERT_TWO", args => shown = args);
+            int ok = 0, cancel = 0;
+            MessageBox.ShowOKCancel("rename done, reload?", () => ok++, () => cancel++, string.Empty, "tip");
+            EventDispatcher.RemoveEventListener("CS_SHOW_ALERT_TWO", showId);
+            Assert.NotNull(shown);
+            Assert.Equal("rename done, reload?", shown[2]);
+            Assert.Equal("tip", shown[3]);
+
+            EventDispatcher.DispatchEvent("CALL_CS_ALERT_RESULT", "some other alert");
+            Assert.Equal(0, ok + cancel);
+            EventDispatcher.DispatchEvent("CALL_CS_ALERT_RESULT", shown[0], false);
+            EventDispatcher.DispatchEvent("CALL_CS_ALERT_RESULT", shown[0]);
+            Assert.Equal(1, cancel);
+            Assert.Equal(0, ok);
+        }
     }
 }

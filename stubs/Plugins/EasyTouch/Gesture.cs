@@ -1,0 +1,9 @@
+// Stand-in for EasyTouch's Gesture, the touch a gesture event reports.
+using UnityEngine;
+
+public class Gesture
+{
+    public int fingerIndex;
+    public Vector2 position;
+    public float deltaPinch;
+}
