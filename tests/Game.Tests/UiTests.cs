@@ -63,6 +63,31 @@ namespace Game.Tests
             Object.DestroyImmediate(go);
         }
 
+        [Fact]
+        public void ItemEffectRisesThenFliesOutWithDoTween()
+        {
+            RectTransform canvas = Rect("canvas", null, new Vector2(800, 600), new Vector2(400, 300));
+            RectTransform item = Rect("item", canvas, new Vector2(50, 50), Vector2.zero);
+            item.gameObject.AddComponent<CanvasGroup>();
+            AddItemEffectItemUI effect = item.gameObject.AddComponent<AddItemEffectItemUI>();
+            effect.stageTime2 = 0f;
+            int risen = 0, ended = 0;
+            effect.SetAddEffectItem(() => risen++, () => ended++);
+            Assert.Equal(new Vector2(0, -230), item.anchoredPosition);
+
+            Frames(3);
+            Assert.Equal(0, risen);
+            Assert.True(item.anchoredPosition.y > -230f);
+            Frames(5);
+            Assert.Equal(1, risen);
+            Assert.Equal(1f, item.GetComponent<CanvasGroup>().alpha);
+            Frames(10);
+            Assert.Equal(1, ended);
+            Assert.Equal(new Vector2(-220, -315), item.anchoredPosition);
+            Assert.Equal(Vector3.zero, item.localScale);
+            Object.DestroyImmediate(canvas.gameObject);
+        }
+
         class Observer : uiext.ILayoutObserver
         {
             public int built;
