@@ -1,4 +1,4 @@
-// Stand-in for EasyTouch's EasyTouch: while enabled, reports the held mouse as a touch each frame (On_TouchDown) and a short press released without moving as a tap (On_SimpleTap); the NGUI cameras it should ignore are listed.
+// Stand-in for EasyTouch's EasyTouch: while enabled, reports the held mouse as a touch each frame (On_TouchDown), a short press released without moving as a tap (On_SimpleTap), and two touches drawing together or apart as a pinch; the NGUI cameras it should ignore are listed.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -23,6 +23,7 @@ public class EasyTouch : MonoBehaviour
     private const float TapMove = 10f;
     private float mDownTime;
     private Vector2 mDownPos;
+    private float mPinchDistance = -1f;
 
     void OnEnable()
     {
@@ -57,5 +58,37 @@ public class EasyTouch : MonoBehaviour
         {
             On_SimpleTap(new Gesture { position = pos });
         }
+        UpdatePinch();
+    }
+
+    /// <summary>
+    /// deltaPinch is how much the distance between the first two touches changed this frame.
+    /// </summary>
+    private void UpdatePinch()
+    {
+        if (Input.touchCount < 2)
+        {
+            mPinchDistance = -1f;
+            return;
+        }
+        Vector2 a = Input.GetTouch(0).position;
+        Vector2 b = Input.GetTouch(1).position;
+        float distance = (a - b).magnitude;
+        if (mPinchDistance >= 0f && distance != mPinchDistance)
+        {
+            Gesture g = new Gesture { position = (a + b) / 2f, deltaPinch = Mathf.Abs(distance - mPinchDistance) };
+            if (distance < mPinchDistance)
+            {
+                if (On_PinchIn != null)
+                {
+                    On_PinchIn(g);
+                }
+            }
+            else if (On_PinchOut != null)
+            {
+                On_PinchOut(g);
+            }
+        }
+        mPinchDistance = distance;
     }
 }
