@@ -6,6 +6,7 @@ using mitevex.ui.ctrl;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using UnityEngine;
+using LitJson;
 
 namespace mitevex.ui.view
 {
