@@ -4,6 +4,9 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 
+// The engine loop, Input and the event dispatcher are global: test classes must not step them at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Game.Tests
 {
     public class UiTests
