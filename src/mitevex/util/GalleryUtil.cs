@@ -3,7 +3,6 @@ using System.Collections;
 using ProtoCmd;
 using System.Collections.Generic;
 using mitevex.game;
-using mitevex.protocal.message;
 using Tools;
 using LuaFramework;
 using System;
