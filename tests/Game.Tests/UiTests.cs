@@ -4,6 +4,9 @@ using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using Xunit;
 
+// The engine loop, Input and the event dispatcher are global: test classes must not step them at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Game.Tests
 {
     public class UiTests
@@ -61,6 +64,31 @@ namespace Game.Tests
             Assert.Equal(1, finished);
             Assert.False(tween.enabled);
             Object.DestroyImmediate(go);
+        }
+
+        [Fact]
+        public void ItemEffectRisesThenFliesOutWithDoTween()
+        {
+            RectTransform canvas = Rect("canvas", null, new Vector2(800, 600), new Vector2(400, 300));
+            RectTransform item = Rect("item", canvas, new Vector2(50, 50), Vector2.zero);
+            item.gameObject.AddComponent<CanvasGroup>();
+            AddItemEffectItemUI effect = item.gameObject.AddComponent<AddItemEffectItemUI>();
+            effect.stageTime2 = 0f;
+            int risen = 0, ended = 0;
+            effect.SetAddEffectItem(() => risen++, () => ended++);
+            Assert.Equal(new Vector2(0, -230), item.anchoredPosition);
+
+            Frames(3);
+            Assert.Equal(0, risen);
+            Assert.True(item.anchoredPosition.y > -230f);
+            Frames(5);
+            Assert.Equal(1, risen);
+            Assert.Equal(1f, item.GetComponent<CanvasGroup>().alpha);
+            Frames(10);
+            Assert.Equal(1, ended);
+            Assert.Equal(new Vector2(-220, -315), item.anchoredPosition);
+            Assert.Equal(Vector3.zero, item.localScale);
+            Object.DestroyImmediate(canvas.gameObject);
         }
 
         class Observer : uiext.ILayoutObserver
@@ -194,6 +222,26 @@ namespace Game.Tests
             Assert.Null(clicked);
             lua.Dispose();
             Object.DestroyImmediate(canvas.gameObject);
+        }
+
+        [Fact]
+        public void AlertShowsAndItsButtonAnswersThroughAlertResult()
+        {
+            object[] shown = null;
+            double showId = EventDispatcher.AddEventListener("CS_SHOW_ALERT_TWO", args => shown = args);
+            int ok = 0, cancel = 0;
+            MessageBox.ShowOKCancel("rename done, reload?", () => ok++, () => cancel++, string.Empty, "tip");
+            EventDispatcher.RemoveEventListener("CS_SHOW_ALERT_TWO", showId);
+            Assert.NotNull(shown);
+            Assert.Equal("rename done, reload?", shown[2]);
+            Assert.Equal("tip", shown[3]);
+
+            EventDispatcher.DispatchEvent("CALL_CS_ALERT_RESULT", "some other alert");
+            Assert.Equal(0, ok + cancel);
+            EventDispatcher.DispatchEvent("CALL_CS_ALERT_RESULT", shown[0], false);
+            EventDispatcher.DispatchEvent("CALL_CS_ALERT_RESULT", shown[0]);
+            Assert.Equal(1, cancel);
+            Assert.Equal(0, ok);
         }
     }
 }

@@ -1,16 +1,13 @@
 namespace mitevex.Common
 {
     /// <summary>
-    /// A reference-counted object a CommonPool keeps until it has been unreferenced for the pool's gc time.
+    /// A reference-counted object: idle since idleTime once refCount drops to zero.
     /// </summary>
     public interface IRefObject
     {
         float idleTime { get; }
-
         int refCount { get; }
-
         void addref();
-
         void release();
     }
 }

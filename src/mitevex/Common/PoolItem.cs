@@ -1,12 +1,11 @@
 namespace mitevex.Common
 {
     /// <summary>
-    /// An entry of a CommonPool: the pooled object and the game time it was added.
+    /// One pooled object and the time it was put in the pool.
     /// </summary>
     public class PoolItem
     {
         public object data;
-
         public float tm;
     }
 }
