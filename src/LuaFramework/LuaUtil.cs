@@ -1,7 +1,7 @@
-using System.Security.Cryptography;
 using System.Text;
 using UnityEngine;
 using UnityEngine.Profiling;
+using mitevex.util;
 
 namespace LuaFramework
 {
@@ -9,13 +9,7 @@ namespace LuaFramework
     {
         public static string md5(string source)
         {
-            byte[] hash = MD5.HashData(Encoding.UTF8.GetBytes(source));
-            StringBuilder sb = new StringBuilder();
-            for (int i = 0; i < hash.Length; i++)
-            {
-                sb.Append(hash[i].ToString("x2"));
-            }
-            return sb.ToString();
+            return CommonUtil.Md5Sum(Encoding.UTF8.GetBytes(source));
         }
 
         public static object[] CallMethod(string module, string func, params object[] args)
