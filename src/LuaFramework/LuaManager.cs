@@ -20,7 +20,7 @@ namespace LuaFramework
             lua = new LuaState();
             lua.AddSearchPath(Path.Combine(Application.streamingAssetsPath, "lua"));
             LuaBinder.Bind(lua);
-            LoggerHelper.Debug("lua started");
+            LoggerHelper.Debug("Lua started");
 
             if (lua.FindFile("Main") != null)
             {

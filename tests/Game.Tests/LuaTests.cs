@@ -83,6 +83,8 @@ serviceInfo = { loads = loads }
         {
             Assert.Equal(new object[] { 5.0, "sum" }, lua.CallFunction("Probe.Add", 2, 3));
             Assert.Equal(new object[] { 1.5, "sum" }, LuaUtil.CallMethod("Probe", "Add", 1, 0.5));
+            Assert.Null(lua.CallFunction("Probe.Record", "a", true));
+            Assert.Equal("atrue", ((LuaTable)lua.GetObject("Probe"))["got"]);
         }
 
         [Fact]

@@ -553,7 +553,7 @@ return rt
         }
 
         // Calls the function at top + 2 with nargs arguments above it (the traceback handler
-        // sits at top + 1), returns its results and leaves the stack at top.
+        // sits at top + 1), returns its results (null for none) and leaves the stack at top.
         internal object[] PCall(int top, int nargs)
         {
             if (lua.PCall(nargs, -1, top + 1) != LuaStatus.OK)
@@ -563,6 +563,11 @@ return rt
                 throw new LuaException(err);
             }
             int n = lua.GetTop() - top - 1;
+            if (n == 0)
+            {
+                lua.SetTop(top);
+                return null;
+            }
             object[] ret = new object[n];
             for (int i = 0; i < n; i++)
             {
