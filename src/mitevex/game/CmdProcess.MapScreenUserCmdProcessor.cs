@@ -960,7 +960,7 @@ namespace mitevex.game
             {
                 case (int)ParaCmd.enumPetType.PETTYPE_HIRE:
                     ColorTableConfig owner_vip_config = ConfigAsset2.Instance.GetById<ColorTableConfig>(5);
-                    int color_id1 = ConfigTools.getQualityColorId(bossStatus.petData.quality0);
+                    int color_id1 = ConfigTools.getQualityColorId((int)bossStatus.petData.quality0);
                     // The star ranges replace the quality colour computed on the line above: stars
                     // 0 to 5 give 1, 6 to 10 give 2, 11 to 15 give 3, 16 to 20 give 4, and 21 or
                     // more give 5. For example, 12 stars gives colour 3.
@@ -979,7 +979,7 @@ namespace mitevex.game
                     break;
                 case (int)ParaCmd.enumPetType.PETTYPE_BIND:
                     ColorTableConfig owner_vip_config2 = ConfigAsset2.Instance.GetById<ColorTableConfig>(5);
-                    int color_id2 = ConfigTools.getQualityColorId(bossStatus.petData.quality0);
+                    int color_id2 = ConfigTools.getQualityColorId((int)bossStatus.petData.quality0);
                     if (bossStatus.petData.star <= 5) color_id2 = 1;
                     else if (bossStatus.petData.star > 5 && bossStatus.petData.star <= 10) color_id2 = 2;
                     else if (bossStatus.petData.star > 10 && bossStatus.petData.star <= 15) color_id2 = 3;
@@ -1344,7 +1344,7 @@ namespace mitevex.game
                 return;
             }
 
-            model.DataRepository dp = model.DataRepository.Instance;
+            DataRepository dp = DataRepository.Instance;
             dp.updateDupInfo(cmd.info);
             if (cmd.info.dupState == (uint)detailInfo.DETAIL_IN_DUP_ING)
             {

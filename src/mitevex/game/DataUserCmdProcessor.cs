@@ -8,8 +8,10 @@ namespace mitevex.game
     using UnityEngine;
     using ProtoCmd;
     using mitevex.game.model;
+    using Config2;
     using mitevex.util;
     using mitevex.sdk;
+    using LuaInterface;
 
 
     /// <summary>

@@ -1,8 +1,8 @@
 namespace mitevex.game
 {
-    public enum MONEY_TYPE
+    public class MONEY_TYPE
     {
-        MONEY_TYPE_SILVER = 1,
-        MONEY_TYPE_GOLD = 3,
+        public const int MONEY_TYPE_GOLD = Config2.configParam.SkillConfigParam.MONEY_TYPE_GOLD;
+        public const int MONEY_TYPE_SILVER = mitevex.game.model.MoneyType.TONGQIAN;
     }
 }

@@ -8,6 +8,7 @@ using mitevex.util;
 using mitevex.ui.ctrl;
 using mitevex.ui;
 using mitevex.game;
+using Common;
 namespace mitevex.game.cmd
 {
 	public class MoveUserCmdProcessor :BaseCmdProcessor
@@ -58,7 +59,7 @@ namespace mitevex.game.cmd
             // master does not block the move.
             if (boss.petData != null && boss.cfg.kind == 3) {
                 PlayerData masterData = DataRepository.Instance.getUser(boss.petData.masterID);
-                if (masterData != null && CommandUtil.checkUState((uint)UserState.USTATE_INVAILD, masterData.mapData.state))
+                if (masterData != null && CommandUtil.checkUState((int)UserState.USTATE_INVAILD, masterData.mapData.state))
                     return;
             }
 

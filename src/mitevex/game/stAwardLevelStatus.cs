@@ -1,0 +1,7 @@
+namespace mitevex.game
+{
+    public enum stAwardLevelStatus
+    {
+        AWARDLEVELSTATUS_OK = 1,
+    }
+}
