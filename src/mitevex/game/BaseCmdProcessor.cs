@@ -35,6 +35,16 @@ namespace mitevex.game
             _subFun[tp] = d;
         }
 
+        protected void addProcessor(uint tp, Delegate d)
+        {
+            addProcessor((int)tp, d);
+        }
+
+        protected void addProcessor<T>(int tp, CmdHandler<T> d)
+        {
+            addProcessor(tp, (Delegate)d);
+        }
+
         /// <summary>
         /// Looks up the handler registered under the command's paramVal. Returns false when none is
         /// registered, so the caller can offer the command to another processor. A thrown handler
