@@ -132,6 +132,17 @@ namespace GameServer
                     return;
                 }
                 string path = ctx.Request.Url.AbsolutePath.TrimEnd('/');
+                string file = resourceFile(path);
+                if (file != null)
+                {
+                    byte[] data = File.ReadAllBytes(file);
+                    log("http " + ctx.Request.Url.PathAndQuery + " " + data.Length + " bytes");
+                    ctx.Response.ContentType = "application/octet-stream";
+                    ctx.Response.ContentLength64 = data.Length;
+                    ctx.Response.OutputStream.Write(data, 0, data.Length);
+                    ctx.Response.Close();
+                    continue;
+                }
                 string name = path.Substring(path.LastIndexOf('/') + 1);
                 object reply = serverList(name, ctx.Request.QueryString["account"], ctx.Request.QueryString["page"]);
                 log("http " + ctx.Request.Url.PathAndQuery + (reply == null ? " not found" : ""));
@@ -143,6 +154,21 @@ namespace GameServer
             }
         }
 
+        /// <summary>
+        /// The resource server: a file under the resFolder setting, at its path below it; null
+        /// when there is none.
+        /// </summary>
+        string resourceFile(string path)
+        {
+            if (string.IsNullOrEmpty(settings.resFolder))
+            {
+                return null;
+            }
+            string root = Path.GetFullPath(settings.resFolder) + Path.DirectorySeparatorChar;
+            string full = Path.GetFullPath(Path.Combine(root, Uri.UnescapeDataString(path).TrimStart('/')));
+            return full.StartsWith(root, StringComparison.Ordinal) && File.Exists(full) ? full : null;
+        }
+
         object serverList(string name, string account, string page)
         {
             Dictionary<string, object> zone = zoneEntry(account);
@@ -152,6 +178,7 @@ namespace GameServer
                     Dictionary<string, object> urls = new Dictionary<string, object>();
                     urls["apiUrl"] = "http://" + settings.host + ":" + settings.httpPort + "/";
                     urls["isAuditing"] = "0";
+                    urls["cdnUrl"] = "http://" + settings.host + ":" + settings.httpPort + "/";
                     return new Dictionary<string, object> { { "data", new object[] { urls } } };
                 case "mine":
                     return new Dictionary<string, object> { { "stat", "0" }, { "data", zone } };

@@ -21,6 +21,7 @@ namespace GameServer
         public string mapFile { get; set; }
         public uint roleX { get; set; }
         public uint roleY { get; set; }
+        public string resFolder { get; set; }
 
         public static Settings Load(string path)
         {

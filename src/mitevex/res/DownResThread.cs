@@ -346,13 +346,13 @@ namespace mitevex.res
                 url = url + "?tm=" + System.DateTime.Now.ToFileTime();
                 httpRequest = (HttpWebRequest)WebRequest.Create(url);
                 httpRequest.Timeout = 20000;
+                httpRequest.ReadWriteTimeout = 30000;
                 if (startPos > 0)
                 {
                     httpRequest.AddRange((int)startPos);
                 }
                 httpResponse = httpRequest.GetResponse();
                 responseStream = httpResponse.GetResponseStream();
-                responseStream.ReadTimeout = 30000;
                 byte[] bArr = new byte[1024 *512];
                 int size = 0;
                 size = responseStream.Read(bArr, 0, 1024 * 512);

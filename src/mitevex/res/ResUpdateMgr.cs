@@ -1248,7 +1248,7 @@ namespace mitevex.res
             // write the version DB at once.
             if (UpdateVerThread != null)
             {
-                UpdateVerThread.Abort();
+                UpdateVerThread.Interrupt();
             }
             UpdateVerThread = new Thread(UpdateVerDataAll);
             UpdateVerThread.Start();
@@ -1887,14 +1887,14 @@ namespace mitevex.res
                 {
                     if (ths[i] != null)
                     {
-                        ths[i].Abort();
+                        ths[i].Interrupt();
                     }
                 }
                 ths = null;
             }
             if (UpdateVerThread != null)
             {
-                UpdateVerThread.Abort();
+                UpdateVerThread.Interrupt();
                 UpdateVerThread = null;
             }
         }

@@ -898,6 +898,7 @@ namespace mitevex.res
                 url = url + "?tm=" + System.DateTime.Now.ToFileTime();
                 HttpWebRequest http = (HttpWebRequest)WebRequest.Create(url);
                 http.Timeout = 100000;
+                http.ReadWriteTimeout = 5000;
 
                 if (offsetNum > 0)
                 {
@@ -911,7 +912,6 @@ namespace mitevex.res
                 // file. The checksum step then deletes the result and the attempt fails.
                 Stream pStream = http.GetResponse().GetResponseStream();
 
-                pStream.ReadTimeout = 5000;
                 byte[] bufferbyte = new byte[524288];
 
                 int readSize = 0;
@@ -1148,7 +1148,7 @@ namespace mitevex.res
         {
             if (downloadThread != null)
             {
-                downloadThread.Abort();
+                downloadThread.Interrupt();
                 downloadThread = null;
             }
         }

@@ -231,6 +231,7 @@ namespace mitevex.util
 				tsk.request.Abort();
 				tsk.request = (HttpWebRequest)WebRequest.Create(tsk.url);
 				tsk.request.Timeout = 3000;
+				tsk.request.ReadWriteTimeout = 5000;
 				
 				if (filelength > 0) {
 					tsk.request.AddRange((int)filelength);
@@ -238,7 +239,6 @@ namespace mitevex.util
 				tsk.startPos = filelength;
 				Stream ns = tsk.request.GetResponse ().GetResponseStream ();
 					
-				ns.ReadTimeout = 5000;
 				byte[] bytes = new byte[1024 * 512];
 				int length = 0;
 				length = ns.Read (bytes, 0, 1024 * 512);
