@@ -5,6 +5,12 @@ using Xunit;
 
 namespace Game.Tests
 {
+    [CollectionDefinition("start", DisableParallelization = true)]
+    public class StartCollection
+    {
+    }
+
+    [Collection("start")]
     public class StartTests
     {
         [Fact]
