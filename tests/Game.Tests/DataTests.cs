@@ -18,6 +18,9 @@ namespace Game.Tests
             { 49, new HorseUserCmdProcessor() },
             { 54, new PVPUserCmdProcessor() },
             { 57, new OfflineAwardUserCmdProcessor() },
+            { 25, new RelationUserCmdProcessor() },
+            { 29, new PetUserCmdProcessor() },
+            { 60, new CrossBattleUserCmdProcessor() },
         };
 
         // What ServerHandler does with a command it is handed: the processor of its command number
@@ -123,6 +126,54 @@ namespace Game.Tests
             cmd.escortCount = 2;
             object[] got = lastArgs("pvp.escort.usr.info", () => loopback(cmd));
             Assert.Same(cmd, got[0]);
+        }
+
+        [Fact]
+        public void PetRefreshStoresThePetAndAGroupedPetGoesToTheFight()
+        {
+            DataRepository repo = DataRepository.Instance;
+            stRefreshDataPetCmd cmd = new stRefreshDataPetCmd();
+            cmd.data = new t_PetData();
+            cmd.data.index = 12;
+            cmd.data.group = 1;
+            object[] shown = lastArgs("mainUI_setPet", () => loopback(cmd));
+            Assert.Same(cmd.data, shown[0]);
+            Assert.Same(cmd.data, repo.getPetData(12));
+            Assert.Equal(12, repo.curPet);
+            Assert.Same(cmd.data, repo.GetFightPetData()[12]);
+        }
+
+        [Fact]
+        public void FriendApplicationsAreKeptUntilTheServerDropsThem()
+        {
+            DataRepository repo = DataRepository.Instance;
+            stRelationFriendApplyUserCmd add = new stRelationFriendApplyUserCmd();
+            FriendApply apply = new FriendApply();
+            apply.m_userId = 4401;
+            apply.m_name = "a";
+            add.apply.Add(apply);
+            add.size = 1;
+            loopback(add);
+            Assert.Same(apply, repo.getFriendApplyList()[4401]);
+
+            stRelationFriendApplyDelUserCmd del = new stRelationFriendApplyDelUserCmd();
+            del.userId.Add(4401);
+            del.size = 1;
+            loopback(del);
+            Assert.False(repo.getFriendApplyList().ContainsKey(4401));
+        }
+
+        [Fact]
+        public void ArenaDataIsSavedBeforeItsUpdateEvent()
+        {
+            stCSUserDataCrossBattleUserCmd cmd = new stCSUserDataCrossBattleUserCmd();
+            cmd.rankPos = 7;
+            stCSUserDataCrossBattleUserCmd seen = null;
+            double id = EventDispatcher.AddEventListener(mitevex.game.evt.ArenaEventType.ARENA_DATA_UPDATA, args => seen = DataRepository.Instance.getArenaData());
+            loopback(cmd);
+            EventDispatcher.RemoveEventListener(mitevex.game.evt.ArenaEventType.ARENA_DATA_UPDATA, id);
+            Assert.Same(cmd, seen);
+            Assert.Equal(7, DataRepository.Instance.getArenaRankType());
         }
 
         [Fact]
