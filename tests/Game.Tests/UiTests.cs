@@ -101,8 +101,16 @@ namespace Game.Tests
             }
         }
 
+        class NameRender : mitevex.ui.component.ItemRender
+        {
+            public override void UpdateData(object data)
+            {
+                gameObject.name = (string)data;
+            }
+        }
+
         [Fact]
-        public void ListFillsItsGridAndScrollsToAnItem()
+        public void ListViewFillsItsGridFromDataAndScrolls()
         {
             RectTransform scroll = Rect("scroll", null, new Vector2(200, 300), Vector2.zero);
             RectTransform viewport = Rect("viewport", scroll, new Vector2(200, 300), Vector2.zero);
@@ -121,24 +129,35 @@ namespace Game.Tests
             sr.viewport = viewport;
             sr.content = content;
             sr.horizontal = false;
+            RectTransform prefab = Rect("row", null, Vector2.zero, Vector2.zero);
+            prefab.gameObject.AddComponent<NameRender>();
 
-            string[] data = { "a", "b", "c", "d", "e", "f", "g", "h", "i", "j" };
-            foreach (string d in data)
-            {
-                Rect(d, content, Vector2.zero, Vector2.zero);
-            }
-            Frames(1);
+            mitevex.ui.component.ListView list = content.gameObject.AddComponent<mitevex.ui.component.ListView>();
+            list.ItemPrefab = prefab.gameObject;
+            mitevex.ui.component.ListData data = new mitevex.ui.component.ListData(new System.Collections.Generic.List<object> { "a", "b", "c", "d", "e", "f", "g", "h", "i", "j" });
+            list.Data = data;
+            Frames(2);
 
-            Assert.Equal(500f, content.rect.height);
+            Assert.Equal(10, content.childCount);
             RectTransform item = (RectTransform)content.GetChild(5);
+            Assert.Equal("f", item.name);
             Assert.Equal(new Vector2(150, -250), item.anchoredPosition);
+            Assert.Equal(500f, content.rect.height);
             Assert.True(observer.built > 0);
             Assert.Equal(1f, sr.verticalNormalizedPosition, 3);
 
             sr.CenterOnItem(content.GetChild(9).gameObject);
             Assert.Equal(350f, content.anchoredPosition.y, 3);
             Assert.True(sr.verticalNormalizedPosition < 1f);
+
+            data[5] = "x";
+            data.Remove("a");
+            Frames(2);
+            Assert.Equal(9, content.childCount);
+            Assert.Equal("b", content.GetChild(0).name);
+            Assert.Equal("x", content.GetChild(4).name);
             Object.DestroyImmediate(scroll.gameObject);
+            Object.DestroyImmediate(prefab.gameObject);
         }
 
         [Fact]
