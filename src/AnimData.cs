@@ -1,5 +1,4 @@
 using UnityEngine;
-using mitevex.define;
 
 public class AnimData
 {

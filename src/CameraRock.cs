@@ -1,5 +1,4 @@
 using UnityEngine;
-using StringToolsDll;
 
 /// <summary>
 /// Shakes the given object from LateUpdate by adding offsets to its transform each frame. Offsets

@@ -1,5 +1,4 @@
 using LuaInterface;
-using SLua;
 using UnityEngine;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using UnityEngine;
-using mitevex.protocal.message;
 using mitevex.util;
 
 public class FlashFrame :MonoBehaviour {

@@ -6,10 +6,7 @@ using mitevex.ui;
 using mitevex.ui.ctrl;
 using mitevex.game;
 using mitevex.game.ai;
-using mitevex.msg;
 using System;
-using mitevex.net;
-using mitevex.game.confg;
 using mitevex.res;
 using mitevex.util;
 

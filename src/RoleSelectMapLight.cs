@@ -1,5 +1,4 @@
 using UnityEngine;
-using swUiComex;
 
 public class RoleSelectMapLight : MonoBehaviour
 {

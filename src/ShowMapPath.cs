@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using mitevex;
 using mitevex.game.model;
-using mitevex.game.mgr;
 using mitevex.game;
 using mitevex.util;
 

@@ -1,15 +1,10 @@
 using System;
 using System.Collections.Generic;
-using SLua;
 using UnityEngine;
 using mitevex.scene.view;
 using mitevex.view;
-using mitevex.data;
 using mitevex.game.model;
-using mitevex.error;
-using mitevex.net;
 using mitevex.util;
-using mitevex.define;
 using mitevex.game;
 
 namespace mitevex.game

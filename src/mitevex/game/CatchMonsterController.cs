@@ -7,7 +7,6 @@ using mitevex.game;
 using mitevex.game.model;
 
 using mitevex.ui.ctrl;
-using mitevex.ui.mainui;
 using mitevex.util;
 using mitevex.util.config;
 using UnityEngine;

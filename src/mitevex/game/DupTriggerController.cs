@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Config2;
-using mitevex.net;
-using mitevex.proto;
 using mitevex.util;
 using mitevex.Xml;
 using mitevex.scene.view;

@@ -6,7 +6,6 @@ namespace mitevex.game
 	using mitevex.ui;
 	using mitevex.ui.ctrl;
 	using mitevex.util;
-	using mitevex.ui.player;
 
     /// <summary>
     /// </summary>

@@ -16,8 +16,6 @@ using mitevex.res;
 using mitevex.scene.view;
 using mitevex.util;
 using mitevex.view;
-using EasyTouch = HedgehogTeam.EasyTouch.EasyTouch;
-using sw.pbbin;
 
 namespace mitevex.game
 {

@@ -1,7 +1,6 @@
 using UnityEngine;
 using ProtoCmd;
 using mitevex.game.ai;
-using mitevex.game.config;
 
 namespace mitevex.game
 {

@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using ProtoCmd;
 using mitevex.view;
 using mitevex.util;
-using sw.utils3d;
-using sw.net;
 using mitevex.manager;
 using mitevex.game.model;
 using mitevex.scene.view;
 using Config2.configutil;
 using DG.Tweening;
-using DG.Tweening.Plugins.Core.PathCore;
-using DG.Tweening.Plugins.Options;
 
 namespace mitevex.game
 {

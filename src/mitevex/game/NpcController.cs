@@ -3,7 +3,6 @@ using Config2;
 using mitevex.game.model;
 using mitevex.view;
 using mitevex.scene.view;
-using sw.gui.bubble;
 using ProtoCmd;
 
 namespace mitevex.game

@@ -14,12 +14,9 @@ using mitevex.util;
 using mitevex.util.config;
 using mitevex.view;
 using UnityEngine;
-using YunvaIM;
 using Config2;
 using mitevex.sdk;
 using mitevex.res;
-using mitevex.ui.mediator;
-using Google2u;
 
 namespace mitevex.game
 {

@@ -1,7 +1,6 @@
 using UnityEngine;
 using mitevex.game.model;
 using mitevex.game.skill;
-using sw.net;
 using mitevex.scene;
 using mitevex.util;
 using mitevex.util.config;
@@ -9,13 +8,10 @@ using System.Text;
 using mitevex.anim;
 using Config2;
 using mitevex.manager;
-using sw.frame;
 using mitevex.scene.model;
 using ProtoCmd;
-using sw.pet;
 using System.Collections.Generic;
 using mitevex.res;
-using sw.input;
 using mitevex.game;
 using mitevex.scene.view;
 

@@ -2,24 +2,12 @@
   using System.Collections.Generic;
   using UnityEngine;
   using mitevex.game;
-  using Config;
   using ProtoCmd;
-  using mitevex.game.Lianfu;
   using mitevex.game.ai;
-  using mitevex.game.bapi;
-  using mitevex.game.dataModel;
-  using mitevex.game.hunt;
-  using mitevex.game.mail;
   using mitevex.game.model;
   using Config2;
   using mitevex.ui.ctrl;
-  using mitevex.ui.panel;
-  using mitevex.ui.shop;
-  using mitevex.ui.tips;
   using mitevex.util;
-  using mitevex.util.helper;
-  using mitevex.widget;
-  using comdata;
 
 namespace mitevex.game
 {

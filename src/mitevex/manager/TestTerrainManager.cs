@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using mitevex.game;
-using sw.renderer;
 using UnityEngine;
 using mitevex.game.model;
 using mitevex.util;

@@ -1,13 +1,11 @@
 using UnityEngine;
 using mitevex.res;
 using mitevex.util;
-using Config;
 using mitevex.view;
 using mitevex.scene.view;
 using mitevex.scene;
 using Config2;
 using ProtoCmd;
-using mitevex.view.game;
 using mitevex.game;
 using mitevex.manager;
 

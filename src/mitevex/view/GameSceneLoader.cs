@@ -2,11 +2,9 @@ using UnityEngine;
 using System.Collections;
 using mitevex.res;
 using mitevex.util;
-using Config;
 using mitevex.view;
 using mitevex.scene.view;
 using mitevex.scene;
-using mitevex.view.game;
 using System;
 using mitevex.game;
 

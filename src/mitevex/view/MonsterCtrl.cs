@@ -2,7 +2,6 @@ namespace mitevex.view
 {
 	using UnityEngine;
 	using UnityEngine.Events;
-	using mitevex.player;
 
 	//怪物的个人脚本
 	public class MonsterCtrl : MonoBehaviour

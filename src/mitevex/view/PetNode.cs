@@ -1,7 +1,6 @@
 namespace mitevex.view {
 	using UnityEngine;
 	
-	using mitevex.actor;
 	using mitevex.anim;
 	using mitevex.display;
 	using mitevex.util;

@@ -7,9 +7,7 @@ using mitevex.anim;
 using mitevex.game.model;
 using mitevex.scene.view;
 using mitevex.util;
-using mitevex.game.action.index;
 using Config2;
-using mitevex.scene.ui.common;
 
 namespace mitevex.game.ai
 {

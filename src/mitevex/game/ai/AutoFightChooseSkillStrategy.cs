@@ -1,5 +1,3 @@
-using pet.component;
-using pet.subsys;
 using ProtoCmd;
 using System.Collections.Generic;
 using mitevex.game.model;

@@ -1,4 +1,3 @@
-using pet.subsys;
 using ProtoCmd;
 using mitevex.game.model;
 using UnityEngine;

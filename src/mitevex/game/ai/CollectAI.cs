@@ -1,4 +1,3 @@
-using pet.subsys;
 using ProtoCmd;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,13 +1,9 @@
-using pet.component;
-using pet.subsys;
 using ProtoCmd;
 using System.Collections.Generic;
-using mitevex.ui.cfg;
 using mitevex.game;
 using mitevex.game.model;
 using mitevex.scene;
 using mitevex.util;
-using mitevex.common;
 
 namespace mitevex.game.ai
 {

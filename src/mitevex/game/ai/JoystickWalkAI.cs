@@ -1,4 +1,3 @@
-using pet.subsys;
 using ProtoCmd;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using ProtoCmd;
 using mitevex.game.model;
-using sw.net;
 using UnityEngine;
 using mitevex.util;
 

@@ -1,7 +1,5 @@
 using mitevex.game.model;
 using UnityEngine;
-using mitevex.game.constant;
-using Config;
 using Config2;
 using System.Linq;
 using mitevex.util;

@@ -1,12 +1,8 @@
 using ProtoCmd;
-using mitevex.game.constant;
 using mitevex.game.model;
-using sw.net;
 using System;
-using Ghost.Utils;
 using System.Collections.Generic;
 using mitevex.util;
-using GameMain.Entities;
 
 
 namespace mitevex.game.ai

@@ -3,20 +3,11 @@ using System;
 using System.Collections.Generic;
 using mitevex.game;
 using mitevex.game.model;
-using sw.stage.logic.monster;
 using Config2;
-using sw.stage.logic.skill;
-using sw.stage.utils;
 using mitevex.util;
 using mitevex.manager;
-using protocol.cmd;
-using protocol;
-using mitevex.ui.scene;
 using mitevex.ui.ctrl;
-using sw.hud;
-using mitevex.util.scene;
 using System.Linq;
-using mitevex.game.cfg;
 
 namespace mitevex.game.ai
 {

@@ -1,12 +1,5 @@
 using UnityEngine;
 using UnityEngine.Events;
-using Com.Game.Module;
-using Com.Game.Data;
-using Com.Game.Utils;
-using com.game.CommonUI;
-using Com.Game.Manager;
-using Com.Game;
-using Com.Game.Config;
 using mitevex.game;
 
 

@@ -4,7 +4,6 @@ using System;
 using CinemaDirector;
 using mitevex.scene.ctrl;
 using mitevex.scene.view;
-using mitevex.audio.sound;
 using mitevex.res;
 using mitevex.scene;
 using mitevex.game;

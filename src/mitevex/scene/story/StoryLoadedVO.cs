@@ -1,5 +1,4 @@
 using UnityEngine;
-using Story;
 using mitevex.manager;
 using mitevex.scene;
 using mitevex.scene.model;

@@ -10,15 +10,9 @@ using mitevex.res;
 using mitevex.manager;
 using ProtoCmd;
 using mitevex.game;
-using CC;
 using mitevex.game.ai;
-using mitevex.game.guide;
-using Ghost.utils;
 using DG.Tweening;
-using mitevex.top;
-using mitevex.team;
 using mitevex.util;
-using mitevex.battle.model;
 
 
 namespace mitevex.scene.view {

@@ -4,7 +4,6 @@ using mitevex.scene.model;
 using mitevex.game;
 using mitevex.game.model;
 using mitevex.res;
-using mitevex.net;
 using mitevex.util;
 
 namespace mitevex.scene.view {

@@ -1,28 +1,17 @@
 using System;
 using mitevex.scene.ctrl;
 using System.Collections.Generic;
-using Master = mitevex.scene.model.Master;
 using mitevex.scene.model;
 using mitevex.game.model;
 using mitevex.game;
-using sw.net;
 using mitevex.res;
 using mitevex.util;
-using mitevex.res.platform;
 using mitevex.anim;
-using sw.agent.model;
 using ProtoCmd;
 using UnityEngine;
 using mitevex.manager;
-using Config;
-using mitevex.util.scheduler.jobs;
-using mitevex.scene.system;
-using sw.utilres;
-using mitevex.manager.model;
-using sw.command;
 using mitevex.view;
 using Config2;
-using Config2.util.country;
 using Config2.configutil;
 
 namespace mitevex.scene.view

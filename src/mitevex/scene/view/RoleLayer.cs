@@ -2,13 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using mitevex.game.model;
 using mitevex.util;
-using com.game;
-using com.game.manager;
-using com.game.module.Role;
 using mitevex.game;
-using com.game.scene.AI;
-using mitevex.game.manager;
-using Pathfinding;
 using System;
 
 namespace mitevex.scene.view

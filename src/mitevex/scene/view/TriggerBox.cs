@@ -1,13 +1,5 @@
 using UnityEngine;
 using Config2;
-using mitevex.utility;
-using com.game;
-using com.game.data;
-using com.game.manager;
-using com.game.vo;
-using com.game.scene.trigger;
-using Tutorial;
-using mitevex.game.manager;
 using mitevex.scene.ctrl;
 
 namespace mitevex.scene.view
