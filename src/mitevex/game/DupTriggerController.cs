@@ -5,6 +5,7 @@ using Config2;
 using mitevex.util;
 using mitevex.Xml;
 using mitevex.scene.view;
+using mitevex.scene.model;
 
 namespace mitevex.game
 {

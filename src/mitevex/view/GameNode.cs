@@ -8,6 +8,7 @@ using mitevex.scene;
 using mitevex.game.model;
 using mitevex.res;
 using mitevex.anim;
+using mitevex.game;
 
 namespace mitevex.view
 {

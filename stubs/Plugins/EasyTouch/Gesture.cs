@@ -6,4 +6,5 @@ public class Gesture
     public int fingerIndex;
     public Vector2 position;
     public float deltaPinch;
+    public bool isHoverReservedArea;
 }

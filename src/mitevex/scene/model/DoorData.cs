@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using ProtoCmd;
 using Config2;
 using UnityEngine;
+using mitevex.scene.view;
 
 
 namespace mitevex.scene.model
