@@ -2,14 +2,13 @@ using UnityEngine;
 using System.Collections.Generic;
 using System;
 using mitevex.util;
-using sw.data;
 using mitevex.display;
-using mitevex.view.game;
 using mitevex.scene.view;
 using mitevex.scene;
 using mitevex.game.model;
 using mitevex.res;
 using mitevex.anim;
+using mitevex.game;
 
 namespace mitevex.view
 {
