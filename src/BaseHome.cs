@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using LuaFramework;
 using UnityEngine;
 using System;
+using LitJson;
 
 /// <summary>
 /// 平台SDK

@@ -1,5 +1,4 @@
 using UnityEngine;
-using MyUnitySDKLib;
 
 class ShentongAnim : MonoBehaviour
 {
