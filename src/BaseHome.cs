@@ -100,6 +100,7 @@ public class BaseHome : MonoBehaviour
         // every sdk.* event goes unhandled.
         if (!AppConfig.useSDK) 
         {
+            DelaySendInit();
             return;
         }
 
