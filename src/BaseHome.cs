@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using LuaFramework;
 using UnityEngine;
 using System;
+using LitJson;
 
 /// <summary>
 /// 平台SDK
@@ -99,6 +100,7 @@ public class BaseHome : MonoBehaviour
         // every sdk.* event goes unhandled.
         if (!AppConfig.useSDK) 
         {
+            DelaySendInit();
             return;
         }
 
