@@ -1,5 +1,4 @@
 using UnityEngine;
-using sw.db;
 using System.Collections;
 using System.Diagnostics;
 using System.Collections.Generic;

@@ -1,14 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
-using sw.proto.sandbox;
-using sw.proto.ladder;
-using Laya.asgard;
-using mitevex.game.cell.statemachine;
 using mitevex.game;
-using mitevex.game.logic;
 using mitevex.util;
-using mitevex.game.networkPackageListener;
-using mitevex.game.utility;
 using mitevex.game.model;
 
 namespace test

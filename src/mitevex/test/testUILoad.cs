@@ -7,11 +7,6 @@ using SQLiteWrapper;
 using mitevex.util;
 namespace mitevex.test
 {
-    using client.protocol.dbo;
-    using sw.proto.exchange;
-    using sw.proto.npc;
-    using sw.proto.pap;
-    using sw.proto.role;
     using mitevex.res;
 
     public class TestUILoad : MonoBehaviour
