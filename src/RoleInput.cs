@@ -127,7 +127,7 @@ public class RoleInput : MonoBehaviour
 	/// </summary>
 	private void OnPinchIn(Gesture gesture)
 	{
-		if( GameScene.Instance.GetGameLife() != GameLife.start_battle )
+		if( GameScene.Instance.GetGameLife() != GameLifeState.PLAYING )
 		{
 			return;
 		}
@@ -155,7 +155,7 @@ public class RoleInput : MonoBehaviour
 	}
 	private void OnPinchOut(Gesture gesture)
 	{
-		if( GameScene.Instance.GetGameLife() != GameLife.start_battle )
+		if( GameScene.Instance.GetGameLife() != GameLifeState.PLAYING )
 		{
 			return;
 		}
@@ -198,7 +198,7 @@ public class RoleInput : MonoBehaviour
 	{		
 		PlayBtnAudio();
 		
-		if( GameScene.Instance.GetGameLife() != GameLife.start_battle )
+		if( GameScene.Instance.GetGameLife() != GameLifeState.PLAYING )
 		{
 			return;
 		}
@@ -851,7 +851,7 @@ public class RoleInput : MonoBehaviour
 	
 	private void OnEasyTouchDown(Gesture gesture)
 	{
-		if( GameScene.Instance.GetGameLife() != GameLife.start_battle )
+		if( GameScene.Instance.GetGameLife() != GameLifeState.PLAYING )
 		{
 			return;
 		}

@@ -127,7 +127,7 @@ namespace mitevex.game
             }
         }
 
-        private RoleAutoState _CurrentAutoState = RoleAutoState.Auto_None;
+        private RoleAutoState _CurrentAutoState = RoleAutoState.None;
         public RoleAutoState CurrentAutoState
         {
             get { return _CurrentAutoState; }

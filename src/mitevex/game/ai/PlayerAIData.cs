@@ -1,5 +1,6 @@
 using UnityEngine;
 using mitevex.util;
+using mitevex.game.model;
 using LuaInterface;
 
 namespace mitevex.game.ai
@@ -12,6 +13,22 @@ namespace mitevex.game.ai
         /// <summary>
         /// 索引，用于显示是第几个动作
         /// </summary>
+        public const int kNull = PlayerAIType.NULL;
+        public const int kMove = PlayerAIType.WALK;
+        public const int kAttack = PlayerAIType.ATTACK;
+        public const int kTalk = PlayerAIType.TALK;
+        public const int kAutoFight = PlayerAIType.AUTO_ATTACK;
+        public const int AI_TASK = PlayerAIType.TASK;
+        public const int kPickUp = PlayerAIType.PICK;
+        public const int kJoystickMove = PlayerAIType.AI_JOYSTICK_WALK;
+        public const int kCangbaotu = PlayerAIType.CANG_BAO_TU_WALK;
+        public const int kGather = PlayerAIType.COLLECT;
+        public const int AI_COLLECT = PlayerAIType.COLLECT;
+        public const int TASK_TYPE_USE_SMALLMAP = 13;
+        public const int TASK_TYPE_RESUME_TASK_AI = 14;
+        public const int kBoss = TargetSelection.BOSS_TYPE;
+        public const int kUser = TargetSelection.USER_TYPE;
+
         public int initIndex = -1;
         /// <summary>
         /// 动作类型，

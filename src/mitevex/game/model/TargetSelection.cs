@@ -2,6 +2,8 @@ namespace mitevex.game.model
 {
 	public class TargetSelection
 	{
+		public const int BOSS_TYPE = 0;
+		public const int USER_TYPE = 1;
 		public uint id;
 		public int type;
 		public object data;

@@ -1439,7 +1439,7 @@ namespace mitevex.scene.view
         {
             get
             {
-                return _m_ride && !enumHideModelType.Check(0, enumHideModelType.Horse);
+                return _m_ride && !enumHideModelType.Check(0, enumHideModelType.HIDE_HORSE);
             }
             set
             {
@@ -2520,7 +2520,7 @@ namespace mitevex.scene.view
                 occupy = (int)data.parentfield.type;
 
                 byte appear = 0;
-                if (!CommandUtil.checkUState((int)UserState.USTATE_FRICTION, state) && CommandUtil.checkUState((int)UserState.USTATE_HORSE, state) && data.parentfield.sculpt.dwHorseID > 0 && !enumHideModelType.Check(hideModel, enumHideModelType.Horse))
+                if (!CommandUtil.checkUState((int)UserState.USTATE_FRICTION, state) && CommandUtil.checkUState((int)UserState.USTATE_HORSE, state) && data.parentfield.sculpt.dwHorseID > 0 && !enumHideModelType.Check(hideModel, enumHideModelType.HIDE_HORSE))
                 {
                     var model = "q_xiniu";
                     GameNodeLoader.instance.getModelId(data, out model, out appear);
@@ -2536,13 +2536,13 @@ namespace mitevex.scene.view
                 {
                     ride = false;
                 }
-                if (data.parentfield.sculpt.dwWingID > 0 && !enumHideModelType.Check(hideModel, enumHideModelType.Wing))
+                if (data.parentfield.sculpt.dwWingID > 0 && !enumHideModelType.Check(hideModel, enumHideModelType.HIDE_WING))
                 {
                     string wingName = ConfigTools.GetWingModid((int)data.parentfield.sculpt.dwWingID, (int)data.parentfield.sculpt.wWingTransformLevel, (int)data.parentfield.sculpt.dwWingAppearType);
                     pdata.wingModelId = wingName;
                 }
 
-                if (!CommandUtil.checkUState((int)UserState.USTATE_FRICTION, state) && data.parentfield.sculpt.dwLeftHandID > 0 && !enumHideModelType.Check(hideModel, enumHideModelType.Weapon))
+                if (!CommandUtil.checkUState((int)UserState.USTATE_FRICTION, state) && data.parentfield.sculpt.dwLeftHandID > 0 && !enumHideModelType.Check(hideModel, enumHideModelType.HIDE_WEAPON))
                 {
                     ItemConfig cfg = ConfigAsset2.Instance.GetById<ItemConfig>((int)data.parentfield.sculpt.dwLeftHandID);
                     if (cfg != null)

@@ -1,0 +1,17 @@
+using ProtoCmd;
+
+namespace mitevex.game
+{
+    /// <summary>
+    /// The pk modes as the server numbers them (PKMODE).
+    /// </summary>
+    public enum Pk_Mode
+    {
+        enum_Peace = PKMODE.PKMODE_NORMAL,
+        enum_All = PKMODE.PKMODE_ENTIRE,
+        enum_Team = PKMODE.PKMODE_TEAM,
+        enum_Family = PKMODE.PKMODE_FAMILY,
+        enum_Camp = PKMODE.PKMODE_UNION,
+        enum_Country = PKMODE.PKMODE_COUNTRY,
+    }
+}

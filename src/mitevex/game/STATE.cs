@@ -1,0 +1,13 @@
+namespace mitevex.game
+{
+    /// <summary>
+    /// A monster's state bits, the same bits as the player's UserState.
+    /// </summary>
+    public enum STATE
+    {
+        STATE_DEATH = UserState.USTATE_DEATH,
+        STATE_FROZEN = UserState.USTATE_EXILE,
+        STATE_SLEEP = UserState.USTATE_SLEEP,
+        STATE_DIZZY = UserState.USTATE_DIZZINESS,
+    }
+}

@@ -1,0 +1,14 @@
+using mitevex.game.model;
+
+namespace mitevex.game
+{
+    /// <summary>
+    /// The kinds of target a selection holds (TargetSelection.type).
+    /// </summary>
+    public class TargetDtype
+    {
+        public const int kBoss = TargetSelection.BOSS_TYPE;
+        public const int kUser = TargetSelection.USER_TYPE;
+        public const int kResource = 2;
+    }
+}

@@ -1,0 +1,31 @@
+namespace mitevex.scene.view
+{
+    /// <summary>
+    /// One player's claim on a shown model. show tells whether the claim got a slot.
+    /// </summary>
+    public class ScreenShowRes
+    {
+        public uint id;
+        public bool show;
+        private Player player;
+
+        public void SetPlayer(Player player)
+        {
+            this.player = player;
+        }
+
+        public void ShowModel()
+        {
+            if (player != null)
+            {
+                player.ShowModel(show);
+            }
+        }
+
+        public void Release()
+        {
+            ScreenShowController.Instance.Release(this);
+            player = null;
+        }
+    }
+}
