@@ -2,7 +2,6 @@ using UnityEngine;
 using mitevex.game;
 using mitevex.util;
 using mitevex.ui;
-using mitevex.game.data;
 using mitevex.ui.view;
 using mitevex.ui.ctrl;
 
