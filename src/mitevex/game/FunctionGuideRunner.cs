@@ -1,5 +1,6 @@
 namespace mitevex.game
 {
+	using LuaInterface;
 	using Config2;
 	using System;
 	using System.Collections.Generic;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using LuaInterface;
 using Config2;
 using mitevex.ui;
 using mitevex.ui.ctrl;

@@ -1395,7 +1395,7 @@ namespace mitevex.game
             var isDup = DataRepository.Instance.inDup;
 
 			//如果在副本则全屏处理其他等级处理
-			maxDis = int.Parse(configutil.BasicConfigUtil.getFuncDesc("selectrange"));
+			maxDis = int.Parse(Config2.configutil.BasicConfigUtil.getFuncDesc("selectrange"));
 
 			var range = DataRepository.Instance.basicSkill != null ? DataRepository.Instance.basicSkill.cfg.distance : 10;
 
@@ -1501,7 +1501,7 @@ namespace mitevex.game
             var myPos = Instance.getMainUserPos();
 			PlayerData nearUser = null;
 			//用户
-			var maxDis = int.Parse(configutil.BasicConfigUtil.getFuncDesc("selectrange"));
+			var maxDis = int.Parse(Config2.configutil.BasicConfigUtil.getFuncDesc("selectrange"));
 
 			DataRepository.Instance.forEachUser(delegate(PlayerData playerData) {
                 if (playerData == null || playerData.mapData == null)
@@ -1747,7 +1747,7 @@ namespace mitevex.game
 			{
 				return;
 			}
-			info.effObj = GameObjectUtil.Instantiate(obj, tran);
+			info.effObj = GameObjectUtil.Instantiate(obj, tran, false);
 
 			if (info.duration > 0)
 			{

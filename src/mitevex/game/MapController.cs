@@ -85,7 +85,7 @@ namespace mitevex.game
         {
             DataRepository dm = DataRepository.Instance;
             PlayerAIData data1 = new PlayerAIData();
-            data1.tp = (int)mitevex.game.ai.PlayerAIData.targetType.notSet;
+            data1.tp = mitevex.game.ai.PlayerAIData.kNull;
             EventDispatcher.DispatchEvent("player.change.ai", data1);
 
             // On the current map, a target past maxPieceX or maxPieceY is dropped before any
@@ -143,7 +143,7 @@ namespace mitevex.game
             // Clears the player AI target before the jump and stores ai in jumpToDoAI for use
             // after arriving.
             PlayerAIData data = new PlayerAIData();
-            data.tp=(int)mitevex.game.ai.PlayerAIData.targetType.notSet;
+            data.tp=mitevex.game.ai.PlayerAIData.kNull;
             EventDispatcher.DispatchEvent("player.change.ai", data);
 
             dm.jumpToDoAI = ai;
@@ -196,7 +196,7 @@ namespace mitevex.game
 
             DataRepository dm = DataRepository.Instance;
             PlayerAIData data1 = new PlayerAIData();
-            data1.tp = (int)mitevex.game.ai.PlayerAIData.targetType.notSet;
+            data1.tp = mitevex.game.ai.PlayerAIData.kNull;
             EventDispatcher.DispatchEvent("player.change.ai", data1);
 
             if (mapId == dm.getMapInfo().mapid)

@@ -17,6 +17,7 @@ using UnityEngine;
 using Config2;
 using mitevex.sdk;
 using mitevex.res;
+using YunvaIM;
 
 namespace mitevex.game
 {
@@ -1747,7 +1748,7 @@ namespace mitevex.game
             IntPoint sp = GameScene.Instance.getMainUserLogicPos();
             cmd.xDes = (ushort)sp.x;
             cmd.yDes = (ushort)sp.y;
-            cmd.byDirect = DirectionType.localToServer((uint)GameScene.Instance.getMainPlayer().dir);
+            cmd.byDirect = (uint)DirectionType.localToServer((uint)GameScene.Instance.getMainPlayer().dir);
 
             EventDispatcher.DispatchEvent("server.send.cmd", cmd);
         }
@@ -2360,7 +2361,7 @@ namespace mitevex.game
             cmd.yDes = (ushort)jumpTarget.y;
             cmd.attackPosX = (ushort)jumpTarget.x;
             cmd.attackPosY = (ushort)jumpTarget.y;
-            cmd.byDirect = DirectionType.localToServer((uint)GameScene.Instance.getMainPlayer().dir);
+            cmd.byDirect = (uint)DirectionType.localToServer((uint)GameScene.Instance.getMainPlayer().dir);
 
             // The cooldown and jump state start before the command is sent, so a second press is
             // rejected right away.
@@ -2481,7 +2482,7 @@ namespace mitevex.game
             cmd.yDes = (ushort)jumpTarget.y;
             cmd.attackPosX = (ushort)jumpTarget.x;
             cmd.attackPosY = (ushort)jumpTarget.y;
-            cmd.byDirect = DirectionType.localToServer ((uint)GameScene.Instance.getMainPlayer().dir);
+            cmd.byDirect = (uint)DirectionType.localToServer ((uint)GameScene.Instance.getMainPlayer().dir);
 
             CDManager.Instance.useSkill(skill.cfg);
             db.startJump();
@@ -2887,7 +2888,7 @@ namespace mitevex.game
 
             int now = TimerManager2.getCurrentTime();
 
-            if (now - _lastUseLingqiDrug > PILL_INTERVAL && CommandUtil.checkUState((uint)EntryState.kFort, db.mainPlayerData.mapData.state))
+            if (now - _lastUseLingqiDrug > PILL_INTERVAL && CommandUtil.checkUState((int)EntryState.kFort, db.mainPlayerData.mapData.state))
             {
                 //使用灵气丹药
                 List<ItemInfo> cure = db.getDrug((int)PropConfigExt.PropKind.kDrug_1);

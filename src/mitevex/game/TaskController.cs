@@ -5,6 +5,7 @@
   using ProtoCmd;
   using mitevex.game.ai;
   using mitevex.game.model;
+  using LuaInterface;
   using Config2;
   using mitevex.ui.ctrl;
   using mitevex.util;

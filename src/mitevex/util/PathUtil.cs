@@ -38,14 +38,14 @@ namespace mitevex.util
             return top - y / PIXEL_PER_REAL;
         }
 
-        public static Vector2 pixel2Real(Vector2 pt)
+        public static Vector3 pixel2Real(Vector2 pt)
         {
-            return new Vector2(pixel2RealX(pt.x), pixel2RealZ(pt.y));
+            return new Vector3(pixel2RealX(pt.x), 0f, pixel2RealZ(pt.y));
         }
 
-        public static Vector2 pixel2Real(IntPoint pt)
+        public static Vector3 pixel2Real(IntPoint pt)
         {
-            return new Vector2(pixel2RealX(pt.x), pixel2RealZ(pt.y));
+            return new Vector3(pixel2RealX(pt.x), 0f, pixel2RealZ(pt.y));
         }
 
         public static int Real2PixelX(float x, float scale = 1f)
@@ -66,6 +66,11 @@ namespace mitevex.util
         public static IntPoint pixel2Logic(Vector2 pt)
         {
             return new IntPoint((int)Math.Floor(pt.x / CELL_PIXEL), (int)Math.Floor(pt.y / CELL_PIXEL));
+        }
+
+        public static float pixel2Logic(float d)
+        {
+            return d / CELL_PIXEL;
         }
 
         public static IntPoint pixel2Logic(IntPoint pt)

@@ -12,5 +12,10 @@ namespace LuaInterface
         {
             UnityEngine.Debug.Log(args == null || args.Length == 0 ? format : string.Format(format, args));
         }
+
+        public static void LogError(object message)
+        {
+            UnityEngine.Debug.LogError(message);
+        }
     }
 }

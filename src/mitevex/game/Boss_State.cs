@@ -1,0 +1,7 @@
+namespace mitevex.game
+{
+    public enum Boss_State
+    {
+        BOSS_STATE_FAKEDIE = 6,
+    }
+}

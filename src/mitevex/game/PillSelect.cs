@@ -1,0 +1,7 @@
+namespace mitevex.game
+{
+    public class PillSelect
+    {
+        public const int kMin = 0;
+    }
+}
