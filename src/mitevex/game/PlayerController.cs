@@ -17,6 +17,7 @@ using UnityEngine;
 using Config2;
 using mitevex.sdk;
 using mitevex.res;
+using YunvaIM;
 
 namespace mitevex.game
 {

@@ -11,7 +11,7 @@ namespace mitevex.util
     {
         protected byte[] buffer;
         protected int length;
-        protected int position;
+        public int position;
         protected bool bigEndian;
 
         public ByteArray(bool bigEndian)

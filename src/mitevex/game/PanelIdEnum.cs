@@ -1,0 +1,10 @@
+namespace mitevex.game
+{
+    public enum PanelIdEnum
+    {
+        HorseShowPanel,
+        InspectPlayerView,
+        TeamNewView,
+        DetectUserResult,
+    }
+}

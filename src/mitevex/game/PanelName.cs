@@ -1,0 +1,7 @@
+namespace mitevex.game
+{
+    public static class PanelName
+    {
+        public const string EnhanceViewNew = "EnhanceViewNew";
+    }
+}

@@ -1,0 +1,7 @@
+namespace mitevex.net
+{
+    public enum ServerEChatType
+    {
+        Server,
+    }
+}
