@@ -167,7 +167,7 @@ public static class SkillHelper
                     // hand-controlled auto fight.
                     if ((sd.cfg.enemyType & (long)(SkillEnemyType.SKILL_TO_PLAYER)) != 0)
                     {
-                        if (dataRepo.aiType != (int)mitevex.game.AIType.eAutoFightByHand)
+                        if (dataRepo.aiType != mitevex.game.ai.PlayerAIData.kAutoFight)
                             EventDispatcher.DispatchEvent("skill.use.skill", new object[1] { sd.id });//使用技能函数，释放该技能
                         else
                             EventDispatcher.DispatchEvent("skill.add.autofight", new object[1] { sd.id });//把该技能加入自动战斗队列。

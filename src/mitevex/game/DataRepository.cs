@@ -2440,7 +2440,7 @@ namespace mitevex.game
             return !isFriendNpc(id);
         }
 
-        public bool canAttackUser(uint id, SkillConfig skill)
+        public bool canAttackUser(uint id, SkillConfig skill = null)
         {
             if (skill != null && skill.target == 1)
             {
@@ -2449,7 +2449,7 @@ namespace mitevex.game
             return isEnemyUser(id);
         }
 
-        public bool canAttackBoss(uint id, SkillConfig skill)
+        public bool canAttackBoss(uint id, SkillConfig skill = null)
         {
             BossStatus boss = getBossStatus(id);
             if (boss == null || boss.hp == 0)

@@ -455,8 +455,8 @@ namespace mitevex.game
         void setDupShopLimitGlobalBuyRecord(int page, int objid, int num);
         Dictionary<int, int> getDupShopLimitGlobalBuyRecord(int page);
 
-        bool canAttackUser(uint id, Config2.SkillConfig skill);
-        bool canAttackBoss(uint id, Config2.SkillConfig skill);
+        bool canAttackUser(uint id, Config2.SkillConfig skill = null);
+        bool canAttackBoss(uint id, Config2.SkillConfig skill = null);
         bool canAttackPet(uint id, Config2.SkillConfig skill);
         /// <summary>
         /// canAttackTarget dispatches over the selection kind to the user, boss and pet checks,

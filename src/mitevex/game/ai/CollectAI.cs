@@ -1,5 +1,6 @@
 using ProtoCmd;
 using System.Collections.Generic;
+using mitevex.game.model;
 using UnityEngine;
 
 namespace mitevex.game.ai

@@ -155,7 +155,7 @@ namespace mitevex.game.cmd
             // death events see a dead boss.
             boss.setState((int)stBossState.STAT_DEAD, true);
             boss.hp = 0;
-            DataRepository.Instance.addBossStatus(boss);
+            DataRepository.Instance.addBossStatus(boss, 0);
             EventDispatcher.DispatchEvent("skill.attack.npcdeath", cmd);
             EventDispatcher.DispatchEventMainThread("skill.attack.npcdeath.id", cmd.dwNpcTempID);
             Role src = SceneFxManager.Instance.GetRoleByTempId(cmd.dwSrcTempID);

@@ -7,7 +7,7 @@ namespace mitevex.util.config
 		/// <summary>
 		/// Ids pack data id and level: 12005 gives data id 12 and level 5.
 		/// </summary>
-		public static uint idToDataId( uint id ) {
+		public static uint idToDataId( this uint id ) {
 			return id/1000 ;
 		}
 

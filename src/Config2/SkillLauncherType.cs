@@ -1,0 +1,7 @@
+namespace Config2
+{
+    public enum SkillLauncherType
+    {
+        SPHERE,
+    }
+}

@@ -1,0 +1,7 @@
+namespace mitevex.game
+{
+    public enum CreatureType
+    {
+        ITEM_MONSTER,
+    }
+}

@@ -1,0 +1,8 @@
+namespace mitevex.game
+{
+    public enum EMiscType
+    {
+        RefreshingKillBoss,
+        None2,
+    }
+}

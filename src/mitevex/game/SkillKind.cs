@@ -1,0 +1,8 @@
+namespace mitevex.game
+{
+    public enum SkillKind
+    {
+        SUMMON_PET,
+        SUMMON_MONSTER,
+    }
+}

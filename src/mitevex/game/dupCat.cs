@@ -1,0 +1,7 @@
+namespace mitevex.game
+{
+    public enum dupCat
+    {
+        fentianzhilu = 11,
+    }
+}

@@ -1,0 +1,7 @@
+namespace mitevex.util.config
+{
+    public enum SkillEnemyType
+    {
+        SKILL_TO_PLAYER = 1,
+    }
+}
