@@ -16,7 +16,7 @@ public class Node
 	private int _walkLevel;
 	public bool transparent;
 
-	public Node(int x, int y, int walkLevel,bool transparent,int id = 0)
+	public Node(int x, int y, int walkLevel,bool transparent = false,int id = 0)
 	{
 		this.index = id;
 		this.f = 0;

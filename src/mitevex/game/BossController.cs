@@ -77,8 +77,8 @@ namespace mitevex.game
             // is added.
             Vector2 pos = bossStatus.pt;
 
-            player.death = CommandUtil.checkUState(UState.DEATH, bossStatus.allState);
-            player.frozen = CommandUtil.checkUState(UState.FROZEN, bossStatus.allState);
+            player.death = CommandUtil.checkUState((int)UserState.USTATE_DEATH, bossStatus.allState);
+            player.frozen = CommandUtil.checkUState((int)UserState.USTATE_EXILE, bossStatus.allState);
 
             // 只会出现在野外故是monster
             player.type = UserType.OBJECT_TYPE_BUG;

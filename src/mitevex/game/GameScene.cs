@@ -312,7 +312,7 @@ namespace mitevex.game
 			}
 		}
 
-		public void addResModel(Role node, Vector3 pos, int Yoffset)
+		public void addResModel(Role node, Vector3 pos, int Yoffset = 0)
 		{
 			node.terrainMan = terrainMan;
 			if (roleLayer != null)

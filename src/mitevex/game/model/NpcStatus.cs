@@ -11,5 +11,6 @@ namespace mitevex.game.model
         public int x;
         public int y;
         public uint tempId;
+        public const int DEAD = 5;
     }
 }

@@ -1,0 +1,4 @@
+public static class NodeType
+{
+	public const int walkable = 0;
+}

@@ -1,0 +1,7 @@
+namespace mitevex.game
+{
+    public enum CollectNpcStatus
+    {
+        SUCCEDD = 0,
+    }
+}

@@ -1,0 +1,11 @@
+namespace mitevex.scene.model
+{
+    using UnityEngine;
+    public class FxDestroy : MonoBehaviour
+    {
+        public void destoryNow()
+        {
+            Destroy(this.gameObject);
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace mitevex.scene.view
+{
+    public enum SceneLayer
+    {
+        Res = 0,
+        Render = 1,
+    }
+}
