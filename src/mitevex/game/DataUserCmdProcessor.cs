@@ -113,7 +113,7 @@ namespace mitevex.game
         }
         private void onGetToken(stMsdkGetTokensUserCmd cmd)
         {
-            SDKFactory.getInterface.OnGetToken(TokenEventType.TA_WX_ACCESS_TOKEN);
+            SDKFactory.getInterface.OnGetToken((int)TokenEventType.TA_WX_ACCESS_TOKEN);
         }
         private void onChouJResult(stChargeConsumeLotteryRecordCmd cmd)
         {

@@ -269,7 +269,7 @@ namespace mitevex.game
       }
       else
       {
-        List<MapDoorConfig> configs = ConfigAsset2.Instance.WalkByFirstId<MapDoorConfig>(mapid);
+        var configs = ConfigAsset2.Instance.WalkByFirstId<MapDoorConfig>(mapid);
         foreach (var config in configs)
         {
           DoorData datax = new DoorData(config);
@@ -277,7 +277,7 @@ namespace mitevex.game
           CreateMapDoor(datax);
         }
 
-        List<MapTriggerConfig> triggers = ConfigAsset2.Instance.WalkByFirstId<MapTriggerConfig>(mapid);
+        var triggers = ConfigAsset2.Instance.WalkByFirstId<MapTriggerConfig>(mapid);
 
         foreach (var cfg in triggers)
         {
@@ -287,7 +287,7 @@ namespace mitevex.game
         }
       }
 
-      List<MapBarrierGateConfig> barrierConfigs = ConfigAsset2.Instance.WalkByFirstId<MapBarrierGateConfig>(mapid);
+      var barrierConfigs = ConfigAsset2.Instance.WalkByFirstId<MapBarrierGateConfig>(mapid);
       foreach (var bConf in barrierConfigs)
       {
         var datax = new DoorData(bConf);

@@ -25,5 +25,8 @@ namespace mitevex.util
         public const int USTATE_CREATING_2 = (int)UserState.USTATE_CHUNGONG_READY2;
         public const int USTATE_CREATED_1 = (int)UserState.USTATE_DZ_BEFORE1;
         public const int USTATE_CREATED_2 = (int)UserState.USTATE_DZ_BEFORE2;
+        public const int USTATE_TEMP_WUDI_AFTER = 14;
+        public const int US_EDUNGEON_CROSSDMGRANK_RANK1 = 15;
+        public const int MapBlockPixel = 256;
     }
 }

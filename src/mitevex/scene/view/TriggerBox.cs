@@ -1,6 +1,7 @@
 using UnityEngine;
 using Config2;
 using mitevex.scene.ctrl;
+using mitevex.game;
 
 namespace mitevex.scene.view
 {

@@ -1,0 +1,7 @@
+namespace mitevex.res
+{
+    public enum MODEL_TYPE
+    {
+        NPC = 1,
+    }
+}
