@@ -1,0 +1,7 @@
+namespace ProtoCmd
+{
+    public enum enumMazeData_ClosedDoorStatus
+    {
+        open = 0,
+    }
+}

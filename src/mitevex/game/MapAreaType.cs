@@ -1,0 +1,7 @@
+namespace mitevex.game
+{
+    public enum MapAreaType
+    {
+        sceneSafe = ProtoCmd.enumMapAreaType.Safe,
+    }
+}

@@ -1,0 +1,7 @@
+namespace mitevex.game
+{
+    public enum eShowData
+    {
+        HideWeaponLeft = 1,
+    }
+}
