@@ -99,6 +99,11 @@ namespace LuaFramework
             }
         }
 
+        public static mitevex.game.GameScene GetGameScene()
+        {
+            return mitevex.game.GameScene.Instance;
+        }
+
         public static string GetImeiStr()
         {
             return SystemInfo.deviceUniqueIdentifier;

@@ -61,6 +61,11 @@ namespace mitevex
             gameObject.AddComponent<LuaManager>();
         }
 
+        public void StartGetAllUrlFun()
+        {
+            StartCoroutine(LoginMgr.Instance.GetAllUrl());
+        }
+
         void OnDestroy()
         {
             if (_instance == this)

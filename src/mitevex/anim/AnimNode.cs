@@ -12,6 +12,7 @@ namespace mitevex.anim
     {
         public Action ClipDataReady;
         public bool removeOnStop;
+        public MovieClip clip;
         public bool pause;
         protected Rect rect;
         protected int action;

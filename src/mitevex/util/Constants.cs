@@ -30,5 +30,8 @@ namespace mitevex.util
         public const int MapBlockPixel = 256;
 
         public const float XRotation = 90f;
+
+        public static readonly UnityEngine.Color NormalColor = UnityEngine.Color.white;
+        public static readonly UnityEngine.Color HurtColor = UnityEngine.Color.red;
     }
 }

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class LODLoader
+{
+    public static Vector3 rolePos;
+}
