@@ -58,7 +58,20 @@ namespace mitevex
             }
             started = true;
             LoggerHelper.Debug("ProjectRoot StartGame:" + Time.time);
+            string dbPath = mitevex.res.AssetLoader2.Instance.GetDataRealPath("data/data.db");
+            if (string.IsNullOrEmpty(dbPath))
+            {
+                dbPath = Application.streamingAssetsPath + "/data/data.db";
+            }
+            Config2.ConfigAsset2.Instance.Open(dbPath);
+            EventDispatcher.AddEventListener("ConfigAsset.Close", (args) => Config2.ConfigAsset2.Dispose());
             gameObject.AddComponent<LuaManager>();
+            mitevex.ui.UILayer uiLayer = mitevex.ui.UILayer.Instance;
+            global::Common.ServerHandler serverHandler = global::Common.ServerHandler.Instance;
+            mitevex.game.UIController uiController = mitevex.game.UIController.Instance;
+            mitevex.game.GameController gameController = mitevex.game.GameController.Instance;
+            gameObject.AddComponent<CmdRunner>();
+            LoggerHelper.Debug("ProjectRoot started config, Lua, UILayer, ServerHandler, controllers");
         }
 
         public void StartGetAllUrlFun()
