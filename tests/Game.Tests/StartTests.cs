@@ -1,6 +1,8 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Threading;
 using mitevex.util;
+using UnityEngine;
 using Xunit;
 
 namespace Game.Tests
@@ -139,6 +141,36 @@ namespace Game.Tests
             TimeCtrl.Tick();
             TimeCtrl.Tick();
             Assert.Equal(new[] { id }, done);
+        }
+            [Fact]
+        public void StartSceneBuildsGamerootWithProjectRootAndOpensTheConfigs()
+        {
+            string persist = Path.Combine(Path.GetTempPath(), "start-" + System.Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(persist);
+            Application.persistentDataPath = persist;
+            GameObject camera = new GameObject("Main Camera");
+            camera.tag = "MainCamera";
+            camera.AddComponent<Camera>();
+            GameObject start = new GameObject("Loader");
+            start.AddComponent<mitevex.ui.view.InitConfig>();
+            start.AddComponent<mitevex.Loader>();
+            try
+            {
+                for (int i = 0; i < 10; i++)
+                {
+                    EngineLoop.Step(0.1f);
+                }
+                Assert.True(File.Exists(Path.Combine(persist, "config", "AppConfig.txt")));
+                Assert.NotNull(mitevex.ProjectRoot.Instance);
+                Assert.Equal("gameroot", mitevex.ProjectRoot.Instance.gameObject.name);
+                Assert.Equal("100", Config2.configutil.BasicConfigUtil.getFuncDesc("playerLevelCap"));
+            }
+            finally
+            {
+                EventDispatcher.DispatchEvent("ConfigAsset.Close");
+                EngineLoop.DestroyAll();
+                EngineLoop.Step(0.1f);
+            }
         }
     }
 }
