@@ -10,9 +10,17 @@ public static class LuaBinder
         UnityEngine_SystemInfoWrap.Register(L);
         UnityEngine_TrackedReferenceWrap.Register(L);
         L.EndModule();
+        L.BeginModule("LuaFramework");
+        LuaFramework_LuaHelperWrap.Register(L);
+        L.EndModule();
         L.BeginModule("mitevex");
         L.BeginModule("util");
         sw_util_UGUICSUtilWrap.Register(L);
+        L.EndModule();
+        L.BeginModule("game");
+        L.BeginModule("GameScene");
+        sw_game_GameScene_CameraEffectTypeWrap.Register(L);
+        L.EndModule();
         L.EndModule();
         L.EndModule();
         L.EndModule();

@@ -37,6 +37,7 @@ end
 function Probe.Same(a, b) return a:Equals(b), a == b end
 function Probe.BadCall(a) return pcall(function() return a:Equals() end) end
 function Probe.Record(name, flag) Probe.got = name .. tostring(flag) end
+function Probe.Save(path) LuaFramework.LuaHelper.SaveImgToGallery(path, function(ok) Probe.saved = ok end) end
 ");
             Directory.CreateDirectory(Path.Combine(dir, "lua", "ui"));
             File.WriteAllText(Path.Combine(dir, "lua", "ui", "ShopPanel.lua"), @"
@@ -85,6 +86,13 @@ serviceInfo = { loads = loads }
             Assert.Equal(new object[] { 1.5, "sum" }, LuaUtil.CallMethod("Probe", "Add", 1, 0.5));
             Assert.Null(lua.CallFunction("Probe.Record", "a", true));
             Assert.Equal("atrue", ((LuaTable)lua.GetObject("Probe"))["got"]);
+        }
+
+        [Fact]
+        public void LuaFunctionRunsAsADelegateFromDelegateFactory()
+        {
+            lua.CallFunction("Probe.Save", Path.Combine(dir, "absent.png"));
+            Assert.Equal(false, ((LuaTable)lua.GetObject("Probe"))["saved"]);
         }
 
         [Fact]
