@@ -103,6 +103,7 @@ namespace Common
             {
                 csCmd = decode(cmd, param, data);
             }
+            LoggerHelper.Debug("recv cmd:" + cmd + "_" + param + " " + (csCmd == null ? "for Lua" : csCmd.ToString()));
             Queue<BaseCmd> queue = cmd == FIRST_CMD ? firstCmdQueue : cmdQueue;
             lock (queue)
             {

@@ -14,6 +14,9 @@ namespace mitevex.game
 
         private void selectRole(SelectUserInfo role)
         {
+            stLoginSelectUserCmd cmd = new stLoginSelectUserCmd();
+            cmd.charNo = role.id;
+            EventDispatcher.DispatchEvent("server.send.cmd", cmd);
         }
 
         /// <summary>

@@ -324,6 +324,12 @@ namespace mitevex.ui.view
                         case "noServiceState":
                             AppConfig.noServiceState = value;
                             break;
+                        case "baseUrl":
+                            GameConfig.baseUrl = item[1].Trim();
+                            break;
+                        case "srvListUrl":
+                            GameConfig.srvListUrl = item[1].Trim();
+                            break;
                         case "testEncryptKey":
                             string testKey = item[1].Trim();
                             if (!string.IsNullOrEmpty(testKey))

@@ -1,0 +1,67 @@
+// Stands in for the game's login, server list and role creation dialogs (Lua UI, not in this repository): with --account the player does what a user does in them.
+using Common;
+using ProtoCmd;
+using UnityEngine;
+using mitevex.game;
+using mitevex.game.model;
+
+namespace Player
+{
+    public static class LoginDialogs
+    {
+        public static void Start(string account, string password, string role)
+        {
+            // The login dialog: the account typed, then its button.
+            EventDispatcher.AddEventListener("uilayer.show.login.end", args =>
+            {
+                Debug.Log("player: login dialog, account " + account);
+                PlayerPrefs.SetString("uid", account);
+                EventDispatcher.DispatchEvent("server.request_url", account);
+            });
+            // The server list: the last server of the account, else the first recommended one, then enter.
+            EventDispatcher.AddEventListener("RequestServiceList", args =>
+            {
+                LoginMsg[] recommended = LoginMgr.Instance.GetTuiJianSer;
+                if (LoginMgr.Instance.GetReal_last.ip == null && recommended != null && recommended.Length > 0)
+                {
+                    LoginMgr.Instance.SetNowSelectSer = recommended[0];
+                }
+                LoginMgr.Instance.OnEnterGame();
+            });
+            // What the login scripts do with the chosen server.
+            EventDispatcher.AddEventListener("ui.start.login", args =>
+            {
+                LoginMsg server = (LoginMsg)args[1];
+                ParamConfig param = DataRepository.Instance.paramConfig;
+                param.uid = (string)args[0];
+                if (password != null)
+                {
+                    param.password = password;
+                }
+                param.server = server.ip;
+                param.port = server.port;
+                param.zone = server.zid.ToString();
+                Debug.Log("player: enter server " + server.zname + " " + server.ip + ":" + server.port);
+                LoginHandler.Instance.start();
+            });
+            // The dialog telling that the connection is lost for good.
+            EventDispatcher.AddEventListener("server.reconnect.failed", args => Debug.Log("player: reconnect failed dialog"));
+            // The role creation dialog, shown while the account has no role.
+            EventDispatcher.AddEventListener(SocketEventType.getCmdMsgType(24, 1), args =>
+            {
+                stUserInfoUserCmd info = (stUserInfoUserCmd)args[0];
+                if (info.charInfo.Count > 0)
+                {
+                    return;
+                }
+                SelectUserInfo created = new SelectUserInfo();
+                created.name = role ?? account;
+                DataRepository.Instance.createRole = created;
+                stCreateSelectUserCmd cmd = new stCreateSelectUserCmd();
+                cmd.strUserName = created.name;
+                Debug.Log("player: create role " + created.name);
+                EventDispatcher.DispatchEvent("server.send.cmd", cmd);
+            });
+        }
+    }
+}
