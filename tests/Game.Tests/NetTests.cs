@@ -6,7 +6,11 @@ using System.Threading;
 using Common;
 using GameServer;
 using ProtoCmd;
+using LuaFramework;
+using UnityEngine;
 using mitevex.game;
+using mitevex.game.model;
+using mitevex.util;
 using Xunit;
 
 namespace Game.Tests
@@ -111,20 +115,6 @@ namespace Game.Tests
             listener.Stop();
         }
 
-        static GameSocket2 open(string host, uint port)
-        {
-            Dictionary<int, int> none = new Dictionary<int, int>();
-            GameSocket2 socket = new GameSocket2(none, none);
-            bool up = false;
-            socket.OnConnected = () => up = true;
-            socket.start(host, port);
-            Assert.NotNull(wait(() => up ? "" : null, socket));
-            stUserVerifyVerCmd ver = new stUserVerifyVerCmd();
-            ver.version = 2;
-            socket.sendCmd(ver);
-            return socket;
-        }
-
         static Server startServer(out Settings settings)
         {
             settings = new Settings();
@@ -140,70 +130,113 @@ namespace Game.Tests
             return server;
         }
 
-        static stServerReturnLoginFailedCmd login(Settings settings, string name, string password, out stServerReturnLoginSuccessCmd ok)
+        /// Runs the frames' part of the login (command dispatch, timers, main-thread events) until done.
+        static bool pump(Func<bool> done)
         {
-            GameSocket2 socket = open(settings.host, (uint)settings.loginPort);
-            stUserRequestLoginCmd req = new stUserRequestLoginCmd();
-            req.pstrName = name;
-            req.pstrPassword = password;
-            req.zoneName = "1";
-            socket.sendCmd(req);
-            BaseCmd reply = wait(() => socket.getCmd(), socket);
-            socket.Dispose();
-            ok = reply as stServerReturnLoginSuccessCmd;
-            return reply as stServerReturnLoginFailedCmd;
+            for (int i = 0; i < 1500 && !done(); i++)
+            {
+                ServerHandler.Instance.dispatchCmd();
+                TimerManager2.Tick();
+                EventDispatcher.OnUpdate();
+                Thread.Sleep(10);
+            }
+            return done();
+        }
+
+        /// What the login scripts do with the chosen server; ServerHandler asks Lua for its command lists.
+        static LuaManager startLogin(string host, int port, string password)
+        {
+            LuaManager lua = new GameObject("gameroot").AddComponent<LuaManager>();
+            ParamConfig param = DataRepository.Instance.paramConfig;
+            param.server = host;
+            param.port = port;
+            param.uid = "hero";
+            param.password = password;
+            param.zone = "1";
+            LoginHandler.Instance.start();
+            return lua;
+        }
+
+        static void endLogin(LuaManager lua)
+        {
+            EventDispatcher.DispatchEvent(ServerHandler.STOP_RECONNECT);
+            LoginHandler.DisposeClass();
+            lua.Close();
         }
 
         [Fact]
-        public void LoginSequenceAgainstTheStandInEntersTheMap()
+        public void LoginHandlerLogsInCreatesAndSelectsTheRoleAndEntersTheMap()
         {
             Settings settings;
             Server server = startServer(out settings);
+            // the role creation dialog, while the account has no role
+            double created = EventDispatcher.AddEventListener("recv_cmd_24_1", args =>
+            {
+                if (((stUserInfoUserCmd)args[0]).charInfo.Count == 0)
+                {
+                    DataRepository.Instance.createRole = new SelectUserInfo();
+                    DataRepository.Instance.createRole.name = "role";
+                    stCreateSelectUserCmd create = new stCreateSelectUserCmd();
+                    create.strUserName = "role";
+                    EventDispatcher.DispatchEvent(ServerHandler.SEND_CMD, create);
+                }
+            });
+            stMapScreenSizeDataUserCmd map = null;
+            double entered = EventDispatcher.AddEventListener("recv_cmd_3_3", args => map = (stMapScreenSizeDataUserCmd)args[0]);
+            LuaManager lua = startLogin(settings.host, settings.loginPort, "pw");
             try
             {
-                stServerReturnLoginSuccessCmd ok;
-                Assert.Null(login(settings, "hero", "pw", out ok));
-                GameSocket2 gate = open(ok.pstrIP, ok.wdPort);
-                stPasswdLogonUserCmd logon = new stPasswdLogonUserCmd();
-                logon.loginTempID = ok.loginTempID;
-                logon.pstrName = ok.accName;
-                logon.pstrPassword = ok.key;
-                logon.zone = ok.zone;
-                gate.sendCmd(logon);
-                Assert.Empty(((stUserInfoUserCmd)wait(() => gate.getCmd(), gate)).charInfo);
-
-                stCreateSelectUserCmd create = new stCreateSelectUserCmd();
-                create.strUserName = "role";
-                gate.sendCmd(create);
-                SelectUserInfo role = ((stUserInfoUserCmd)wait(() => gate.getCmd(), gate)).charInfo[0];
-                stLoginSelectUserCmd select = new stLoginSelectUserCmd();
-                select.charNo = role.id;
-                gate.sendCmd(select);
-                Assert.IsType<stGameTimeTimerUserCmd>(wait(() => gate.GetFirstCmd(), gate));
-                Assert.IsType<stMainUserDataUserCmd>(wait(() => gate.getCmd(), gate));
-                Assert.Equal(7u, ((stMapScreenSizeDataUserCmd)wait(() => gate.getCmd(), gate)).mapid);
-                gate.Dispose();
+                Assert.True(pump(() => map != null));
+                Assert.Equal(7u, map.mapid);
             }
             finally
             {
+                EventDispatcher.RemoveEventListener("recv_cmd_24_1", created);
+                EventDispatcher.RemoveEventListener("recv_cmd_3_3", entered);
+                endLogin(lua);
+            }
+
+            object code = null;
+            double failed = EventDispatcher.AddEventListener(ServerHandler.LOGIN_FAIL, args => code = args[0]);
+            lua = startLogin(settings.host, settings.loginPort, "bad");
+            try
+            {
+                Assert.True(pump(() => code != null));
+                Assert.Equal(Server.PASSWORD_ERROR, code);
+            }
+            finally
+            {
+                EventDispatcher.RemoveEventListener(ServerHandler.LOGIN_FAIL, failed);
+                endLogin(lua);
                 server.Stop();
             }
         }
 
         [Fact]
-        public void WrongPasswordIsRefused()
+        public void LostLoginServerIsRetriedTenTimesThenReportedFailed()
         {
-            Settings settings;
-            Server server = startServer(out settings);
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            bool noUpdate = mitevex.AppConfig.noUpdate;
+            mitevex.AppConfig.noUpdate = true;
+            int tries = 0;
+            bool failed = false;
+            double retry = EventDispatcher.AddEventListener(ServerHandler.RECONNECTING, args => tries++);
+            double gaveUp = EventDispatcher.AddEventListener(ServerHandler.RECONNECT_FAILED, args => failed = true);
+            LuaManager lua = startLogin("127.0.0.1", port, "pw");
             try
             {
-                stServerReturnLoginSuccessCmd ok;
-                Assert.Null(login(settings, "hero", "pw", out ok));
-                Assert.Equal(Server.PASSWORD_ERROR, login(settings, "hero", "bad", out ok).byReturnCode);
+                Assert.True(pump(() => failed));
+                Assert.Equal(10, tries);
             }
             finally
             {
-                server.Stop();
+                EventDispatcher.RemoveEventListener(ServerHandler.RECONNECTING, retry);
+                EventDispatcher.RemoveEventListener(ServerHandler.RECONNECT_FAILED, gaveUp);
+                endLogin(lua);
+                mitevex.AppConfig.noUpdate = noUpdate;
             }
         }
 
