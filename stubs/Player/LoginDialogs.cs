@@ -18,14 +18,10 @@ namespace Player
                 PlayerPrefs.SetString("uid", account);
                 EventDispatcher.DispatchEvent("server.request_url", account);
             });
-            // The server list: the last server of the account, else the first recommended one, then enter.
+            // The server list: enter with the server it offers first (the account's last one, else the recommended one).
             EventDispatcher.AddEventListener("RequestServiceList", args =>
             {
-                LoginMsg[] recommended = LoginMgr.Instance.GetTuiJianSer;
-                if (LoginMgr.Instance.GetReal_last.ip == null && recommended != null && recommended.Length > 0)
-                {
-                    LoginMgr.Instance.SetNowSelectSer = recommended[0];
-                }
+                Debug.Log("player: server list dialog, enter " + LoginMgr.Instance.GetReal_last.zname);
                 LoginMgr.Instance.OnEnterGame();
             });
             // What the login scripts do with the chosen server.
@@ -44,7 +40,8 @@ namespace Player
                 Debug.Log("player: enter server " + server.zname + " " + server.ip + ":" + server.port);
                 LoginHandler.Instance.start();
             });
-            // The dialog telling that the connection is lost for good.
+            // The dialogs telling that the login is refused or the connection lost for good.
+            EventDispatcher.AddEventListener(ServerHandler.LOGIN_FAIL, args => Debug.Log("player: login failed dialog, code " + args[0]));
             EventDispatcher.AddEventListener("server.reconnect.failed", args => Debug.Log("player: reconnect failed dialog"));
             // The role creation dialog, shown while the account has no role.
             EventDispatcher.AddEventListener(SocketEventType.getCmdMsgType(24, 1), args =>
