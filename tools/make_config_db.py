@@ -14,6 +14,7 @@ OUT = os.path.join(ROOT, "Assets", "StreamingAssets", "data", "data.db")
 ROWS = {
     "UIPreload": [{"res": "ui/prefab/LoginUI"}],
     "BasicConfig": [{"id": "playerLevelCap", "val": "100"}, {"id": "FTYZOpenLevel", "val": "60"}],
+    "MapConfig": [{"mapid": 1, "name": "1", "mapResId": "map1", "mapTileId": "map1"}],
 }
 
 SQL_TYPE = {"SafeGetInt": "INTEGER", "SafeGetShort": "INTEGER", "SafeGetByte": "INTEGER",

@@ -28,6 +28,7 @@ namespace Tools
 
         public static void GC()
         {
+            System.GC.Collect();
         }
 
 	}

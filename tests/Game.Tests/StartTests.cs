@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Reflection;
 using System.IO;
 using System.Threading;
 using mitevex.util;
@@ -142,34 +143,188 @@ namespace Game.Tests
             TimeCtrl.Tick();
             Assert.Equal(new[] { id }, done);
         }
-            [Fact]
-        public void StartSceneBuildsGamerootWithProjectRootAndOpensTheConfigs()
+        string persist;
+        mitevex.Loader loader;
+
+        void UsePersist()
         {
-            string persist = Path.Combine(Path.GetTempPath(), "start-" + System.Guid.NewGuid().ToString("N"));
+            persist = Path.Combine(Path.GetTempPath(), "start-" + System.Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(persist);
             Application.persistentDataPath = persist;
+        }
+
+        // The start scene as the player makes it, run until ProjectRoot has opened the configs.
+        void StartScene()
+        {
+            UsePersist();
             GameObject camera = new GameObject("Main Camera");
             camera.tag = "MainCamera";
             camera.AddComponent<Camera>();
             GameObject start = new GameObject("Loader");
             start.AddComponent<mitevex.ui.view.InitConfig>();
-            start.AddComponent<mitevex.Loader>();
+            loader = start.AddComponent<mitevex.Loader>();
+            RunUntil(() => Config2.ConfigAsset2.Instance.ready);
+        }
+
+        static void RunUntil(System.Func<bool> done)
+        {
+            for (int i = 0; i < 400 && !done(); i++)
+            {
+                EngineLoop.Step(0.05f);
+                Thread.Sleep(2);
+            }
+            Assert.True(done());
+        }
+
+        // Rebuilds the game through the Loader's restart events and waits for the new ProjectRoot.
+        mitevex.ProjectRoot Restart(string evt, params object[] args)
+        {
+            mitevex.ProjectRoot first = mitevex.ProjectRoot.Instance;
+            EventDispatcher.DispatchEvent(evt, args);
+            RunUntil(() => mitevex.ProjectRoot.Instance != null && mitevex.ProjectRoot.Instance != first && Config2.ConfigAsset2.Instance.ready);
+            Assert.True(first == null);
+            Assert.Single(Object.FindObjectsOfType<mitevex.ProjectRoot>());
+            Assert.Equal("maindummy", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+            return mitevex.ProjectRoot.Instance;
+        }
+
+        void EndScene()
+        {
+            typeof(mitevex.Loader).GetMethod("Clean", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(loader, null);
+            EngineLoop.DestroyAll();
+            EngineLoop.Step(0.1f);
+            Application.QuitRequested = false;
+        }
+
+        [Fact]
+        public void StartSceneBuildsGamerootWithProjectRootAndOpensTheConfigs()
+        {
+            StartScene();
             try
             {
-                for (int i = 0; i < 10; i++)
-                {
-                    EngineLoop.Step(0.1f);
-                }
-                Assert.True(File.Exists(Path.Combine(persist, "config", "AppConfig.txt")));
-                Assert.NotNull(mitevex.ProjectRoot.Instance);
+                Assert.Equal(Resources.Load<TextAsset>("AppConfig").text, File.ReadAllText(Path.Combine(persist, "config", "AppConfig.txt")));
+                Assert.Equal(Application.version, File.ReadAllText(Path.Combine(persist, "config", "Ver.txt")));
+                Assert.Equal(Application.version, mitevex.AppConfig.localVer);
                 Assert.Equal("gameroot", mitevex.ProjectRoot.Instance.gameObject.name);
+                Assert.Null(Object.FindObjectOfType<ResUpdateUI>());
+                Assert.True(File.Exists(Path.Combine(persist, "ver_data.info")));
                 Assert.Equal("100", Config2.configutil.BasicConfigUtil.getFuncDesc("playerLevelCap"));
             }
             finally
             {
-                EventDispatcher.DispatchEvent("ConfigAsset.Close");
+                EndScene();
+            }
+        }
+
+        [Fact]
+        public void EmptyAppConfigKeepsTheSettingsAndLinesWithoutAValueAreSkipped()
+        {
+            bool noUpdate = mitevex.AppConfig.noUpdate;
+            bool noDebug = mitevex.AppConfig.noDebug;
+            bool insideUI = mitevex.AppConfig.useInsideUI;
+            UsePersist();
+            Directory.CreateDirectory(Path.Combine(persist, "config"));
+            File.WriteAllText(Path.Combine(persist, "config", "AppConfig.txt"), "");
+            File.WriteAllText(Path.Combine(persist, "config", "Ver.txt"), "2.5");
+            try
+            {
+                mitevex.AppConfig.noUpdate = false;
+                mitevex.AppConfig.noDebug = false;
+                mitevex.AppConfig.useInsideUI = true;
+                new GameObject("InitConfig").AddComponent<mitevex.ui.view.InitConfig>();
+                EngineLoop.Step(0.05f);
+                Assert.False(mitevex.AppConfig.noUpdate);
+                Assert.True(mitevex.AppConfig.useInsideUI);
+                Assert.Equal("2.5", mitevex.AppConfig.localVer);
+                Assert.Equal("", File.ReadAllText(Path.Combine(persist, "config", "AppConfig.txt")));
+
+                File.WriteAllText(Path.Combine(persist, "config", "AppConfig.txt"), "noUpdate\nwhatever true\nnoDebug true\n");
+                new GameObject("InitConfig").AddComponent<mitevex.ui.view.InitConfig>();
+                EngineLoop.Step(0.05f);
+                Assert.False(mitevex.AppConfig.noUpdate);
+                Assert.True(mitevex.AppConfig.noDebug);
+                Assert.False(mitevex.AppConfig.useInsideUI);
+            }
+            finally
+            {
+                mitevex.AppConfig.noUpdate = noUpdate;
+                mitevex.AppConfig.noDebug = noDebug;
+                mitevex.AppConfig.useInsideUI = insideUI;
                 EngineLoop.DestroyAll();
                 EngineLoop.Step(0.1f);
+            }
+        }
+
+        [Fact]
+        public void RestartGameRebuildsTheGameThroughTheMaindummyScene()
+        {
+            StartScene();
+            try
+            {
+                Restart("restart.game");
+                Assert.Equal("100", Config2.configutil.BasicConfigUtil.getFuncDesc("playerLevelCap"));
+            }
+            finally
+            {
+                EndScene();
+            }
+        }
+
+        [Fact]
+        public void RepairRestartWithFalseRemakesTheConfigFilesAndRebuilds()
+        {
+            StartScene();
+            try
+            {
+                File.WriteAllText(Path.Combine(persist, "config", "Ver.txt"), "9.9");
+                File.WriteAllText(Path.Combine(persist, "old.txt"), "x");
+                Restart("REPAIR_RESTART_GAME", false);
+                Assert.False(File.Exists(Path.Combine(persist, "old.txt")));
+                Assert.Equal(Application.version, File.ReadAllText(Path.Combine(persist, "config", "Ver.txt")));
+                Assert.True(File.Exists(Path.Combine(persist, "config", "AppConfig.txt")));
+                Assert.False(Application.QuitRequested);
+            }
+            finally
+            {
+                EndScene();
+            }
+        }
+
+        [Fact]
+        public void RepairRestartWithTrueWipesPersistedDataAndQuits()
+        {
+            StartScene();
+            try
+            {
+                File.WriteAllText(Path.Combine(persist, "old.txt"), "x");
+                Directory.CreateDirectory(Path.Combine(persist, "res"));
+                File.WriteAllText(Path.Combine(persist, "res", "kept.txt"), "x");
+                EventDispatcher.DispatchEvent("REPAIR_RESTART_GAME", true);
+                Assert.True(Application.QuitRequested);
+                Assert.False(File.Exists(Path.Combine(persist, "old.txt")));
+                Assert.False(Directory.Exists(Path.Combine(persist, "config")));
+                Assert.True(File.Exists(Path.Combine(persist, "res", "kept.txt")));
+            }
+            finally
+            {
+                EndScene();
+            }
+        }
+
+        [Fact]
+        public void GameGcRunsAFullCollectionAfterTheUnload()
+        {
+            StartScene();
+            try
+            {
+                int before = System.GC.CollectionCount(System.GC.MaxGeneration);
+                EventDispatcher.DispatchEvent("game_gc");
+                EngineLoop.Step(0.05f);
+                Assert.True(System.GC.CollectionCount(System.GC.MaxGeneration) > before);
+            }
+            finally
+            {
+                EndScene();
             }
         }
     }
