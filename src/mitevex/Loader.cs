@@ -144,7 +144,7 @@ namespace mitevex {
             }
 
             if(changeCharacterListenId >= 0) {
-                EventDispatcher.RemoveEventListener("server.reconnecting", changeCharacterListenId);
+                EventDispatcher.RemoveEventListener("server.change.character", changeCharacterListenId);
                 changeCharacterListenId = -1;
             }
 
