@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 using mitevex.util;
 using mitevex.view;
 using LuaFramework;
@@ -23,8 +22,6 @@ namespace mitevex
         MyContext context;
 
         bool started = false;
-
-        ResUpdateUI resUpdateUI;
 
         void Awake()
         {
@@ -61,27 +58,6 @@ namespace mitevex
             }
             started = true;
             LoggerHelper.Debug("ProjectRoot StartGame:" + Time.time);
-            GameObject ui = new GameObject("ResUpdateUI");
-            ui.transform.parent = transform;
-            resUpdateUI = ui.AddComponent<ResUpdateUI>();
-            resUpdateUI.progressBar = AddWidget<Slider>(ui, "progressBar");
-            resUpdateUI.tipsText = AddWidget<Text>(ui, "tipsText");
-            resUpdateUI.updateTipsText = AddWidget<Text>(ui, "updateTipsText");
-            resUpdateUI.progressNumText = AddWidget<Text>(ui, "progressNumText");
-            resUpdateUI.OnReady = OnResReady;
-            resUpdateUI.StartCheck();
-        }
-
-        T AddWidget<T>(GameObject ui, string name) where T : Component
-        {
-            GameObject go = new GameObject(name);
-            go.transform.parent = ui.transform;
-            return go.AddComponent<T>();
-        }
-
-        void OnResReady()
-        {
-            Destroy(resUpdateUI.gameObject);
             string dbPath = mitevex.res.AssetLoader2.Instance.GetDataRealPath("data/data.db");
             if (string.IsNullOrEmpty(dbPath))
             {

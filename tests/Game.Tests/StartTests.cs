@@ -143,6 +143,37 @@ namespace Game.Tests
             TimeCtrl.Tick();
             Assert.Equal(new[] { id }, done);
         }
+            [Fact]
+        public void StartSceneBuildsGamerootWithProjectRootAndOpensTheConfigs()
+        {
+            string persist = Path.Combine(Path.GetTempPath(), "start-" + System.Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(persist);
+            Application.persistentDataPath = persist;
+            GameObject camera = new GameObject("Main Camera");
+            camera.tag = "MainCamera";
+            camera.AddComponent<Camera>();
+            GameObject start = new GameObject("Loader");
+            start.AddComponent<mitevex.ui.view.InitConfig>();
+            start.AddComponent<mitevex.Loader>();
+            try
+            {
+                for (int i = 0; i < 10; i++)
+                {
+                    EngineLoop.Step(0.1f);
+                }
+                Assert.True(File.Exists(Path.Combine(persist, "config", "AppConfig.txt")));
+                Assert.NotNull(mitevex.ProjectRoot.Instance);
+                Assert.Equal("gameroot", mitevex.ProjectRoot.Instance.gameObject.name);
+                Assert.Equal("100", Config2.configutil.BasicConfigUtil.getFuncDesc("playerLevelCap"));
+            }
+            finally
+            {
+                EventDispatcher.DispatchEvent("ConfigAsset.Close");
+                EngineLoop.DestroyAll();
+                EngineLoop.Step(0.1f);
+            }
+        }
+
         string persist;
         mitevex.Loader loader;
 
@@ -177,7 +208,7 @@ namespace Game.Tests
         }
 
         // Rebuilds the game through the Loader's restart events and waits for the new ProjectRoot.
-        mitevex.ProjectRoot Restart(string evt, params object[] args)
+        void Restart(string evt, params object[] args)
         {
             mitevex.ProjectRoot first = mitevex.ProjectRoot.Instance;
             EventDispatcher.DispatchEvent(evt, args);
@@ -185,7 +216,6 @@ namespace Game.Tests
             Assert.True(first == null);
             Assert.Single(Object.FindObjectsOfType<mitevex.ProjectRoot>());
             Assert.Equal("maindummy", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
-            return mitevex.ProjectRoot.Instance;
         }
 
         void EndScene()
@@ -197,22 +227,23 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void StartSceneBuildsGamerootWithProjectRootAndOpensTheConfigs()
+        public void FirstStartMakesAppConfigFromResourcesAndVerFromTheAppVersion()
         {
-            StartScene();
+            UsePersist();
             try
             {
+                new GameObject("InitConfig").AddComponent<mitevex.ui.view.InitConfig>();
+                EngineLoop.Step(0.05f);
                 Assert.Equal(Resources.Load<TextAsset>("AppConfig").text, File.ReadAllText(Path.Combine(persist, "config", "AppConfig.txt")));
                 Assert.Equal(Application.version, File.ReadAllText(Path.Combine(persist, "config", "Ver.txt")));
                 Assert.Equal(Application.version, mitevex.AppConfig.localVer);
-                Assert.Equal("gameroot", mitevex.ProjectRoot.Instance.gameObject.name);
-                Assert.Null(Object.FindObjectOfType<ResUpdateUI>());
-                Assert.True(File.Exists(Path.Combine(persist, "ver_data.info")));
-                Assert.Equal("100", Config2.configutil.BasicConfigUtil.getFuncDesc("playerLevelCap"));
+                Assert.True(mitevex.AppConfig.noUpdate);
+                Assert.False(mitevex.AppConfig.useInsideUI);
             }
             finally
             {
-                EndScene();
+                EngineLoop.DestroyAll();
+                EngineLoop.Step(0.1f);
             }
         }
 
