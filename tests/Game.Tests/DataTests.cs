@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using mitevex;
 using mitevex.game;
 using mitevex.game.cmd;
 using mitevex.game.model;
@@ -10,24 +11,33 @@ namespace Game.Tests
     [Collection("data")]
     public class DataTests
     {
-        static readonly Dictionary<uint, ICmdProcessor> processors = new Dictionary<uint, ICmdProcessor>
-        {
-            { 2, new TimerUserCmdProcessor() },
-            { 7, (ICmdProcessor)System.Activator.CreateInstance(typeof(DataRepository).Assembly.GetType("mitevex.game.cmd.RankingUserCmdProcessor"), true) },
-            { 35, new MailUserCmdProcessor() },
-            { 49, new HorseUserCmdProcessor() },
-            { 54, new PVPUserCmdProcessor() },
-            { 57, new OfflineAwardUserCmdProcessor() },
-            { 25, new RelationUserCmdProcessor() },
-            { 29, new PetUserCmdProcessor() },
-            { 60, new CrossBattleUserCmdProcessor() },
-        };
-
-        // What ServerHandler does with a command it is handed: the processor of its command number
-        // processes it.
+        // A server command handed to ServerHandler's loopback, which runs the processor of its
+        // command number as the gateway's commands are run.
         static void loopback(BaseCmd cmd)
         {
-            processors[cmd.cmdVal].process(cmd);
+            Common.ServerHandler.Instance.onLoopBackCmd(cmd);
+        }
+
+        // Opens a config database of the given statements for the test's body.
+        static void withConfigs(System.Action act, params string[] sqls)
+        {
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "datacfg-" + System.Guid.NewGuid().ToString("N") + ".db");
+            SQLiteWrapper.SQLiteBase db = DBManager.Instance.GetDB(path, false);
+            foreach (string sql in sqls)
+            {
+                db.ExecuteNonQuery(sql);
+            }
+            DBManager.Instance.CloseDB(db);
+            Config2.ConfigAsset2.Instance.Open(path);
+            try
+            {
+                act();
+            }
+            finally
+            {
+                Config2.ConfigAsset2.Dispose();
+                DBManager.Dispose();
+            }
         }
 
         static object[] lastArgs(string evt, System.Action act)
@@ -240,6 +250,159 @@ namespace Game.Tests
             Assert.NotNull(cleared);
             Assert.False(repo.allReady());
             Assert.True(repo.getPreMapReady());
+        }
+    
+
+        [Fact]
+        public void RoleListAnnouncesTheConnectionAndOneRoleShowsLoading()
+        {
+            stUserInfoUserCmd none = new stUserInfoUserCmd();
+            Assert.NotNull(lastArgs("socket.server.connect.success", () => loopback(none)));
+            Assert.Null(lastArgs("uilayer.show.loading", () => loopback(none)));
+            stUserInfoUserCmd one = new stUserInfoUserCmd();
+            one.charInfo.Add(new SelectUserInfo());
+            Assert.NotNull(lastArgs("uilayer.show.loading", () => loopback(one)));
+        }
+
+        [Fact]
+        public void MainUserDataReplacesThePlayersDataAndRaisesItsChange()
+        {
+            stMainUserDataUserCmd cmd = new stMainUserDataUserCmd();
+            cmd.data = new t_MainUserData();
+            cmd.data.dwUserTempID = 901;
+            cmd.data.moneys.AddRange(new uint[] { 0, 0, 0 });
+            object[] changed = lastArgs(PlayerCommonEvent.DATA_CHANGE, () => loopback(cmd));
+            PlayerData main = DataRepository.Instance.mainPlayerData;
+            Assert.Same(main, changed[0]);
+            Assert.Same(cmd.data, main.userData);
+            Assert.True(DataRepository.Instance.isSelf(901));
+
+            stSetHPAndMPDataUserCmd hp = new stSetHPAndMPDataUserCmd();
+            hp.dwHP = 40;
+            loopback(hp);
+            Assert.Equal(40u, main.userData.hp);
+
+            stMoneyChangePropertyUserCmd money = new stMoneyChangePropertyUserCmd();
+            money.moneyType = 2;
+            money.moneyNum = 350;
+            Assert.Same(money, lastArgs("data.money.change", () => loopback(money))[0]);
+            Assert.Equal(350u, main.userData.moneys[1]);
+        }
+
+        [Fact]
+        public void MapScreenNpcsAndUsersComeAndGo()
+        {
+            withConfigs(() =>
+            {
+                DataRepository repo = DataRepository.Instance;
+                stAddMapNpcAndPosMapScreenStateUserCmd add = new stAddMapNpcAndPosMapScreenStateUserCmd();
+                add.data = new t_MapNpcDataPos();
+                add.data.parentfield = new t_MapNpcData();
+                add.data.parentfield.parentfield = new t_NpcData();
+                add.data.parentfield.byState = new byte[32];
+                add.data.parentfield.parentfield.dwMapNpcTempID = 5501;
+                add.data.parentfield.parentfield.dwNpcDataID = 30;
+                add.data.parentfield.parentfield.hp = 80;
+                loopback(add);
+                Assert.Equal(80u, repo.getBossStatus(5501).hp);
+
+                stNpcDeathUserCmd death = new stNpcDeathUserCmd();
+                death.dwNpcTempID = 5501;
+                Assert.NotNull(lastArgs("skill.attack.npcdeath", () => loopback(death)));
+                Assert.Equal(0u, repo.getBossStatus(5501).hp);
+
+                stRemoveMapNpcMapScreenUserCmd remove = new stRemoveMapNpcMapScreenUserCmd();
+                remove.dwMapNpcDataPosition = 5501;
+                loopback(remove);
+                Assert.Null(repo.getBossStatus(5501));
+
+                stAddUserAndPosMapScreenStateUserCmd user = new stAddUserAndPosMapScreenStateUserCmd();
+                user.data = new t_MapUserDataPos();
+                user.data.parentfield = new t_MapUserData();
+                user.data.parentfield.parentfield = new t_UserData();
+                user.data.parentfield.parentfield.dwUserTempID = 7701;
+                Assert.Same(user.data, lastArgs("player.add", () => loopback(user))[0]);
+                PlayerData other = new PlayerData();
+                other.userData = new t_MainUserData();
+                other.userData.dwUserTempID = 7701;
+                repo.addUser(other);
+                stRemoveUserMapScreenUserCmd gone = new stRemoveUserMapScreenUserCmd();
+                gone.dwUserTempID = 7701;
+                loopback(gone);
+                Assert.Null(repo.getUser(7701));
+            }, "create table NpcConfig(id integer, name text, type integer, kind integer)", "insert into NpcConfig values(30, 'wolf', 0, 0)");
+        }
+
+        [Fact]
+        public void ChatIsParsedAndRollMessagesGoToTheUserArea()
+        {
+            stChannelChatUserCmd chat = new stChannelChatUserCmd();
+            chat.dwType = 1;
+            chat.pstrChat = "hello";
+            Assert.Equal("hello", ((stChannelChatUserCmd)lastArgs("parse_chat", () => loopback(chat))[0]).pstrChat);
+            stSysChatUserCmd roll = new stSysChatUserCmd();
+            roll.dwType = ChatChannel.ChatChannel_Roll;
+            roll.pstrChat = "notice";
+            Assert.Equal("notice", lastArgs("msg.user.area", () => loopback(roll))[0]);
+        }
+
+        [Fact]
+        public void ShopKeepsPageThreeItemsWithStockInTheVipListUntilBought()
+        {
+            DataRepository repo = DataRepository.Instance;
+            stShopItemAddUserCmd shop = new stShopItemAddUserCmd();
+            shop.buyType = 0;
+            foreach (uint[] v in new[] { new uint[] { 601, 3, 10, 7 }, new uint[] { 602, 3, 10, 10 }, new uint[] { 603, 1, 10, 0 } })
+            {
+                stShopItem item = new stShopItem();
+                item.objid = v[0];
+                item.page = v[1];
+                item.totalNumLimit = v[2];
+                item.totalSelled = v[3];
+                shop.items.Add(item);
+            }
+            Assert.NotNull(lastArgs("supermarket.buy.all.refresh", () => loopback(shop)));
+            Assert.Contains(601u, repo.GetVipMallList());
+            Assert.DoesNotContain(602u, repo.GetVipMallList());
+            Assert.DoesNotContain(603u, repo.GetVipMallList());
+
+            stShopBuyRecordUserCmd buy = new stShopBuyRecordUserCmd();
+            buy.records = new shopBuyRecord();
+            buy.records.objid = 601;
+            buy.records.page = 3;
+            buy.records.objnum = 2;
+            object[] single = lastArgs("supermarket.buy.single.refresh", () => loopback(buy));
+            Assert.Equal(new List<int> { 9, 2, 10, 0 }, single[1]);
+            Assert.DoesNotContain(601u, repo.GetVipMallList());
+        }
+
+        [Fact]
+        public void FamilyStatusIsStoredAndNoUnionClearsTheUnion()
+        {
+            stFamilyStatusUserCmd cmd = new stFamilyStatusUserCmd();
+            cmd.status = new stFamilyStatus();
+            cmd.curContribution = 12;
+            DataRepository.Instance.unionInfo.haveUnion = true;
+            loopback(cmd);
+            Assert.Equal(12u, DataRepository.Instance.familyInfo.curContribution);
+            Assert.False(DataRepository.Instance.unionInfo.haveUnion);
+        }
+
+        [Fact]
+        public void ChatCountLootAndDragonWarAreHandedOn()
+        {
+            stChatChannelCountUserCmd count = new stChatChannelCountUserCmd();
+            count.chatType = 3;
+            loopback(count);
+            Assert.Same(count, DataRepository.Instance.getChatLeftTimeAndCount(3));
+
+            stLootInfoRetUserCmd loot = new stLootInfoRetUserCmd();
+            loot.curCount = 1;
+            Assert.Same(loot, lastArgs("receive_info_data", () => loopback(loot))[0]);
+            Assert.Equal(true, lastArgs("UI_DUP_MAP_BTN_HINT_EVENT", () => loopback(loot))[1]);
+
+            stDragonNotifyClientWarInfoUserCmd war = new stDragonNotifyClientWarInfoUserCmd();
+            Assert.Same(war, lastArgs("dragWarStart.back", () => loopback(war))[0]);
         }
     }
 }

@@ -167,14 +167,18 @@ namespace mitevex.game
         #endregion
 
         #region main player
-        private PlayerData _mainPlayerData;
+        private PlayerData _mainPlayerData = new PlayerData();
         private bool _changeStatusDelay;
         private int _delayStatus = -1;
 
         public PlayerData mainPlayerData
         {
             get { return _mainPlayerData; }
-            set { _mainPlayerData = value; }
+            set
+            {
+                _mainPlayerData = value;
+                EventDispatcher.DispatchEvent(PlayerCommonEvent.DATA_CHANGE, value);
+            }
         }
 
         public void changeStatus(int val, bool delay = false)
@@ -1552,7 +1556,7 @@ namespace mitevex.game
         private Dictionary<uint, FamilyMemberInfo> _familyMembers = new Dictionary<uint, FamilyMemberInfo>();
 
         public FamilyInfo familyInfo { get; set; }
-        public UnionInfo unionInfo { get; set; }
+        public UnionInfo unionInfo { get; set; } = new UnionInfo();
 
         public FamilyMemberInfo getFamilyMemberById(uint id)
         {
@@ -2220,7 +2224,7 @@ namespace mitevex.game
             get { return _teamInviteDict; }
         }
 
-        public TeamInfo selfTeamInfo { get; set; }
+        public TeamInfo selfTeamInfo { get; set; } = new TeamInfo();
 
         public void addTeam(TeamInfo info)
         {
@@ -2843,7 +2847,7 @@ namespace mitevex.game
             return _newGameLoginAct;
         }
 
-        public Dictionary<string, stGameActivityStatusAllUserCmd> SevenAct { get; set; }
+        public Dictionary<string, stGameActivityStatusAllUserCmd> SevenAct { get; set; } = new Dictionary<string, stGameActivityStatusAllUserCmd>();
         public stGameActivityStatusAllUserCmd SuperPetAct { get; set; }
 
         public void setOldRecord(List<stCombatGains> dataArr)

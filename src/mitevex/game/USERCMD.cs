@@ -2,8 +2,8 @@ namespace mitevex.game
 {
     public enum USERCMD
     {
-        USERCMD_FAIL = 0,
-        USERCMD_ATTACKMAGIC = 1,
+        USERCMD_FAIL = 29,
+        USERCMD_ATTACKMAGIC = 5,
         USERCMD_LOOT_MING_FU_LIST = 2,
         USERCMD_BIGUAN = 3,
         USERCMD_LOGIN_RETURN_FAILED = 3,
