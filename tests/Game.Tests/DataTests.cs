@@ -404,5 +404,67 @@ namespace Game.Tests
             stDragonNotifyClientWarInfoUserCmd war = new stDragonNotifyClientWarInfoUserCmd();
             Assert.Same(war, lastArgs("dragWarStart.back", () => loopback(war))[0]);
         }
+    
+
+        [Fact]
+        public void ObjectsTheServerAddsAndRemovesGoInAndOutOfTheBag()
+        {
+            withConfigs(() =>
+            {
+                DataRepository repo = DataRepository.Instance;
+                stAddObjectPropertyUserCmd add = new stAddObjectPropertyUserCmd();
+                add.@object = bagItem(62001, 301, (uint)eBagType.Bag, 3, 4).obj;
+                add.byActionType = (uint)enRoleObjectEventType.OBJECTEVE_RESON_LOGIN;
+                object[] updated = lastArgs("item.package.update", () => loopback(add));
+                Assert.Same(repo.getItem(62001), updated[0]);
+                Assert.Equal(4, repo.getTotalItemNumByPos(301));
+
+                stRemoveObjectPropertyUserCmd remove = new stRemoveObjectPropertyUserCmd();
+                remove.qwThisID = 62001;
+                Assert.Same(updated[0], lastArgs("item.package.remove", () => loopback(remove))[0]);
+                Assert.Null(repo.getItem(62001));
+            }, "create table ItemConfig(id integer, name text, cat integer, kind integer)", "insert into ItemConfig values(301, 'herb', 1, 1)", "create table BasicConfig(id text, val text)");
+        }
+    
+
+        [Fact]
+        public void WingsTheServerSendsAreHeldUntilDeleted()
+        {
+            withConfigs(() =>
+            {
+                stWingDataWingCmd wing = new stWingDataWingCmd();
+                wing.data = new st_WingData();
+                wing.data.index = 2;
+                wing.data.id = 5;
+                wing.data.state = 1;
+                Assert.NotNull(lastArgs("wing_updata", () => loopback(wing)));
+                Assert.Same(wing.data, DataRepository.Instance.getNowWing().data);
+                stDeleteWingCmd delete = new stDeleteWingCmd();
+                delete.index = 2;
+                loopback(delete);
+                Assert.Null(DataRepository.Instance.getWing(2));
+            }, "create table WingBasicConfig(id integer, upgradeId integer, uplevelId integer, TransformID integer)", "insert into WingBasicConfig values(5, 7, 8, 9)",
+               "create table WingUplevelConfig(id integer, level integer)", "insert into WingUplevelConfig values(8, 0)",
+               "create table WingUpgradeConfig(id integer, grade integer, star integer)", "insert into WingUpgradeConfig values(7, 1, 0)",
+               "create table WingTransformConfig(id integer, gradeLimit integer)", "create table MoneyConfig(id integer, name text)", "insert into MoneyConfig values(0, 'coin')",
+               "create table PropNameConfig(id integer, name text)", "insert into PropNameConfig values(0, 'atk')");
+        }
+    
+
+        [Fact]
+        public void FentianInfoSetsTheTimesAndAnEmptyPassListClearsThePasses()
+        {
+            DataRepository repo = DataRepository.Instance;
+            stFentianInfoFentianCmd info = new stFentianInfoFentianCmd();
+            info.lesstimes = 3;
+            stPassInfo pass = new stPassInfo();
+            pass.passid = 4;
+            info._passinfos.Add(pass);
+            Assert.NotNull(lastArgs("ftzl_init_data", () => loopback(info)));
+            Assert.Equal(3, repo.getFtzlTimes());
+            Assert.Same(pass, repo.getFtzlDict()[4]);
+            loopback(new stFentianInfoFentianCmd());
+            Assert.Empty(repo.getFtzlDict());
+        }
     }
 }
