@@ -232,13 +232,13 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AllReadyComesOnceMapScenePlayerAreInAndAMapResetClearsIt()
+        public void AllReadyComesOnceMapScenePlayerAreInTheMapsReadinessEndsTheSwitchAndAResetClearsIt()
         {
             DataRepository repo = DataRepository.Instance;
             repo.resetMapData();
             int ready = 0;
             double id = EventDispatcher.AddEventListener("scene.all.ready", args => ready++);
-            repo.mapReady();
+            Assert.NotNull(lastArgs("scene.map.clear.ready", () => repo.mapReady()));
             repo.playerReady();
             Assert.False(repo.allReady());
             repo.playerModelReady();
@@ -246,8 +246,7 @@ namespace Game.Tests
             Assert.True(repo.allReady());
             Assert.Equal(1, ready);
 
-            object[] cleared = lastArgs("scene.map.clear.ready", () => repo.resetMapData());
-            Assert.NotNull(cleared);
+            Assert.Null(lastArgs("scene.map.clear.ready", () => repo.resetMapData()));
             Assert.False(repo.allReady());
             Assert.True(repo.getPreMapReady());
         }

@@ -563,6 +563,7 @@ namespace mitevex.game
         public void mapReady()
         {
             _mapReady = true;
+            EventDispatcher.DispatchEvent("scene.map.clear.ready");
             checkAllReady();
         }
 
@@ -3673,8 +3674,7 @@ namespace mitevex.game
 
         #region reset
         /// <summary>
-        /// Clears what belongs to the map being left and the ready flags, then tells listeners the
-        /// map is cleared.
+        /// Clears what belongs to the map being left and the ready flags.
         /// </summary>
         public void resetMapData()
         {
@@ -3692,7 +3692,6 @@ namespace mitevex.game
             _curSelection = null;
             curNpc = 0;
             _mapInfo = null;
-            EventDispatcher.DispatchEvent("scene.map.clear.ready");
         }
 
         /// <summary>
