@@ -232,12 +232,13 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AllReadyComesOnceMapScenePlayerAreInTheMapsReadinessEndsTheSwitchAndAResetClearsIt()
+        public void ReadyStagesEndTheMapSwitchThenTheFirstLoginAndAResetClearsThem()
         {
             DataRepository repo = DataRepository.Instance;
             repo.resetMapData();
+            repo.firstloing = true;
             int ready = 0;
-            double id = EventDispatcher.AddEventListener("scene.all.ready", args => ready++);
+            double id = EventDispatcher.AddEventListener("scene.all.ready", args => ready += repo.firstloing ? 1 : 10);
             Assert.NotNull(lastArgs("scene.map.clear.ready", () => repo.mapReady()));
             repo.playerReady();
             Assert.False(repo.allReady());
@@ -245,6 +246,7 @@ namespace Game.Tests
             EventDispatcher.RemoveEventListener("scene.all.ready", id);
             Assert.True(repo.allReady());
             Assert.Equal(1, ready);
+            Assert.False(repo.firstloing);
 
             Assert.Null(lastArgs("scene.map.clear.ready", () => repo.resetMapData()));
             Assert.False(repo.allReady());

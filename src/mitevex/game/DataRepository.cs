@@ -607,6 +607,7 @@ namespace mitevex.game
                 EventDispatcher.DispatchEvent("scene.all.ready.first");
             }
             EventDispatcher.DispatchEvent("scene.all.ready");
+            firstloing = false;
         }
 
         public string level2Load
