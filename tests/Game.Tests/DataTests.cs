@@ -154,7 +154,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void FriendApplicationsAreKeptUntilTheServerDropsThem()
+        public void FriendApplicationsAreKeptUntilDroppedAndRelationsUnderZoneAndName()
         {
             DataRepository repo = DataRepository.Instance;
             stRelationFriendApplyUserCmd add = new stRelationFriendApplyUserCmd();
@@ -171,6 +171,16 @@ namespace Game.Tests
             del.size = 1;
             loopback(del);
             Assert.False(repo.getFriendApplyList().ContainsKey(4401));
+
+            stSendRelationListCmd list = new stSendRelationListCmd();
+            stRelation friend = new stRelation();
+            friend.zone = "1";
+            friend.name = "ann";
+            list.member.Add(friend);
+            Assert.NotNull(lastArgs("Friend_Refresh__data", () => loopback(list)));
+            Assert.Same(friend, repo.getAllRelation()["[1]ann"]);
+            Assert.Same(friend, repo.getRelation("ann", "1"));
+            repo.removeRelation(friend);
         }
 
         [Fact]

@@ -1884,7 +1884,7 @@ namespace mitevex.game
 
         private static string relationKey(string name, string zone)
         {
-            return zone + "_" + name;
+            return "[" + zone + "]" + name;
         }
 
         public void addFriendInvite(stRelationStatusCmd value)
