@@ -301,6 +301,7 @@ public class ResUpdateUI : MonoBehaviour
     }
     void ShowErrorTips(int resultType, string errorCode)
     {
+        UnityEngine.Debug.Log("资源更新失败：" + resultType + "," + errorCode);
         ShowMessageBox(errorCode, OnRetryOK);
     }
 

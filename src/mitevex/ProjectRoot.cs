@@ -58,6 +58,47 @@ namespace mitevex
             }
             started = true;
             LoggerHelper.Debug("ProjectRoot StartGame:" + Time.time);
+            if (AppConfig.noUpdate)
+            {
+                StartResCheck();
+            }
+            else
+            {
+                getUrlListenId = EventDispatcher.AddEventListener("GET_ALL_URL_RESULT", OnGetUrlResult);
+                StartGetAllUrlFun();
+            }
+        }
+
+        double getUrlListenId = -1;
+
+        void OnGetUrlResult(params object[] args)
+        {
+            EventDispatcher.RemoveEventListener("GET_ALL_URL_RESULT", getUrlListenId);
+            StartResCheck();
+        }
+
+        /// <summary>
+        /// The resource check runs before anything reads the configs, which an update may replace.
+        /// </summary>
+        void StartResCheck()
+        {
+            ResUpdateUI ui = new GameObject("ResUpdateUI").AddComponent<ResUpdateUI>();
+            ui.progressBar = new GameObject("progressBar").AddComponent<UnityEngine.UI.Slider>();
+            ui.tipsText = new GameObject("tipsText").AddComponent<UnityEngine.UI.Text>();
+            ui.updateTipsText = new GameObject("updateTipsText").AddComponent<UnityEngine.UI.Text>();
+            ui.progressNumText = new GameObject("progressNumText").AddComponent<UnityEngine.UI.Text>();
+            ui.tipsBox = new GameObject("tipsBox").AddComponent<ResUpdateTipsUI>();
+            ui.tipsBox.contentText = ui.tipsBox.gameObject.AddComponent<UnityEngine.UI.Text>();
+            ui.OnReady = OnResReady;
+            ui.StartCheck();
+        }
+
+        void OnResReady()
+        {
+            LoggerHelper.Debug("ProjectRoot resources ready:" + Time.time);
+            mitevex.res.SilentDownloadMgr.Instance.Init();
+            EventDispatcher.DispatchEvent("res.check.silent.download");
+            EventDispatcher.DispatchEvent("START_DOWNLOAD_NORMAL");
             string dbPath = mitevex.res.AssetLoader2.Instance.GetDataRealPath("data/data.db");
             if (string.IsNullOrEmpty(dbPath))
             {

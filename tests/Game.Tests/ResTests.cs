@@ -4,6 +4,7 @@ using System.IO;
 using System.IO.Compression;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using mitevex;
 using mitevex.game;
@@ -30,6 +31,16 @@ namespace Game.Tests
 
         public void Dispose()
         {
+            ResUpdateMgr.DisposeClass();
+            SilentDownloadMgr.Dispose();
+            AssetLoader2.Dispose();
+            EngineLoop.DestroyAll();
+            EngineLoop.Step(0.02f);
+            if (http != null)
+            {
+                http.Stop();
+            }
+            AppConfig.noUpdate = true;
             VerMgr.Dispose();
             DBManager.Dispose();
             Application.persistentDataPath = oldPersist;
@@ -206,6 +217,204 @@ namespace Game.Tests
             {
                 down.Stop();
                 http.Stop();
+            }
+        }
+            // The update flow: ResUpdateMgr answers "require.resupdate" steps on "resupdate.result",
+        // against a resource server whose files the test puts up.
+        readonly Dictionary<string, byte[]> served = new Dictionary<string, byte[]>();
+        HttpListener http;
+        string baseUrl;
+        const string Cdn = "/appres/android/release";
+
+        void StartUpdateServer()
+        {
+            new GameObject("InitConfig").AddComponent<mitevex.ui.view.InitConfig>();
+            EngineLoop.Step(0.02f);
+            http = Serve(served, out baseUrl);
+            GameConfig.resBaseUrl = baseUrl + Cdn + "/res";
+            GameConfig.dataBaseUrl = baseUrl + Cdn + "/data";
+            ResUpdateMgr.Instance.OnInit();
+        }
+
+        static object[] Require(int step)
+        {
+            object[] got = null;
+            double id = EventDispatcher.AddEventListener("resupdate.result", p => got = (int)p[0] == step ? p : got);
+            EventDispatcher.DispatchEvent("require.resupdate", step);
+            for (int i = 0; i < 500 && got == null; i++)
+            {
+                EngineLoop.Step(0.02f);
+                EventDispatcher.OnUpdate();
+                Thread.Sleep(5);
+            }
+            EventDispatcher.RemoveEventListener("resupdate.result", id);
+            Assert.NotNull(got);
+            return got;
+        }
+
+        /// <summary>Puts up a version of one side ("res" or "data"): its files, list and info.</summary>
+        string Publish(string side, string version, params object[] files)
+        {
+            StringBuilder list = new StringBuilder();
+            string first = null;
+            for (int i = 0; i < files.Length; i += 3)
+            {
+                string id = CommonUtil.Md5Sum((string)files[i]);
+                first = first ?? id;
+                byte[] body = (byte[])files[i + 1];
+                list.Append(list.Length > 0 ? "|" : "").Append(id + "," + CommonUtil.Md5Sum(body) + "," + body.Length + "," + (int)files[i + 2]);
+                served[Cdn + "/" + side + "/" + id.Substring(0, 1) + "/" + id] = body;
+            }
+            byte[] dat = CommonLib.zlib.ZlibUtil.Compress(Encoding.UTF8.GetBytes(list.ToString()));
+            served[Cdn + "/" + side + "/ver_" + side + ".dat"] = dat;
+            served[Cdn + "/" + side + "/ver_" + side + ".info"] = Encoding.UTF8.GetBytes(CommonUtil.Md5Sum(dat) + "," + version);
+            return first;
+        }
+
+        static byte[] Bundle(string asset, string text)
+        {
+            MemoryStream zip = new MemoryStream();
+            using (ZipArchive z = new ZipArchive(zip, ZipArchiveMode.Create, true))
+            {
+                using (StreamWriter w = new StreamWriter(z.CreateEntry(asset + ".txt").Open()))
+                {
+                    w.Write(text);
+                }
+            }
+            return zip.ToArray();
+        }
+
+        [Fact]
+        public void UpdateFindsNothingNewThenDownloadsANewerVersionAndTheLoaderUsesIt()
+        {
+            StartUpdateServer();
+            served[Cdn + "/res/ver_res.info"] = File.ReadAllBytes(Path.Combine(Application.streamingAssetsPath, "ver_res.info"));
+            served[Cdn + "/data/ver_data.info"] = File.ReadAllBytes(Path.Combine(Application.streamingAssetsPath, "ver_data.info"));
+            Assert.True((bool)Require(1)[1]);
+            Assert.True((bool)Require(2)[3]);
+            Assert.True((bool)Require(3)[1]);
+            Assert.True((bool)Require(4)[1]);
+            object[] check = Require(5);
+            Assert.True((bool)check[1]);
+            Assert.False((bool)check[3]);
+
+            byte[] hero = Bundle("hero", "hero v2");
+            byte[] notice = Bundle("notice", "notice v2");
+            string heroId = Publish("res", "2", "res/role/hero.unity3d", hero, VerData.ResType.MODEL_INIT,
+                "res/role/boss.unity3d", Bundle("boss", "boss"), VerData.ResType.MODEL_DOWN);
+            string noticeId = Publish("data", "2", "ui/prefab/notice.unity3d", notice, VerData.ResType.UI);
+            check = Require(5);
+            Assert.True((bool)check[3]);
+            Assert.Equal((long)(hero.Length + notice.Length), (long)Require(6)[3]);
+            Assert.True((bool)Require(7)[1]);
+            EventDispatcher.DispatchEvent("require.resupdate", 9);
+
+            VerData heroVer = VerMgr.Instance.GetVerDataById(heroId);
+            Assert.Equal(VerData.ResPos.LOCAL, heroVer.pos);
+            Assert.Equal(hero, File.ReadAllBytes(Path.Combine(dir, CommonUtil.GetLocalEncryptPath(heroVer))));
+            Assert.Equal(VerData.ResPos.LOCAL, VerMgr.Instance.GetVerDataById(noticeId).pos);
+            Assert.Equal(VerData.ResPos.REMOTE_RES, VerMgr.Instance.GetVerData("res", "role/boss.unity3d").pos);
+            Assert.Equal(Encoding.UTF8.GetString(served[Cdn + "/res/ver_res.info"]), File.ReadAllText(Path.Combine(dir, "ver_res.info")));
+
+            // The loaders find the downloaded bundles: a text asset at once, a prefab through the
+            // asynchronous load, a UI prefab of a missing bundle as a placeholder.
+            TextAsset text = AssetLoader2.Instance.LoadAssetResSync("role/hero.unity3d", "hero", typeof(TextAsset)) as TextAsset;
+            Assert.Equal("hero v2", text.text);
+            GameObject model = null;
+            AssetLoader2.Instance.LoadAsset("role/hero.unity3d", "hero", typeof(GameObject), (o, p) => model = (GameObject)o);
+            for (int i = 0; i < 10 && model == null; i++)
+            {
+                EngineLoop.Step(0.02f);
+            }
+            Assert.Equal("hero", model.name);
+            Assert.NotNull(AssetLoader2.Instance.LoadUI("prefab/loginui.unity3d", "LoginUI", typeof(GameObject)));
+        }
+
+        [Fact]
+        public void VersionsAreComparedAsTheCodeSays()
+        {
+            StartUpdateServer();
+            string saved = Path.Combine(dir, "ver_res.info");
+            // Step 2 unpacks the bundled version (1) when nothing is saved or the saved one is older.
+            Require(1);
+            Assert.True((bool)Require(2)[3]);
+            foreach (string ver in new[] { "0", "1", "2" })
+            {
+                File.WriteAllText(saved, "x," + ver);
+                File.WriteAllText(Path.Combine(dir, "ver_data.info"), "x," + ver);
+                Require(1);
+                Assert.Equal(ver == "0", (bool)Require(2)[3]);
+            }
+            // Step 5 downloads only a server version that is higher and has another md5.
+            File.WriteAllText(saved, "x,1");
+            Require(1);
+            served[Cdn + "/data/ver_data.info"] = Encoding.UTF8.GetBytes("x,1");
+            served[Cdn + "/res/ver_res.info"] = Encoding.UTF8.GetBytes("x,2");
+            Assert.False((bool)Require(5)[3]);
+            served[Cdn + "/res/ver_res.info"] = Encoding.UTF8.GetBytes("y,0");
+            Assert.False((bool)Require(5)[3]);
+            Publish("res", "2");
+            Assert.True((bool)Require(5)[3]);
+        }
+
+        [Fact]
+        public void MissingFileFailsTheDownloadStep()
+        {
+            StartUpdateServer();
+            VerMgr.Instance.UpdateVerDb(Ver("res/role/gone.unity3d", VerData.ResPos.REMOTE_RES, VerData.ResType.MODEL_INIT));
+            object[] result = Require(7);
+            Assert.False((bool)result[1]);
+            Assert.Equal("资源下载失败,请检查网络", result[2]);
+            Assert.Equal(VerData.ResPos.REMOTE_RES, VerMgr.Instance.GetVerData("res", "role/gone.unity3d").pos);
+        }
+
+        [Fact]
+        public void SilentDownloadFetchesModelsInTheBackground()
+        {
+            StartUpdateServer();
+            byte[] boss = Bundle("boss", "boss");
+            string id = Publish("res", "2", "res/role/boss.unity3d", boss, VerData.ResType.MODEL_DOWN);
+            VerMgr.Instance.UpdateVerDb(new VerData { id = id, ck = CommonUtil.Md5Sum(boss), len = boss.Length, pos = VerData.ResPos.REMOTE_RES, tp = VerData.ResType.MODEL_DOWN });
+            Assert.False(AssetLoader2.Instance.CheckAssetInLocal("role/boss.unity3d"));
+            SilentDownloadMgr.Instance.Init();
+            EventDispatcher.DispatchEvent("res.check.silent.download");
+            EventDispatcher.DispatchEvent("START_DOWNLOAD_NORMAL");
+            Wait(() => AssetLoader2.Instance.CheckAssetInLocal("role/boss.unity3d"));
+            Assert.Equal(boss, File.ReadAllBytes(Path.Combine(dir, CommonUtil.GetLocalEncryptPath(VerMgr.Instance.GetVerDataById(id)))));
+        }
+            [Fact]
+        public void ReconnectFindingANewerVersionRestartsTheGame()
+        {
+            StartUpdateServer();
+            served["/urls"] = Encoding.UTF8.GetBytes("{\"data\":[{\"cdnUrl\":\"" + baseUrl + "/\"}]}");
+            GameConfig.baseUrl = baseUrl + "/urls";
+            GameConfig.resBaseUrl = GameConfig.dataBaseUrl = string.Empty;
+            Publish("res", "2", "res/role/hero.unity3d", Bundle("hero", "hero"), VerData.ResType.MODEL_INIT);
+            Publish("data", "2");
+            AppConfig.noUpdate = false;
+            AppConfig.useSDK = true;
+            new GameObject("gameroot").AddComponent<ProjectRoot>();
+            bool restart = false;
+            double id = EventDispatcher.AddEventListener("restart.game", p => restart = true);
+            try
+            {
+                _ = global::Common.ServerHandler.Instance;
+                EventDispatcher.DispatchEvent(global::Common.ServerHandler.DO_RECONNECT);
+                for (int i = 0; i < 500 && !restart; i++)
+                {
+                    EngineLoop.Step(0.02f);
+                    EventDispatcher.OnUpdate();
+                    Thread.Sleep(5);
+                }
+                Assert.True(restart);
+                Assert.Equal(baseUrl + Cdn + "/res", GameConfig.resBaseUrl);
+            }
+            finally
+            {
+                EventDispatcher.RemoveEventListener("restart.game", id);
+                AppConfig.useSDK = false;
+                global::Common.ServerHandler.DisposeClass();
+                strange.extensions.context.impl.Context.firstContext = null;
             }
         }
     }

@@ -156,9 +156,10 @@ namespace Game.Tests
             start.AddComponent<mitevex.Loader>();
             try
             {
-                for (int i = 0; i < 10; i++)
+                for (int i = 0; i < 200 && (mitevex.ProjectRoot.Instance == null || mitevex.ProjectRoot.Instance.GetComponent<mitevex.view.CmdRunner>() == null); i++)
                 {
                     EngineLoop.Step(0.1f);
+                    Thread.Sleep(5);
                 }
                 Assert.True(File.Exists(Path.Combine(persist, "config", "AppConfig.txt")));
                 Assert.NotNull(mitevex.ProjectRoot.Instance);

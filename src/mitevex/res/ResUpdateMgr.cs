@@ -920,7 +920,7 @@ namespace mitevex.res
                     //首次需要加载加压缩包数据了
                     if (verDataCount == 0)
                     {
-                        yield return StartCoroutine(ExtractOrig(verName));
+                        yield return StartCoroutine(ExtractOrig(verName.Substring("ver_".Length)));
                     }
 
                     UpdateChangeFile(wConfig.bytes, remoteType);

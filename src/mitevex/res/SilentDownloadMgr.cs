@@ -1086,6 +1086,7 @@ namespace mitevex.res
             VerMgr.Instance.BeginTrans();
             VerMgr.Instance.WriteVerDb(data);
             VerMgr.Instance.EndTrans();
+            LoggerHelper.Debug("silent download loaded:" + data.id + ",type:" + data.silentLoadType);
             // Each waiter dictionary drops this id from its pending set. Waiters whose set becomes
             // empty are removed and their completion event is sent.
             CheckFirstLoadComplete(data.id);

@@ -267,6 +267,9 @@ namespace mitevex.ui.view
                         case "ShowFPS":
                             AppConfig.ShowFPS = value;
                             break;
+                        case "baseUrl":
+                            GameConfig.baseUrl = item[1].Trim();
+                            break;
                         case "useLocalUrl":
                             AppConfig.useLocalUrl = value;
                             break;
