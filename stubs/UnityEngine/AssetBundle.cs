@@ -203,7 +203,8 @@ namespace UnityEngine
 
         static Object Placeholder(string name, Type type)
         {
-            if (type == typeof(GameObject))
+            // A prefab asked for as Object comes out as the GameObject it would be.
+            if (type == typeof(GameObject) || type == typeof(Object))
             {
                 if (s_PlaceholderRoot == null)
                 {

@@ -417,5 +417,24 @@ namespace Game.Tests
                 strange.extensions.context.impl.Context.firstContext = null;
             }
         }
+            [Fact]
+        public void SceneObjectPoolHandsBackADespawnedModel()
+        {
+            new GameObject("InitConfig").AddComponent<mitevex.ui.view.InitConfig>();
+            EngineLoop.Step(0.02f);
+            VerMgr.Instance.PrepareDb2();
+            GameObject first = null;
+            SceneObjectPool.Instance.Spawn("model/shadow.unity3d", "shadow", (go, p) => first = go);
+            for (int i = 0; i < 20 && first == null; i++)
+            {
+                EngineLoop.Step(0.02f);
+            }
+            Assert.NotNull(first);
+            SceneObjectPool.Instance.Despawn(first);
+            GameObject again = null;
+            Assert.Equal(-1d, SceneObjectPool.Instance.Spawn("model/shadow.unity3d", "shadow", (go, p) => again = go));
+            Assert.Same(first, again);
+            SceneObjectPool.Dispose();
+        }
     }
 }

@@ -267,9 +267,6 @@ namespace mitevex.ui.view
                         case "ShowFPS":
                             AppConfig.ShowFPS = value;
                             break;
-                        case "baseUrl":
-                            GameConfig.baseUrl = item[1].Trim();
-                            break;
                         case "useLocalUrl":
                             AppConfig.useLocalUrl = value;
                             break;
@@ -326,6 +323,12 @@ namespace mitevex.ui.view
                             break;
                         case "noServiceState":
                             AppConfig.noServiceState = value;
+                            break;
+                        case "baseUrl":
+                            GameConfig.baseUrl = item[1].Trim();
+                            break;
+                        case "srvListUrl":
+                            GameConfig.srvListUrl = item[1].Trim();
                             break;
                         case "testEncryptKey":
                             string testKey = item[1].Trim();
