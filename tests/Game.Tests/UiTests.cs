@@ -244,6 +244,32 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void LoginDialogOpensAndClosesThroughItsEvents()
+        {
+            GameObject root = new GameObject("UIRoot", typeof(UIRoot));
+            mitevex.ui.UILayer layer = mitevex.ui.UILayer.Instance;
+            mitevex.game.UIController controller = mitevex.game.UIController.Instance;
+            try
+            {
+                EventDispatcher.DispatchEvent("uilayer.show.login");
+                UIBase win = layer.GetDialogByName("LoginUI");
+                Assert.True(layer.isShow("LoginUI"));
+                Assert.Same(root.transform, win.GetNowPanel().transform.parent.parent);
+                Assert.Equal(string.Empty, win.showData.data);
+
+                EventDispatcher.DispatchEvent("ui.hide.dialog", "LoginUI");
+                Assert.Null(win.GetNowPanel());
+                Assert.Null(layer.GetDialogByName("LoginUI"));
+            }
+            finally
+            {
+                mitevex.game.UIController.Dispose();
+                mitevex.ui.UILayer.Dispose();
+                Object.DestroyImmediate(root);
+            }
+        }
+
+        [Fact]
         public void AlertShowsAndItsButtonAnswersThroughAlertResult()
         {
             object[] shown = null;

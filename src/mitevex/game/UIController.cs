@@ -1,8 +1,21 @@
+using System.Collections.Generic;
+using mitevex.ui;
+using mitevex.ui.ctrl;
+
 namespace mitevex.game
 {
     public class UIController
     {
         private static UIController _instance;
+        private Dictionary<string, IUIController> ctrls = new Dictionary<string, IUIController>();
+        private double showDialogListenId;
+        private double hideDialogListenId;
+
+        public UIController()
+        {
+            showDialogListenId = EventDispatcher.AddEventListener("ui.show.dialog", onShowDialog);
+            hideDialogListenId = EventDispatcher.AddEventListener("ui.hide.dialog", onHideDialog);
+        }
 
         public static UIController Instance
         {
@@ -16,8 +29,34 @@ namespace mitevex.game
             }
         }
 
+        private void onShowDialog(params object[] args)
+        {
+            string name = (string)args[0];
+            IUIController ctrl;
+            if (!ctrls.TryGetValue(name, out ctrl))
+            {
+                ctrl = new LuaUICtrl(name);
+                ctrls[name] = ctrl;
+            }
+            UILayer.Instance.ShowDialog(ctrl, args.Length > 1 ? args[1] as ShowDialogData : null);
+        }
+
+        private void onHideDialog(params object[] args)
+        {
+            IUIController ctrl;
+            if (ctrls.TryGetValue((string)args[0], out ctrl))
+            {
+                ctrl.Hide();
+            }
+        }
+
         public static void Dispose()
         {
+            if (_instance != null)
+            {
+                EventDispatcher.RemoveEventListener("ui.show.dialog", _instance.showDialogListenId);
+                EventDispatcher.RemoveEventListener("ui.hide.dialog", _instance.hideDialogListenId);
+            }
             _instance = null;
         }
     }
