@@ -72,6 +72,7 @@ namespace mitevex
             mitevex.game.GameController gameController = mitevex.game.GameController.Instance;
             gameObject.AddComponent<CmdRunner>();
             LoggerHelper.Debug("ProjectRoot started config, Lua, UILayer, ServerHandler, controllers");
+            EventDispatcher.DispatchEvent("uilayer.show.login");
         }
 
         public void StartGetAllUrlFun()
