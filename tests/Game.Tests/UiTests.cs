@@ -270,6 +270,35 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void DialogRefusedByItsCanOpenLeavesNoEntryAndOpensOnceAllowed()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "uitests-" + System.Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(dir, "lua"));
+            System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "lua", "RankViewCtrl.lua"), "RankViewCtrl = {} function RankViewCtrl.CanOpen() asked = (asked or 0) + 1 return asked > 1 end");
+            Application.streamingAssetsPath = dir;
+            GameObject root = new GameObject("UIRoot", typeof(UIRoot), typeof(LuaFramework.LuaManager));
+            mitevex.ui.UILayer layer = mitevex.ui.UILayer.Instance;
+            mitevex.game.UIController controller = mitevex.game.UIController.Instance;
+            try
+            {
+                Assert.True(LuaFramework.LuaManager.Instance.PrepareFile("RankViewCtrl"));
+                EventDispatcher.DispatchEvent("ui.show.dialog", "RankView", new mitevex.ui.ctrl.ShowDialogData());
+                Assert.False(layer.isShow("RankView"));
+                EventDispatcher.DispatchEvent("ui.show.dialog", "RankView", new mitevex.ui.ctrl.ShowDialogData());
+                Assert.True(layer.isShow("RankView"));
+            }
+            finally
+            {
+                LuaFramework.LuaManager.Instance.Close();
+                mitevex.game.UIController.Dispose();
+                mitevex.ui.UILayer.Dispose();
+                Object.DestroyImmediate(root);
+                Application.streamingAssetsPath = null;
+                System.IO.Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
         public void AlertShowsAndItsButtonAnswersThroughAlertResult()
         {
             object[] shown = null;

@@ -1109,7 +1109,8 @@ namespace mitevex.ui {
                 uiStack.Insert(insertPos, up);
 
             // The entry is already on the stack before Show runs, so a failed Show is undone
-            // through ui.Hide, which reaches onDialogHide through the callback set here.
+            // through ui.Hide, which reaches onDialogHide through the callback set here once a
+            // panel was loaded; the entry is dropped either way.
             try
             {
                 // The callback must be set before Show so that a Hide during or after Show removes
@@ -1166,12 +1167,14 @@ namespace mitevex.ui {
             catch (LevelLimitException)
             {
                 ui.Hide();
+                uiStack.RemoveAll(item => item.ui == ui);
                 UpdateTouchShow();
             }
             catch (Exception e)
             {
                 LoggerHelper.Error("show ui error:" + e);
                 ui.Hide();
+                uiStack.RemoveAll(item => item.ui == ui);
                 UpdateTouchShow();
             }
         }
