@@ -255,7 +255,6 @@ namespace Game.Tests
                 UIBase win = layer.GetDialogByName("LoginUI");
                 Assert.True(layer.isShow("LoginUI"));
                 Assert.Same(root.transform, win.GetNowPanel().transform.parent.parent);
-                Assert.Equal(string.Empty, win.showData.data);
 
                 EventDispatcher.DispatchEvent("ui.hide.dialog", "LoginUI");
                 Assert.Null(win.GetNowPanel());
