@@ -45,6 +45,7 @@ ShopPanel = {}
 ShopPanel.__index = ShopPanel
 function ShopPanel.New() return setmetatable({}, ShopPanel) end
 function ShopPanel:Awake(lb) self.awoke = lb == self.lb and self.gameObject ~= nil and self.transform ~= nil end
+function ShopPanel:Fail() error('panel failed') end
 function ShopPanel:OnClose() shopClosed = self.gameObject ~= nil end
 ");
             File.WriteAllText(Path.Combine(dir, "lua", "model", "serviceData.lua"), @"
@@ -124,7 +125,7 @@ serviceInfo = { loads = loads }
         }
 
         [Fact]
-        public void LuaBehaviourMakesItsScriptInstanceAndClosesIt()
+        public void LuaBehaviourMakesItsScriptInstanceCatchesItsErrorsAndClosesIt()
         {
             GameObject go = new GameObject("ShopPanel");
             go.SetActive(false);
@@ -132,6 +133,7 @@ serviceInfo = { loads = loads }
             lb.SetInitInfo("ui/ShopPanel.lua", new List<BindItem>());
             go.SetActive(true);
             Assert.Equal(true, lb.tb["awoke"]);
+            Assert.Null(lb.CallMethod("Fail"));
 
             UnityEngine.Object.DestroyImmediate(go);
             Assert.Equal(true, lua.GetObject("shopClosed"));
