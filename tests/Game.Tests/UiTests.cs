@@ -244,6 +244,61 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void LoginDialogOpensAndClosesThroughItsEvents()
+        {
+            GameObject root = new GameObject("UIRoot", typeof(UIRoot));
+            mitevex.ui.UILayer layer = mitevex.ui.UILayer.Instance;
+            mitevex.game.UIController controller = mitevex.game.UIController.Instance;
+            try
+            {
+                EventDispatcher.DispatchEvent("uilayer.show.login");
+                UIBase win = layer.GetDialogByName("LoginUI");
+                Assert.True(layer.isShow("LoginUI"));
+                Assert.Same(root.transform, win.GetNowPanel().transform.parent.parent);
+                Assert.Equal(string.Empty, win.showData.data);
+
+                EventDispatcher.DispatchEvent("ui.hide.dialog", "LoginUI");
+                Assert.Null(win.GetNowPanel());
+                Assert.Null(layer.GetDialogByName("LoginUI"));
+            }
+            finally
+            {
+                mitevex.game.UIController.Dispose();
+                mitevex.ui.UILayer.Dispose();
+                Object.DestroyImmediate(root);
+            }
+        }
+
+        [Fact]
+        public void DialogRefusedByItsCanOpenLeavesNoEntryAndOpensOnceAllowed()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "uitests-" + System.Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(dir, "lua"));
+            System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "lua", "RankViewCtrl.lua"), "RankViewCtrl = {} function RankViewCtrl.CanOpen() asked = (asked or 0) + 1 return asked > 1 end");
+            Application.streamingAssetsPath = dir;
+            GameObject root = new GameObject("UIRoot", typeof(UIRoot), typeof(LuaFramework.LuaManager));
+            mitevex.ui.UILayer layer = mitevex.ui.UILayer.Instance;
+            mitevex.game.UIController controller = mitevex.game.UIController.Instance;
+            try
+            {
+                Assert.True(LuaFramework.LuaManager.Instance.PrepareFile("RankViewCtrl"));
+                EventDispatcher.DispatchEvent("ui.show.dialog", "RankView", new mitevex.ui.ctrl.ShowDialogData());
+                Assert.False(layer.isShow("RankView"));
+                EventDispatcher.DispatchEvent("ui.show.dialog", "RankView", new mitevex.ui.ctrl.ShowDialogData());
+                Assert.True(layer.isShow("RankView"));
+            }
+            finally
+            {
+                LuaFramework.LuaManager.Instance.Close();
+                mitevex.game.UIController.Dispose();
+                mitevex.ui.UILayer.Dispose();
+                Object.DestroyImmediate(root);
+                Application.streamingAssetsPath = null;
+                System.IO.Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
         public void AlertShowsAndItsButtonAnswersThroughAlertResult()
         {
             object[] shown = null;
