@@ -37,6 +37,7 @@ end
 function Probe.Same(a, b) return a:Equals(b), a == b end
 function Probe.BadCall(a) return pcall(function() return a:Equals() end) end
 function Probe.Record(name, flag) Probe.got = name .. tostring(flag) end
+function Probe.Save(path) LuaFramework.LuaHelper.SaveImgToGallery(path, function(ok) Probe.saved = ok end) end
 ");
             Directory.CreateDirectory(Path.Combine(dir, "lua", "ui"));
             File.WriteAllText(Path.Combine(dir, "lua", "ui", "ShopPanel.lua"), @"
@@ -44,6 +45,7 @@ ShopPanel = {}
 ShopPanel.__index = ShopPanel
 function ShopPanel.New() return setmetatable({}, ShopPanel) end
 function ShopPanel:Awake(lb) self.awoke = lb == self.lb and self.gameObject ~= nil and self.transform ~= nil end
+function ShopPanel:Fail() error('panel failed') end
 function ShopPanel:OnClose() shopClosed = self.gameObject ~= nil end
 ");
             File.WriteAllText(Path.Combine(dir, "lua", "model", "serviceData.lua"), @"
@@ -88,6 +90,13 @@ serviceInfo = { loads = loads }
         }
 
         [Fact]
+        public void LuaFunctionRunsAsADelegateFromDelegateFactory()
+        {
+            lua.CallFunction("Probe.Save", Path.Combine(dir, "absent.png"));
+            Assert.Equal(false, ((LuaTable)lua.GetObject("Probe"))["saved"]);
+        }
+
+        [Fact]
         public void MissingFunctionLogsAndReturnsNull()
         {
             List<string> logs = new List<string>();
@@ -116,7 +125,7 @@ serviceInfo = { loads = loads }
         }
 
         [Fact]
-        public void LuaBehaviourMakesItsScriptInstanceAndClosesIt()
+        public void LuaBehaviourMakesItsScriptInstanceCatchesItsErrorsAndClosesIt()
         {
             GameObject go = new GameObject("ShopPanel");
             go.SetActive(false);
@@ -124,6 +133,7 @@ serviceInfo = { loads = loads }
             lb.SetInitInfo("ui/ShopPanel.lua", new List<BindItem>());
             go.SetActive(true);
             Assert.Equal(true, lb.tb["awoke"]);
+            Assert.Null(lb.CallMethod("Fail"));
 
             UnityEngine.Object.DestroyImmediate(go);
             Assert.Equal(true, lua.GetObject("shopClosed"));
