@@ -244,14 +244,15 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void LoginDialogOpensAndClosesThroughItsEvents()
+        public void LoginDialogOpensFromTheStartAndClosesThroughItsEvent()
         {
-            GameObject root = new GameObject("UIRoot", typeof(UIRoot));
-            mitevex.ui.UILayer layer = mitevex.ui.UILayer.Instance;
-            mitevex.game.UIController controller = mitevex.game.UIController.Instance;
+            Application.persistentDataPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ui-" + System.Guid.NewGuid().ToString("N"));
+            GameObject root = new GameObject("UI Root", typeof(UIRoot));
+            new GameObject("Loader", typeof(mitevex.ui.view.InitConfig), typeof(mitevex.Loader));
             try
             {
-                EventDispatcher.DispatchEvent("uilayer.show.login");
+                Frames(10);
+                mitevex.ui.UILayer layer = mitevex.ui.UILayer.Instance;
                 UIBase win = layer.GetDialogByName("LoginUI");
                 Assert.True(layer.isShow("LoginUI"));
                 Assert.Same(root.transform, win.GetNowPanel().transform.parent.parent);
@@ -262,9 +263,12 @@ namespace Game.Tests
             }
             finally
             {
+                EventDispatcher.DispatchEvent("ConfigAsset.Close");
                 mitevex.game.UIController.Dispose();
                 mitevex.ui.UILayer.Dispose();
-                Object.DestroyImmediate(root);
+                EngineLoop.DestroyAll();
+                Frames(1);
+                Application.persistentDataPath = null;
             }
         }
 
