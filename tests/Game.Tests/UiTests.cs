@@ -251,7 +251,12 @@ namespace Game.Tests
             new GameObject("Loader", typeof(mitevex.ui.view.InitConfig), typeof(mitevex.Loader));
             try
             {
-                Frames(10);
+                for (int i = 0; i < 200 && (mitevex.ProjectRoot.Instance == null || mitevex.ProjectRoot.Instance.GetComponent<mitevex.view.CmdRunner>() == null); i++)
+                {
+                    Frames(1);
+                    System.Threading.Thread.Sleep(5);
+                }
+                Frames(3);
                 mitevex.ui.UILayer layer = mitevex.ui.UILayer.Instance;
                 UIBase win = layer.GetDialogByName("LoginUI");
                 Assert.True(layer.isShow("LoginUI"));
