@@ -203,8 +203,7 @@ namespace UnityEngine
 
         static Object Placeholder(string name, Type type)
         {
-            // A prefab asked for as Object comes out as the GameObject it would be.
-            if (type == typeof(GameObject) || type == typeof(Object))
+            if (type == typeof(GameObject))
             {
                 if (s_PlaceholderRoot == null)
                 {
