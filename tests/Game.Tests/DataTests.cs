@@ -477,5 +477,23 @@ namespace Game.Tests
             loopback(new stFentianInfoFentianCmd());
             Assert.Empty(repo.getFtzlDict());
         }
+    
+
+        [Fact]
+        public void ATeamTheServerCreatesIsOursAndListedUntilWeAreRemoved()
+        {
+            DataRepository repo = DataRepository.Instance;
+            repo.mainPlayerData.mapData = new t_MapUserData();
+            repo.mainPlayerData.mapData.parentfield = new t_UserData();
+            repo.mainPlayerData.mapData.parentfield.name = "me";
+            stTeamCreateUserCmd create = new stTeamCreateUserCmd();
+            create.dwTeamID = 31;
+            Assert.NotNull(lastArgs("team.list.refresh", () => loopback(create)));
+            Assert.Equal(31, repo.selfTeamInfo.teamId);
+            Assert.Equal("me", repo.selfTeamInfo.info.leaderUserName);
+            Assert.NotNull(lastArgs("team.list.refresh", () => loopback(new stTeamRemoveUserCmd())));
+            Assert.Null(repo.selfTeamInfo.info);
+            repo.mainPlayerData.mapData = null;
+        }
     }
 }
