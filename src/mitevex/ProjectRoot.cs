@@ -64,6 +64,7 @@ namespace mitevex
                 dbPath = Application.streamingAssetsPath + "/data/data.db";
             }
             Config2.ConfigAsset2.Instance.Open(dbPath);
+            LoggerHelper.Debug("ConfigAsset2 open " + dbPath + " playerLevelCap:" + Config2.configutil.BasicConfigUtil.getFuncDesc("playerLevelCap"));
             EventDispatcher.AddEventListener("ConfigAsset.Close", (args) => Config2.ConfigAsset2.Dispose());
             gameObject.AddComponent<LuaManager>();
             mitevex.ui.UILayer uiLayer = mitevex.ui.UILayer.Instance;
@@ -72,6 +73,7 @@ namespace mitevex
             mitevex.game.GameController gameController = mitevex.game.GameController.Instance;
             gameObject.AddComponent<CmdRunner>();
             LoggerHelper.Debug("ProjectRoot started config, Lua, UILayer, ServerHandler, controllers");
+            EventDispatcher.DispatchEvent("uilayer.show.login");
         }
 
         public void StartGetAllUrlFun()
