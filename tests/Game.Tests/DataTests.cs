@@ -495,5 +495,41 @@ namespace Game.Tests
             Assert.Null(repo.selfTeamInfo.info);
             repo.mainPlayerData.mapData = null;
         }
+    
+
+        [Fact]
+        public void TheArenaRoomHeldFollowsItsMembersAndStatus()
+        {
+            DataRepository repo = DataRepository.Instance;
+            repo.mainPlayerData.userData = new t_MainUserData();
+            repo.mainPlayerData.mapData = new t_MapUserData();
+            repo.mainPlayerData.mapData.parentfield = new t_UserData();
+            stRoomDataCrossBattleUserCmd room = new stRoomDataCrossBattleUserCmd();
+            room.roomId = 8;
+            loopback(room);
+            stRoomMemberAddCrossBattleUserCmd add = new stRoomMemberAddCrossBattleUserCmd();
+            add.roomId = 8;
+            add.mbr = new stRoomMember();
+            add.mbr.userid = 71;
+            add.mbr.name = "x";
+            loopback(add);
+            stTeamMemberStatusCrossBattleUserCmd status = new stTeamMemberStatusCrossBattleUserCmd();
+            status.userId = 71;
+            status.battleStatus = 2;
+            loopback(status);
+            Assert.Equal(2u, repo.getMyRoom().data[0].battleStatus);
+            stRoomStatusCrossBattleUserCmd state = new stRoomStatusCrossBattleUserCmd();
+            state.roomId = 8;
+            state.state = 1;
+            Assert.NotNull(lastArgs(mitevex.game.evt.ArenaEventType.ROOM_STATE, () => loopback(state)));
+            Assert.Equal(1u, repo.getMyRoom().state);
+            stTeamMemberRemoveCrossBattleUserCmd remove = new stTeamMemberRemoveCrossBattleUserCmd();
+            remove.roomId = 8;
+            remove.usrid = 71;
+            loopback(remove);
+            Assert.Empty(repo.getMyRoom().data);
+            repo.saveMyRoom(null);
+            repo.mainPlayerData.mapData = null;
+        }
     }
 }

@@ -3259,7 +3259,8 @@ namespace mitevex.game
         }
 
         /// <summary>
-        /// Applies a room change: a member update, a member leaving, or a new room name.
+        /// Applies a change of the room held: a member joining or leaving, a member's status, or
+        /// the room's name and state. Changes of another room are ignored.
         /// </summary>
         public void changeMyRoom(object cmd)
         {
@@ -3267,27 +3268,41 @@ namespace mitevex.game
             {
                 return;
             }
-            if (cmd is stRoomMember)
+            if (cmd is stRoomMemberAddCrossBattleUserCmd)
             {
-                stRoomMember member = (stRoomMember)cmd;
-                int idx = _myRoom.data.FindIndex(m => m.userid == member.userid);
-                if (idx >= 0)
+                stRoomMemberAddCrossBattleUserCmd add = (stRoomMemberAddCrossBattleUserCmd)cmd;
+                if (add.roomId == _myRoom.roomId)
                 {
-                    _myRoom.data[idx] = member;
-                }
-                else
-                {
-                    _myRoom.data.Add(member);
+                    _myRoom.data.RemoveAll(m => m.userid == add.mbr.userid);
+                    _myRoom.data.Add(add.mbr);
                 }
             }
-            else if (cmd is uint)
+            else if (cmd is stTeamMemberRemoveCrossBattleUserCmd)
             {
-                uint userId = (uint)cmd;
-                _myRoom.data.RemoveAll(m => m.userid == userId);
+                stTeamMemberRemoveCrossBattleUserCmd remove = (stTeamMemberRemoveCrossBattleUserCmd)cmd;
+                if (remove.roomId == _myRoom.roomId)
+                {
+                    _myRoom.data.RemoveAll(m => m.userid == remove.usrid);
+                }
             }
-            else if (cmd is string)
+            else if (cmd is stTeamMemberStatusCrossBattleUserCmd)
             {
-                _myRoom.name = (string)cmd;
+                stTeamMemberStatusCrossBattleUserCmd status = (stTeamMemberStatusCrossBattleUserCmd)cmd;
+                stRoomMember member = _myRoom.data.Find(m => m.userid == status.userId);
+                if (member != null)
+                {
+                    member.title = status.title;
+                    member.battleStatus = status.battleStatus;
+                }
+            }
+            else if (cmd is stRoomStatusCrossBattleUserCmd)
+            {
+                stRoomStatusCrossBattleUserCmd room = (stRoomStatusCrossBattleUserCmd)cmd;
+                if (room.roomId == _myRoom.roomId)
+                {
+                    _myRoom.name = room.name;
+                    _myRoom.state = room.state;
+                }
             }
         }
 
