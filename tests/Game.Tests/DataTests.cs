@@ -531,5 +531,30 @@ namespace Game.Tests
             repo.saveMyRoom(null);
             repo.mainPlayerData.mapData = null;
         }
+    
+
+        [Fact]
+        public void ASwapExchangesTwoSlotsOrMovesTheItemToAnEmptyOne()
+        {
+            DataRepository repo = DataRepository.Instance;
+            repo.addItem(bagItem(63001, 300, (uint)eBagType.Bag, 3, 1));
+            repo.addItem(bagItem(63002, 300, (uint)eBagType.Bag, 5, 1));
+            stSwapObjectPropertyUserCmd swap = new stSwapObjectPropertyUserCmd();
+            swap.qwThisID = 63001;
+            swap.dst = new stObjectLocation();
+            swap.dst.dwLocation = (uint)eBagType.Bag;
+            swap.dst.pos = 5;
+            var moved = (Dictionary<string, ItemInfo>)lastArgs("item.swap", () => loopback(swap))[0];
+            Assert.Same(repo.getItem(63002), moved["to"]);
+            Assert.Same(repo.getItem(63001), repo.getItemByPos((int)eBagType.Bag, 5));
+            Assert.Same(repo.getItem(63002), repo.getItemByPos((int)eBagType.Bag, 3));
+
+            swap.dst.dwLocation = (uint)eBagType.Warehouse;
+            swap.dst.pos = 9;
+            Assert.Same(repo.getItem(63001), lastArgs("item.warehouse.add", () => loopback(swap))[0]);
+            Assert.Null(repo.getItemByPos((int)eBagType.Bag, 5));
+            repo.removeItem(63001);
+            repo.removeItem(63002);
+        }
     }
 }
