@@ -57,6 +57,7 @@ public class selelctScript : MonoBehaviour {
             foreach (var item in Directory.GetFiles(path))
             {
                 FileInfo Foder = new FileInfo(item);
+                Selectinfo = Foder;
                 k++;
             }
         }
@@ -72,6 +73,7 @@ public class selelctScript : MonoBehaviour {
         // running, so the label text must match exactly.
         if (runbtnLabel.text == "运行") {
             run = true;
+            goRun(Selectinfo);
         } else {
             stop();
             runbtnLabel.text = "运行";
@@ -115,11 +117,13 @@ public class selelctScript : MonoBehaviour {
 
         }
         infos = bb.ToArray();
+        testlog = new StringBuilder();
         testlog.Append("开始运行脚本：").Append(Selectinfo.Name).Append("\n");
         sw = new Stopwatch();
         // Cancels any earlier RunStep repetition and resets index to 0, so the run starts from the
         // first step.
         stop();
+        LoggerHelper.testDebugLog = writeLog;
         sw.Start();
         tempTime = sw.ElapsedMilliseconds;
         

@@ -215,6 +215,7 @@ namespace mitevex {
             if(arg != null && arg.Length > 0) {
                 isProjectActive = (bool)arg[0];
             }
+            LoggerHelper.Debug("Loader sdk.init.ready:" + isProjectActive + " tm:" + Time.time);
             sdkInited = isProjectActive;
             AppConfig.SDKInit = isProjectActive;
 
@@ -447,6 +448,7 @@ namespace mitevex {
 
             //Galler载入
             GalleryUtil galleryUtil = GalleryUtil.GetInstance();
+            VoiceMgr.Instance.InitSdk();
             LoggerHelper.Debug("Loader StartGame Complete:" + Time.time);
         }
 

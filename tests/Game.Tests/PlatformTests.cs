@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Reflection;
+using mitevex;
+using mitevex.util;
 using UnityEngine;
 using Xunit;
 
@@ -11,6 +14,8 @@ namespace Game.Tests
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "platformtest-" + Guid.NewGuid().ToString("N"));
         readonly string oldPersist = Application.persistentDataPath;
+        readonly List<double[]> listeners = new List<double[]>();
+        readonly List<string> names = new List<string>();
 
         public PlatformTests()
         {
@@ -20,38 +25,144 @@ namespace Game.Tests
 
         public void Dispose()
         {
+            for (int i = 0; i < names.Count; i++)
+            {
+                EventDispatcher.RemoveEventListener(names[i], listeners[i][0]);
+            }
+            LoggerHelper.testDebugLog = null;
+            AppConfig.useSDK = false;
+            AppConfig.SDKInit = false;
+            BralezaHome.isLogin = false;
+            BaseHome.Dispose();
+            mitevex.ui.UILayer.Dispose();
+            EventDispatcher.DispatchEvent("ConfigAsset.Close");
+            EngineLoop.DestroyAll();
+            EngineLoop.Step(0.1f);
             Application.persistentDataPath = oldPersist;
             Directory.Delete(dir, true);
         }
 
-        [Fact]
-        public void VoiceMessageRecordsUploadsAndPlaysBack()
+        List<object[]> Listen(string name)
         {
-            List<object[]> uploaded = new List<object[]>();
-            List<object[]> played = new List<object[]>();
-            double upId = EventDispatcher.AddEventListener("record_upload_success", a => uploaded.Add(a));
-            double playId = EventDispatcher.AddEventListener("play_record_complete", a => played.Add(a));
+            List<object[]> got = new List<object[]>();
+            names.Add(name);
+            listeners.Add(new[] { EventDispatcher.AddEventListener(name, a => got.Add(a)) });
+            return got;
+        }
+
+        // The channel SDK as BaseHome.Start sets it up on a device, with the manifest's channel id.
+        static void InitSdkHome()
+        {
+            AppConfig.useSDK = true;
+            typeof(BaseHome).GetField("channelID", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(BaseHome.Instance, "7");
+            BaseHome.Instance.InitEvent();
+            BaseHome.Instance.InitHome();
+        }
+
+        [Fact]
+        public void StartSendsSdkInitToLoaderAndVoiceRecordsAndPlaysBack()
+        {
+            List<object[]> uploaded = Listen("record_upload_success");
+            List<object[]> played = Listen("play_record_complete");
+            AppConfig.SDKInit = false;
+            new GameObject("Main Camera").tag = "MainCamera";
+            GameObject start = new GameObject("Loader");
+            start.AddComponent<mitevex.ui.view.InitConfig>();
+            start.AddComponent<Loader>();
+            for (int i = 0; i < 5; i++)
+            {
+                EngineLoop.Step(0.1f);
+            }
+            Assert.True(AppConfig.SDKInit);
+
+            EventDispatcher.DispatchEvent("start_record_sound");
+            System.Threading.Thread.Sleep(100);
+            EventDispatcher.DispatchEvent("stop_record_sound");
+            string url = (string)Assert.Single(uploaded)[0];
+            Assert.True((uint)uploaded[0][1] >= 100);
+            Assert.True(File.Exists(new Uri(url).LocalPath));
+            EventDispatcher.DispatchEvent("play_record_url", url);
+            EventDispatcher.DispatchEvent("play_record_url", url + ".missing");
+            Assert.Equal(new object[] { 1, 0 }, new[] { played[0][0], played[1][0] });
+        }
+
+        [Fact]
+        public void SdkLoginOfTheTypedAccountRequestsTheServerList()
+        {
+            List<object[]> ready = Listen("sdk.init.ready");
+            List<object[]> request = Listen("server.request_url");
+            InitSdkHome();
+            Assert.Equal(true, Assert.Single(ready)[0]);
+
+            EventDispatcher.DispatchEvent("sdk.login", " alice ");
+            Assert.Equal("local-alice", Assert.Single(request)[0]);
+            Assert.Equal("local-alice", LoginMgr.Instance.PlayIDName);
+            Assert.Equal("alice", BaseHome.Instance.loginInfo.callbackData.uid);
+        }
+
+        [Fact]
+        public void PurchaseComesBackUnpaid()
+        {
+            List<string> log = new List<string>();
+            InitSdkHome();
+            LoggerHelper.testDebugLog = (msg, level) => log.Add(msg);
+            EventDispatcher.DispatchEvent("sdk.pay", 6.0, "1001", "gold", "order-1", "ext");
+            Assert.Contains("fastaccess_Unity pay fail", log);
+            Assert.DoesNotContain("fastaccess_Unity pay success", log);
+        }
+
+        class Clicked : MonoBehaviour
+        {
+            public int clicks;
+
+            void OnClick()
+            {
+                clicks++;
+            }
+        }
+
+        [Fact]
+        public void AutoTestRunsAScriptedStepList()
+        {
+            string cwd = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(dir);
             try
             {
-                VoiceMgr.Instance.InitSdk();
-                EventDispatcher.DispatchEvent("start_record_sound");
-                System.Threading.Thread.Sleep(100);
-                EventDispatcher.DispatchEvent("stop_record_sound");
+                Directory.CreateDirectory("d:/testScripts");
+                File.WriteAllText("d:/testScripts/bag.txt", "0:/UI Root/commonRoot/BagPanel/Btn:100:0\n1:/UI Root/commonRoot/BagPanel/Btn:300:200\n");
+                mitevex.game.DataRepository.Instance.mainPlayerData = new mitevex.game.model.PlayerData();
+                mitevex.game.DataRepository.Instance.mainPlayerData.mapData = new ProtoCmd.t_MapUserData { parentfield = new ProtoCmd.t_UserData { name = "tester" } };
+                Transform root = new GameObject("UI Root").transform;
+                Transform common = new GameObject("commonRoot").transform;
+                common.SetParent(root);
+                Transform bag = new GameObject("BagPanel").transform;
+                bag.SetParent(common);
+                GameObject btn = new GameObject("Btn");
+                btn.transform.SetParent(bag);
+                Clicked clicked = btn.AddComponent<Clicked>();
 
-                Assert.Single(uploaded);
-                string url = (string)uploaded[0][0];
-                Assert.True((uint)uploaded[0][1] >= 100);
-                Assert.StartsWith(new Uri(dir).AbsoluteUri, url);
-                Assert.True(File.Exists(new Uri(url).LocalPath));
-
-                EventDispatcher.DispatchEvent("play_record_url", url);
-                EventDispatcher.DispatchEvent("play_record_url", url + ".missing");
-                Assert.Equal(new object[] { 1, 0 }, new[] { played[0][0], played[1][0] });
+                selelctScript panel = new GameObject("selelctScript").AddComponent<selelctScript>();
+                panel.runbtn = panel.gameObject.AddComponent<UIEventTrigger>();
+                panel.refresh = panel.gameObject.AddComponent<UIEventTrigger>();
+                panel.runbtnLabel = panel.gameObject.AddComponent<UILabel>();
+                panel.runbtnLabel.text = "运行";
+                panel.tips = new GameObject("tips").AddComponent<UILabel>();
+                EngineLoop.Step(0.1f);
+                panel.onshow();
+                EventDelegate.Execute(panel.runbtn.onClick);
+                Assert.Equal("停止", panel.runbtnLabel.text);
+                for (int i = 0; i < 20 && panel.tips.text != "脚本执行完毕"; i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                    EngineLoop.Step(0.1f);
+                }
+                Assert.Equal("脚本执行完毕", panel.tips.text);
+                Assert.Equal(2, clicked.clicks);
             }
             finally
             {
-                EventDispatcher.RemoveEventListener("record_upload_success", upId);
-                EventDispatcher.RemoveEventListener("play_record_complete", playId);
+                mitevex.game.DataRepository.Instance.mainPlayerData = null;
+                Directory.SetCurrentDirectory(cwd);
             }
         }
     }

@@ -19,6 +19,7 @@ namespace YunvaIM
         {
             voicePath = path;
             Directory.CreateDirectory(voicePath);
+            Debug.Log("YunVa init, voice files in " + voicePath);
             return 0;
         }
 
