@@ -146,7 +146,7 @@ public class AutoTest : MonoBehaviour
     {
         string name = (string)arg[0];
         // FileMode.CreateNew throws IOException if a script with this name already exists.
-        FileStream f = new FileStream("d:\\testScripts\\" + name + ".txt", FileMode.CreateNew);
+        FileStream f = new FileStream("d:/testScripts/" + name + ".txt", FileMode.CreateNew);
         StreamWriter sr = new StreamWriter(f);
         sr.Write(recordText);
         sr.Close();

@@ -122,14 +122,13 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AutoTestRunsAScriptedStepList()
+        public void AutoTestRecordsClicksAndTheScriptPanelRunsThem()
         {
             string cwd = Directory.GetCurrentDirectory();
             Directory.SetCurrentDirectory(dir);
             try
             {
                 Directory.CreateDirectory("d:/testScripts");
-                File.WriteAllText("d:/testScripts/bag.txt", "0:/UI Root/commonRoot/BagPanel/Btn:100:0\n1:/UI Root/commonRoot/BagPanel/Btn:300:200\n");
                 mitevex.game.DataRepository.Instance.mainPlayerData = new mitevex.game.model.PlayerData();
                 mitevex.game.DataRepository.Instance.mainPlayerData.mapData = new ProtoCmd.t_MapUserData { parentfield = new ProtoCmd.t_UserData { name = "tester" } };
                 Transform root = new GameObject("UI Root").transform;
@@ -140,6 +139,18 @@ namespace Game.Tests
                 GameObject btn = new GameObject("Btn");
                 btn.transform.SetParent(bag);
                 Clicked clicked = btn.AddComponent<Clicked>();
+                new GameObject("AutoTest").AddComponent<AutoTest>();
+                EngineLoop.Step(0.1f);
+                Input.SetKey(KeyCode.F5, true);
+                EngineLoop.Step(0.1f);
+                Input.SetKey(KeyCode.F5, false);
+                Input.ClearFrameState();
+                UICamera.Notify(btn, "OnClick", null);
+                System.Threading.Thread.Sleep(200);
+                UICamera.Notify(btn, "OnClick", null);
+                EventDispatcher.DispatchEvent(AutoTest.SAVESCRIPT, "bag");
+                Assert.Equal(2, clicked.clicks);
+                clicked.clicks = 0;
 
                 selelctScript panel = new GameObject("selelctScript").AddComponent<selelctScript>();
                 panel.runbtn = panel.gameObject.AddComponent<UIEventTrigger>();
@@ -162,6 +173,7 @@ namespace Game.Tests
             finally
             {
                 mitevex.game.DataRepository.Instance.mainPlayerData = null;
+                UICamera.eventCallback = null;
                 Directory.SetCurrentDirectory(cwd);
             }
         }
