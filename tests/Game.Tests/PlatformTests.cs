@@ -33,6 +33,8 @@ namespace Game.Tests
             AppConfig.useSDK = false;
             AppConfig.SDKInit = false;
             BralezaHome.isLogin = false;
+            PlayerPrefs.DeleteKey("uid");
+            PlayerPrefs.DeleteKey("phpuid");
             BaseHome.Dispose();
             mitevex.ui.UILayer.Dispose();
             EventDispatcher.DispatchEvent("ConfigAsset.Close");
