@@ -96,6 +96,11 @@ namespace Game.Tests
             InitSdkHome();
             Assert.Equal(true, Assert.Single(ready)[0]);
 
+            List<object[]> back = Listen("server.return2.login");
+            EventDispatcher.DispatchEvent("sdk.login", " ");
+            Assert.Single(back);
+            Assert.Empty(request);
+
             EventDispatcher.DispatchEvent("sdk.login", " alice ");
             Assert.Equal("local-alice", Assert.Single(request)[0]);
             Assert.Equal("local-alice", LoginMgr.Instance.PlayIDName);
