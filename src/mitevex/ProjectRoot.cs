@@ -64,6 +64,7 @@ namespace mitevex
                 dbPath = Application.streamingAssetsPath + "/data/data.db";
             }
             Config2.ConfigAsset2.Instance.Open(dbPath);
+            LoggerHelper.Debug("ConfigAsset2 open " + dbPath + " playerLevelCap:" + Config2.configutil.BasicConfigUtil.getFuncDesc("playerLevelCap"));
             EventDispatcher.AddEventListener("ConfigAsset.Close", (args) => Config2.ConfigAsset2.Dispose());
             gameObject.AddComponent<LuaManager>();
             mitevex.ui.UILayer uiLayer = mitevex.ui.UILayer.Instance;
