@@ -37,6 +37,7 @@ namespace Game.Tests
             PlayerPrefs.DeleteKey("phpuid");
             BaseHome.Dispose();
             mitevex.ui.UILayer.Dispose();
+            mitevex.game.UIController.Dispose();
             EventDispatcher.DispatchEvent("ConfigAsset.Close");
             EngineLoop.DestroyAll();
             EngineLoop.Step(0.1f);
@@ -134,6 +135,7 @@ namespace Game.Tests
         public void AutoTestRecordsClicksAndTheScriptPanelRunsThem()
         {
             string cwd = Directory.GetCurrentDirectory();
+            mitevex.game.model.PlayerData player = mitevex.game.DataRepository.Instance.mainPlayerData;
             Directory.SetCurrentDirectory(dir);
             try
             {
@@ -181,7 +183,7 @@ namespace Game.Tests
             }
             finally
             {
-                mitevex.game.DataRepository.Instance.mainPlayerData = null;
+                mitevex.game.DataRepository.Instance.mainPlayerData = player;
                 UICamera.eventCallback = null;
                 Directory.SetCurrentDirectory(cwd);
             }
