@@ -14,7 +14,7 @@ namespace Game.Tests
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "platformtest-" + Guid.NewGuid().ToString("N"));
         readonly string oldPersist = Application.persistentDataPath;
-        readonly List<double[]> listeners = new List<double[]>();
+        readonly List<double> listeners = new List<double>();
         readonly List<string> names = new List<string>();
 
         public PlatformTests()
@@ -27,7 +27,7 @@ namespace Game.Tests
         {
             for (int i = 0; i < names.Count; i++)
             {
-                EventDispatcher.RemoveEventListener(names[i], listeners[i][0]);
+                EventDispatcher.RemoveEventListener(names[i], listeners[i]);
             }
             LoggerHelper.testDebugLog = null;
             AppConfig.useSDK = false;
@@ -49,7 +49,7 @@ namespace Game.Tests
         {
             List<object[]> got = new List<object[]>();
             names.Add(name);
-            listeners.Add(new[] { EventDispatcher.AddEventListener(name, a => got.Add(a)) });
+            listeners.Add(EventDispatcher.AddEventListener(name, a => got.Add(a)));
             return got;
         }
 
