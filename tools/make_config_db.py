@@ -14,6 +14,8 @@ OUT = os.path.join(ROOT, "Assets", "StreamingAssets", "data", "data.db")
 ROWS = {
     "UIPreload": [{"res": "ui/prefab/LoginUI"}],
     "BasicConfig": [{"id": "playerLevelCap", "val": "100"}, {"id": "FTYZOpenLevel", "val": "60"}],
+    "MapConfig": [{"mapid": 1, "name": "1", "mapResId": "map1", "mapTileId": "map1"}],
+    "CareerConfig": [{"id": 1, "modelId": "hero"}],
 }
 
 SQL_TYPE = {"SafeGetInt": "INTEGER", "SafeGetShort": "INTEGER", "SafeGetByte": "INTEGER",

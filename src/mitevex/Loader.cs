@@ -323,7 +323,7 @@ namespace mitevex {
             AudioManager.DisposeClass();
         }
 
-        void CreateSingleton()
+        public static void CreateSingleton()
         {
             // Reading each Instance forces creation; the locals are never used.
             SkillController _ = SkillController.Instance;

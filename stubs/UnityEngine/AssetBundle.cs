@@ -174,8 +174,24 @@ namespace UnityEngine
                 return asset;
             if (key == null || type == typeof(GameObject))
             {
-                // A missing asset (and any prefab, which a file can't describe) is a blank placeholder.
+                // A missing asset (and any prefab, which a file can't describe) is a blank placeholder;
+                // a prefab entry's lines name the components its placeholder carries.
                 asset = Placeholder(Path.GetFileNameWithoutExtension(name), type);
+                if (key != null && asset is GameObject)
+                {
+                    foreach (string line in System.Text.Encoding.UTF8.GetString(m_Entries[key]).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
+                    {
+                        foreach (System.Reflection.Assembly a in AppDomain.CurrentDomain.GetAssemblies())
+                        {
+                            Type t = a.GetType(line.Trim());
+                            if (t != null && ((GameObject)asset).GetComponent(t) == null)
+                            {
+                                ((GameObject)asset).AddComponent(t);
+                                break;
+                            }
+                        }
+                    }
+                }
                 if (asset != null)
                     m_Assets[cacheKey] = asset;
                 return asset;
@@ -213,6 +229,8 @@ namespace UnityEngine
                 }
                 GameObject go = new GameObject(name);
                 go.transform.SetParent(s_PlaceholderRoot.transform, false);
+                // the game's model prefabs carry an Animator, which role code reads at once
+                go.AddComponent<Animator>();
                 return go;
             }
             if (type == typeof(Sprite))

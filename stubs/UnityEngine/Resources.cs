@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Resources: loads text assets from the files under Assets/Resources.
+// Stands in for UnityEngine.Resources: loads text assets from the files under Assets/Resources; a .prefab file there is a blank GameObject.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -8,6 +8,7 @@ namespace UnityEngine
     public sealed class Resources
     {
         static readonly Dictionary<string, Object> s_Loaded = new Dictionary<string, Object>();
+        static GameObject s_PrefabRoot;
 
         static string RootPath
         {
@@ -39,7 +40,19 @@ namespace UnityEngine
             if (s_Loaded.TryGetValue(key, out obj) && obj != null)
                 return obj;
             string name = Path.GetFileNameWithoutExtension(file);
-            if (systemTypeInstance.IsAssignableFrom(typeof(TextAsset)))
+            if (file.EndsWith(".prefab", StringComparison.Ordinal))
+            {
+                if (s_PrefabRoot == null)
+                {
+                    s_PrefabRoot = new GameObject("ResourcesPrefabs");
+                    s_PrefabRoot.SetActive(false);
+                    Object.DontDestroyOnLoad(s_PrefabRoot);
+                }
+                GameObject go = new GameObject(name);
+                go.transform.SetParent(s_PrefabRoot.transform, false);
+                obj = go;
+            }
+            else if (systemTypeInstance.IsAssignableFrom(typeof(TextAsset)))
                 obj = new TextAsset(name, File.ReadAllBytes(file));
             else if (systemTypeInstance.IsAssignableFrom(typeof(Texture2D)))
             {

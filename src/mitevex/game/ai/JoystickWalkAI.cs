@@ -224,7 +224,7 @@ namespace mitevex.game.ai
             // converting to real coordinates.
             Vector3 toV3 = PathUtil.pixel2Real(destPt * 0.5f);
 
-            curDir = DirectionType.calcDirection((int)curpos.x, -(int)curpos.y, (int)toV3.x, -(int)toV3.y);
+            curDir = DirectionType.calcDirection((int)curpos.x, -(int)curpos.y, (int)toV3.x, -(int)toV3.z);
 
             MoveUser(from, toV3, curDir);
 

@@ -1,0 +1,175 @@
+using System.Collections.Generic;
+using System.IO;
+using Common;
+using mitevex;
+using mitevex.game;
+using mitevex.game.model;
+using mitevex.scene.view;
+using mitevex.util;
+using ProtoCmd;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+namespace Game.Tests
+{
+    [Collection("start")]
+    public class SceneTests
+    {
+        // grid rows top to bottom; '#' is a cell of level 9 (blocked for a walker of level 1)
+        static byte[] gridBytes(params string[] rows)
+        {
+            MemoryStream ms = new MemoryStream();
+            BinaryWriter w = new BinaryWriter(ms);
+            w.Write(3);
+            w.Write(0);
+            w.Write(0);
+            w.Write(rows[0].Length);
+            w.Write(rows.Length);
+            foreach (string row in rows)
+            {
+                foreach (char c in row)
+                {
+                    w.Write(c == '#' ? 9 : 1);
+                }
+            }
+            return ms.ToArray();
+        }
+
+        static AStarPathFinder grid(params string[] rows)
+        {
+            AStarPathFinder finder = new AStarPathFinder();
+            finder.fillData(new ByteArray(gridBytes(rows)));
+            return finder;
+        }
+
+        [Fact]
+        public void PathGoesRoundAnObstacle()
+        {
+            AStarPathFinder finder = grid(
+                ".....",
+                "..#..",
+                "..#..",
+                "..#..",
+                ".....");
+            Assert.Equal(3, finder.version);
+            List<WalkStep> path = finder.find(0, 2, 4, 2, 1);
+            Assert.NotNull(path);
+            Assert.Equal(new IntPoint(4, 2), path[path.Count - 1].pt);
+            foreach (WalkStep step in path)
+            {
+                Assert.True(finder.canWalk(step.pt.x, step.pt.y, 1));
+            }
+            Assert.True(path.Count >= 6);
+            Assert.True(finder.hasBarriarPixel2(0, 125, 225, 125, 1));
+        }
+
+        [Fact]
+        public void NoPathAndBlockedGoal()
+        {
+            AStarPathFinder finder = grid(
+                "..#..",
+                "..#..",
+                "..#..");
+            Assert.Null(finder.find(0, 0, 4, 0, 1));
+            Assert.Null(finder.find(0, 0, 2, 1, 1));
+            Assert.NotNull(finder.find(0, 0, 2, 1, 9));
+            // asked for the nearest, a blocked goal gives the free cell beside it closest to the walker
+            List<WalkStep> near = finder.find(0, 0, 2, 1, 1, true);
+            Assert.Equal(new IntPoint(1, 0), near[near.Count - 1].pt);
+        }
+
+        [Fact]
+        public void EnteringAMapBuildsTheSceneAndTheMainPlayerWhomTheCameraFollows()
+        {
+            using (SceneGame game = new SceneGame())
+            {
+                Player player = GameScene.Instance.getMainPlayer();
+                Assert.NotNull(player);
+                Assert.True(DataRepository.Instance.allReady());
+                Assert.Equal(new IntPoint(50, 50), PathUtil.Real2Logic(player.ServerPos));
+                Assert.Same(player.trans, GameScene.Instance.CameraC.taget);
+            }
+        }
+    }
+
+    // The program from its start scene to a map the server enters it in: the start's singletons,
+    // the commands the server sends on map entry, then the main player's own entry.
+    public class SceneGame : System.IDisposable
+    {
+        public readonly List<BaseCmd> sent = new List<BaseCmd>();
+        readonly UnityEngine.Events.UnityAction<Scene, LoadSceneMode> sceneGC = (s, m) =>
+        {
+            if (s.name == "empty1")
+            {
+                new GameObject("SceneGC").AddComponent<SceneGC>();
+            }
+        };
+        readonly GameObject start;
+
+        public SceneGame()
+        {
+            Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "scene-" + System.Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Application.persistentDataPath);
+            GameObject camera = new GameObject("Main Camera");
+            camera.tag = "MainCamera";
+            camera.AddComponent<Camera>();
+            start = new GameObject("Loader");
+            start.AddComponent<mitevex.ui.view.InitConfig>();
+            start.AddComponent<Loader>();
+            SceneManager.sceneLoaded += sceneGC;
+            frames(10);
+            EventDispatcher.AddEventListener("server.send.cmd", args => sent.Add((BaseCmd)args[0]));
+            if (DataRepository.Instance.mainPlayerData == null)
+            {
+                DataRepository.Instance.mainPlayerData = new PlayerData();
+            }
+
+            stMainUserDataUserCmd main = new stMainUserDataUserCmd();
+            main.data = new t_MainUserData();
+            main.data.dwUserID = main.data.dwUserTempID = 7;
+            main.data.hp = main.data.maxhp = 100;
+            main.data.movespeed = 500;
+            main.data.occupy = 1;
+            loopback(main);
+            stMapScreenSizeDataUserCmd map = new stMapScreenSizeDataUserCmd();
+            map.mapid = 1;
+            map.width = map.height = 100;
+            map.mainRoleX = map.mainRoleY = 2500;
+            loopback(map);
+            frames(30);
+            stAddUserAndPosMapScreenStateUserCmd self = new stAddUserAndPosMapScreenStateUserCmd();
+            self.data = new t_MapUserDataPos();
+            self.data.parentfield = new t_MapUserData();
+            self.data.parentfield.parentfield = new t_UserData();
+            self.data.parentfield.state = new byte[8];
+            self.data.parentfield.parentfield.sculpt = new t_MapUserSculpt();
+            self.data.parentfield.parentfield.type = 1;
+            self.data.parentfield.parentfield.dwUserTempID = 7;
+            self.data.x = self.data.y = 2500;
+            loopback(self);
+            frames(5);
+        }
+
+        public static void loopback(BaseCmd cmd)
+        {
+            EventDispatcher.DispatchEvent("server.loopback.cmd", cmd);
+        }
+
+        public static void frames(int n)
+        {
+            for (int i = 0; i < n; i++)
+            {
+                EngineLoop.Step(0.1f);
+            }
+        }
+
+        public void Dispose()
+        {
+            SceneManager.sceneLoaded -= sceneGC;
+            typeof(Loader).GetMethod("Clean", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(start.GetComponent<Loader>(), null);
+            EngineLoop.DestroyAll();
+            EngineLoop.Step(0.1f);
+        }
+    }
+}
