@@ -1,8 +1,10 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using Common;
 using mitevex;
 using mitevex.game;
+using mitevex.game.ai;
 using mitevex.game.model;
 using mitevex.scene.view;
 using mitevex.util;
@@ -14,8 +16,16 @@ using Xunit;
 namespace Game.Tests
 {
     [Collection("start")]
-    public class SceneTests
+    public class SceneTests : IClassFixture<SceneGame>
     {
+        readonly SceneGame game;
+
+        public SceneTests(SceneGame game)
+        {
+            this.game = game;
+            game.reset();
+        }
+
         // grid rows top to bottom; '#' is a cell of level 9 (blocked for a walker of level 1)
         static byte[] gridBytes(params string[] rows)
         {
@@ -55,7 +65,8 @@ namespace Game.Tests
             Assert.Equal(3, finder.version);
             List<WalkStep> path = finder.find(0, 2, 4, 2, 1);
             Assert.NotNull(path);
-            Assert.Equal(new IntPoint(4, 2), path[path.Count - 1].pt);
+            Assert.Equal(new IntPoint(4, 2), path[0].pt);
+            Assert.Equal(new IntPoint(0, 2), path[path.Count - 1].pt);
             foreach (WalkStep step in path)
             {
                 Assert.True(finder.canWalk(step.pt.x, step.pt.y, 1));
@@ -76,20 +87,39 @@ namespace Game.Tests
             Assert.NotNull(finder.find(0, 0, 2, 1, 9));
             // asked for the nearest, a blocked goal gives the free cell beside it closest to the walker
             List<WalkStep> near = finder.find(0, 0, 2, 1, 1, true);
-            Assert.Equal(new IntPoint(1, 0), near[near.Count - 1].pt);
+            Assert.Equal(new IntPoint(1, 0), near[0].pt);
         }
 
         [Fact]
         public void EnteringAMapBuildsTheSceneAndTheMainPlayerWhomTheCameraFollows()
         {
-            using (SceneGame game = new SceneGame())
-            {
-                Player player = GameScene.Instance.getMainPlayer();
-                Assert.NotNull(player);
-                Assert.True(DataRepository.Instance.allReady());
-                Assert.Equal(new IntPoint(50, 50), PathUtil.Real2Logic(player.ServerPos));
-                Assert.Same(player.trans, GameScene.Instance.CameraC.taget);
-            }
+            Player player = GameScene.Instance.getMainPlayer();
+            Assert.NotNull(player);
+            Assert.True(DataRepository.Instance.allReady());
+            Assert.Equal(new IntPoint(50, 50), PathUtil.Real2Logic(player.ServerPos));
+            Assert.Same(player.trans, GameScene.Instance.CameraC.taget);
+        }
+
+        [Fact]
+        public void WalkGoesRoundTheWallSendingItsMovesAndTheCameraFollows()
+        {
+            Vector3 camera = Camera.main.transform.position;
+            Vector3 from = GameScene.Instance.getMainPlayer().trans.position;
+            PlayerAIData walk = new PlayerAIData(PlayerAIData.kMove);
+            walk.targetMapId = 1;
+            walk.logicPt = walk.targetPt = new Vector2(60, 50);
+            EventDispatcher.DispatchEvent("player.change.ai", walk);
+            Assert.True(game.run(5, () => GameScene.Instance.getMainUserLogicPos() == new IntPoint(60, 50) && !WalkHelper.Instance.moving));
+
+            List<stUserMoveMoveUserCmd> moves = game.sent.OfType<stUserMoveMoveUserCmd>().ToList();
+            Assert.NotEmpty(moves);
+            // server units are 50 a cell; the wall stands at x 55, y 40..60
+            Assert.DoesNotContain(moves, m => m.toX / 50 == 55 && m.toY / 50 >= 40 && m.toY / 50 <= 60);
+            Assert.Contains(moves, m => m.toY / 50 < 40 || m.toY / 50 > 60);
+            Assert.Equal(new IntPoint(60, 50), new IntPoint((int)moves[moves.Count - 1].toX / 50, (int)moves[moves.Count - 1].toY / 50));
+            Vector3 moved = GameScene.Instance.getMainPlayer().trans.position - from;
+            Assert.True(moved.x > 4.9f);
+            Assert.True(Vector3.Distance(camera + moved, Camera.main.transform.position) < 0.01f);
         }
     }
 
@@ -129,7 +159,7 @@ namespace Game.Tests
             main.data = new t_MainUserData();
             main.data.dwUserID = main.data.dwUserTempID = 7;
             main.data.hp = main.data.maxhp = 100;
-            main.data.movespeed = 500;
+            main.data.movespeed = 20;
             main.data.occupy = 1;
             loopback(main);
             stMapScreenSizeDataUserCmd map = new stMapScreenSizeDataUserCmd();
@@ -138,6 +168,13 @@ namespace Game.Tests
             map.mainRoleX = map.mainRoleY = 2500;
             loopback(map);
             frames(30);
+            reset();
+        }
+
+        // the server (re)places the main player at cell 50,50
+        public void reset()
+        {
+            EventDispatcher.DispatchEvent("player.change.ai", new PlayerAIData(PlayerAIData.kNull));
             stAddUserAndPosMapScreenStateUserCmd self = new stAddUserAndPosMapScreenStateUserCmd();
             self.data = new t_MapUserDataPos();
             self.data.parentfield = new t_MapUserData();
@@ -149,11 +186,29 @@ namespace Game.Tests
             self.data.x = self.data.y = 2500;
             loopback(self);
             frames(5);
+            sent.Clear();
         }
 
         public static void loopback(BaseCmd cmd)
         {
             EventDispatcher.DispatchEvent("server.loopback.cmd", cmd);
+        }
+
+        // frames in real time (the game's timers read the clock) until done or the seconds are up
+        public bool run(float seconds, System.Func<bool> done)
+        {
+            System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew();
+            while (!done())
+            {
+                if (clock.Elapsed.TotalSeconds > seconds)
+                {
+                    return false;
+                }
+                EngineLoop.Step(0.02f);
+                System.Threading.Thread.Sleep(20);
+            }
+            frames(1);
+            return true;
         }
 
         public static void frames(int n)

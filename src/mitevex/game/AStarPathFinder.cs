@@ -155,13 +155,15 @@ namespace mitevex.game
 				cur.status = 2;
 				if (cur.x == toX && cur.y == toY)
 				{
-					for (Node n = cur; n.parent != null; n = n.parent)
+					// destination first, the start cell last (with the first move's direction):
+					// WalkHelper takes its steps from the end
+					for (Node n = cur; n != null; n = n.parent)
 					{
 						WalkStep step = new WalkStep();
 						step.pt = new IntPoint(n.x, n.y);
-						step.dir = DirOf(n.x - n.parent.x, n.y - n.parent.y);
+						step.dir = n.parent != null ? DirOf(n.x - n.parent.x, n.y - n.parent.y) : path[path.Count - 1].dir;
 						step.transparent = n.transparent;
-						path.Insert(0, step);
+						path.Add(step);
 					}
 					return path;
 				}

@@ -58,7 +58,7 @@ namespace mitevex.util
             return (int)((top - z) * PIXEL_PER_REAL * scale);
         }
 
-        public static IntPoint Real2Pixel(Vector2 pt, float scale = 1f)
+        public static IntPoint Real2Pixel(Vector2 pt, float scale = 2f)
         {
             return new IntPoint(Real2PixelX(pt.x, scale), Real2PixelZ(pt.y, scale));
         }
