@@ -147,6 +147,8 @@ namespace Game.Tests
             start = new GameObject("Loader");
             start.AddComponent<mitevex.ui.view.InitConfig>();
             start.AddComponent<Loader>();
+            // singletons an earlier test left are the program's own restart's to drop
+            disposeSingletons();
             SceneManager.sceneLoaded += sceneGC;
             frames(10);
             EventDispatcher.AddEventListener("server.send.cmd", args => sent.Add((BaseCmd)args[0]));
@@ -189,6 +191,11 @@ namespace Game.Tests
             sent.Clear();
         }
 
+        void disposeSingletons()
+        {
+            typeof(Loader).GetMethod("DisposeSingleton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(start.GetComponent<Loader>(), null);
+        }
+
         public static void loopback(BaseCmd cmd)
         {
             EventDispatcher.DispatchEvent("server.loopback.cmd", cmd);
@@ -222,7 +229,8 @@ namespace Game.Tests
         public void Dispose()
         {
             SceneManager.sceneLoaded -= sceneGC;
-            typeof(Loader).GetMethod("Clean", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(start.GetComponent<Loader>(), null);
+            disposeSingletons();
+            EventDispatcher.DispatchEvent("ConfigAsset.Close");
             EngineLoop.DestroyAll();
             EngineLoop.Step(0.1f);
         }
