@@ -16,6 +16,8 @@ ROWS = {
     "BasicConfig": [{"id": "playerLevelCap", "val": "100"}, {"id": "FTYZOpenLevel", "val": "60"}],
     "MapConfig": [{"mapid": 1, "name": "1", "mapResId": "map1", "mapTileId": "map1"}],
     "CareerConfig": [{"id": 1, "modelId": "hero"}],
+    "NpcConfig": [{"id": 10, "name": "wolf", "modelId": "wolf", "type": 0}, {"id": 20, "name": "elder", "modelId": "elder", "type": 1}],
+    "SkillConfig": [{"skillid": 1001, "name": "strike", "target": 8, "distance": 3, "cdtime": 1000, "skillLocation": 1, "skillPos": 1}],
 }
 
 SQL_TYPE = {"SafeGetInt": "INTEGER", "SafeGetShort": "INTEGER", "SafeGetByte": "INTEGER",

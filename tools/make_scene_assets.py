@@ -4,7 +4,8 @@ Assets/StreamingAssets/<h>/<h...>, h = md5 of "res/<bundle>". Each bundle is a z
 - map/map1.unity3d: the path data of map 1 (MapConfig mapTileId "map1"), the TextAsset map1: ints
   version, origin x, origin z, width, height, then one per cell row by row (walk level 1; a wall of
   level 9 at x 55, y 40..60).
-- model/hero.unity3d: the role model of CareerConfig 1, a prefab whose lines name its components.
+- model/hero, wolf, elder.unity3d: the models of CareerConfig 1 and NpcConfig 10 and 20, prefabs
+  whose lines name their components.
 Run from anywhere: python3 tools/make_scene_assets.py
 """
 import hashlib, io, os, struct, zipfile
@@ -14,8 +15,9 @@ W = H = 100
 cells = [9 if x == 55 and 40 <= y <= 60 else 1 for y in range(H) for x in range(W)]
 BUNDLES = {
     "map/map1.unity3d": ("map1.bytes", struct.pack("<5i", 0, 0, 0, W, H) + struct.pack("<%di" % len(cells), *cells)),
-    "model/hero.unity3d": ("hero.prefab", b"UnityEngine.Animator\nmitevex.scene.model.RoleData\n"),
 }
+for model in ("hero", "wolf", "elder"):
+    BUNDLES["model/%s.unity3d" % model] = (model + ".prefab", b"UnityEngine.Animator\nmitevex.scene.model.RoleData\n")
 for bundle, (entry, data) in BUNDLES.items():
     h = hashlib.md5(("res/" + bundle).encode()).hexdigest()
     out = os.path.join(ROOT, "Assets", "StreamingAssets", h[0], h)

@@ -121,6 +121,36 @@ namespace Game.Tests
             Assert.True(moved.x > 4.9f);
             Assert.True(Vector3.Distance(camera + moved, Camera.main.transform.position) < 0.01f);
         }
+
+        [Fact]
+        public void MonsterTheServerReportsIsSelectedAttackedWithASkillAndRemovedOnDeath()
+        {
+            game.addMonster(100, 52, 50);
+            Assert.True(game.run(2, () => GameScene.Instance.getBoss(100) != null));
+
+            object[] selected = null;
+            double id = EventDispatcher.AddEventListener("scene.selectionChange", a => selected = a);
+            EventDispatcher.DispatchEvent("player.click.boss", 100u);
+            EventDispatcher.RemoveEventListener("scene.selectionChange", id);
+            Assert.Equal(100u, ((TargetSelection)selected[0]).id);
+            // the game's Lua (not in the repository) answers a selection by setting the target
+            EventDispatcher.DispatchEvent("change.currect.target", (double)TargetDtype.kBoss, 100d);
+            EventDispatcher.DispatchEvent("skill.use.skill", 1001u);
+            // the skill's animation clip (art, not in the repository) raises its effect event at skill slot 1
+            Assert.True(game.run(2, () => PlayerController.Instance.isAtking));
+            GameScene.Instance.getMainPlayer().body.SendMessage("OnPlayFx", "1");
+            stAttackMagicUserCmd attack = game.sent.OfType<stAttackMagicUserCmd>().First();
+            Assert.Equal(100u, attack.dwDefenceTempID);
+            Assert.Equal(1001u, attack.wdMagicType);
+            Assert.Equal(1u, attack.byAttackType);
+
+            stRemoveMapNpcMapScreenUserCmd dead = new stRemoveMapNpcMapScreenUserCmd();
+            dead.dwMapNpcDataPosition = 100;
+            SceneGame.loopback(dead);
+            SceneGame.frames(3);
+            Assert.Null(GameScene.Instance.getBoss(100));
+            Assert.Null(DataRepository.Instance.getBossStatus(100));
+        }
     }
 
     // The program from its start scene to a map the server enters it in: the start's singletons,
@@ -164,6 +194,10 @@ namespace Game.Tests
             main.data.movespeed = 20;
             main.data.occupy = 1;
             loopback(main);
+            stAddUserSkillPropertyUserCmd skill = new stAddUserSkillPropertyUserCmd();
+            skill.dwSkillID = 1001;
+            skill.wdLevel = 1;
+            loopback(skill);
             stMapScreenSizeDataUserCmd map = new stMapScreenSizeDataUserCmd();
             map.mapid = 1;
             map.width = map.height = 100;
@@ -189,6 +223,22 @@ namespace Game.Tests
             loopback(self);
             frames(5);
             sent.Clear();
+        }
+
+        // the server reports NPC data 10 (a monster) or 20 (an NPC) at a cell
+        public void addMonster(uint id, int x, int y, uint dataId = 10)
+        {
+            stAddMapNpcAndPosMapScreenStateUserCmd cmd = new stAddMapNpcAndPosMapScreenStateUserCmd();
+            cmd.data = new t_MapNpcDataPos();
+            cmd.data.parentfield = new t_MapNpcData();
+            cmd.data.parentfield.parentfield = new t_NpcData();
+            cmd.data.parentfield.parentfield.dwMapNpcTempID = id;
+            cmd.data.parentfield.parentfield.dwNpcDataID = dataId;
+            cmd.data.parentfield.parentfield.hp = cmd.data.parentfield.parentfield.maxhp = 100;
+            cmd.data.parentfield.byState = new byte[8];
+            cmd.data.x = (uint)(x * 50 + 25);
+            cmd.data.y = (uint)(y * 50 + 25);
+            loopback(cmd);
         }
 
         void disposeSingletons()
