@@ -13,11 +13,15 @@ OUT = os.path.join(ROOT, "Assets", "StreamingAssets", "data", "data.db")
 
 ROWS = {
     "UIPreload": [{"res": "ui/prefab/LoginUI"}],
-    "BasicConfig": [{"id": "playerLevelCap", "val": "100"}, {"id": "FTYZOpenLevel", "val": "60"}],
+    "BasicConfig": [{"id": "playerLevelCap", "val": "100"}, {"id": "FTYZOpenLevel", "val": "60"},
+                    {"id": "selectrange", "val": "20"}],
     "MapConfig": [{"mapid": 1, "name": "1", "mapResId": "map1", "mapTileId": "map1"}],
-    "CareerConfig": [{"id": 1, "modelId": "hero"}],
-    "NpcConfig": [{"id": 10, "name": "wolf", "modelId": "wolf", "type": 0}, {"id": 20, "name": "elder", "modelId": "elder", "type": 1}],
-    "SkillConfig": [{"skillid": 1001, "name": "strike", "target": 8, "distance": 3, "cdtime": 1000, "skillLocation": 1, "skillPos": 1}],
+    "CareerConfig": [{"id": 1, "modelId": "hero", "skillCommonAtkId": "1001"}],
+    "NpcConfig": [{"id": 10, "name": "wolf", "modelId": "wolf", "type": 1}, {"id": 20, "name": "elder", "modelId": "elder", "type": 0}],
+    "SkillConfig": [{"skillid": 1001, "name": "strike", "target": 8, "distance": 3, "cdtime": 1000, "skillLocation": 1, "skillPos": 1},
+                    {"skillid": 2001, "name": "blast", "target": 8, "distance": 3, "cdtime": 5000, "skillLocation": 2, "skillPos": 2},
+                    {"skillid": 3001, "name": "slash", "target": 8, "distance": 3, "cdtime": 3000, "skillLocation": 3, "skillPos": 3}],
+    "GuajiSetting": [{"id": 1, "skillId": 3001, "weight": 1}, {"id": 1, "skillId": 2001, "weight": 5}],
 }
 
 SQL_TYPE = {"SafeGetInt": "INTEGER", "SafeGetShort": "INTEGER", "SafeGetByte": "INTEGER",

@@ -2,7 +2,7 @@ namespace ParaCmd
 {
     public enum enumNpcType
     {
-        NPCTYPE_MONSTER = 0,
-        NPCTYPE_NPC = 1,
+        NPCTYPE_MONSTER = 1,
+        NPCTYPE_NPC = 0,
     }
 }

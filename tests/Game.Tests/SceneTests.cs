@@ -151,6 +151,49 @@ namespace Game.Tests
             Assert.Null(GameScene.Instance.getBoss(100));
             Assert.Null(DataRepository.Instance.getBossStatus(100));
         }
+
+        [Fact]
+        public void AutoFightTakesTheNearestEnemyAndItsFirstSkillByPriority()
+        {
+            game.addMonster(101, 58, 50);
+            game.addMonster(102, 53, 53);
+            game.addMonster(103, 51, 50, 20);
+            Assert.True(game.run(2, () => GameScene.Instance.getBoss(101) != null && GameScene.Instance.getBoss(102) != null));
+
+            EventDispatcher.DispatchEvent("player.change.ai", new PlayerAIData(PlayerAIData.kAutoFight));
+            // the friendly NPC 103 is nearer, the monster 102 is the nearest enemy
+            Assert.Equal(102u, DataRepository.Instance.curSelection.id);
+            Assert.True(game.run(2, () => PlayerController.Instance.isAtking));
+            GameScene.Instance.getMainPlayer().body.SendMessage("OnPlayFx", "2");
+            stAttackMagicUserCmd attack = game.sent.OfType<stAttackMagicUserCmd>().Single();
+            Assert.Equal(102u, attack.dwDefenceTempID);
+            Assert.Equal(2001u, attack.wdMagicType);
+            Assert.False(CDManager.Instance.checkSkillCD(2001));
+        }
+
+        [Fact]
+        public void SkillStrategiesTakeTheFirstSkillOffCooldown()
+        {
+            // by GuajiSetting weight: 2001 (5), then 3001 (1); the basic attack is 1001
+            IChooseSkillStrategy priority = new PriorityChooseSkillStrategy();
+            IChooseSkillStrategy normal = new NormalChooseSkillStrategy();
+            IChooseSkillStrategy auto = new AutoFightChooseSkillStrategy();
+            Assert.Equal(2001u, priority.getNextSkill(0).id);
+            Assert.Equal(1001u, normal.getNextSkill(0).id);
+            Assert.Equal(1001u, auto.getNextSkill(0).id);
+
+            CDManager.Instance.useSkill(DataRepository.Instance.getSkill(2001).cfg);
+            Assert.Equal(3001u, priority.getNextSkill(0).id);
+            CDManager.Instance.useSkill(DataRepository.Instance.getSkill(3001).cfg);
+            Assert.Null(priority.getNextSkill(0));
+            CDManager.Instance.useSkill(DataRepository.Instance.getSkill(1001).cfg);
+            Assert.Null(normal.getNextSkill(0));
+            Assert.Null(auto.getNextSkill(0));
+
+            CDManager.Instance.clearSkillCD(3001);
+            Assert.Equal(3001u, priority.getNextSkill(0).id);
+            priority.Dispose();
+        }
     }
 
     // The program from its start scene to a map the server enters it in: the start's singletons,
@@ -194,10 +237,13 @@ namespace Game.Tests
             main.data.movespeed = 20;
             main.data.occupy = 1;
             loopback(main);
-            stAddUserSkillPropertyUserCmd skill = new stAddUserSkillPropertyUserCmd();
-            skill.dwSkillID = 1001;
-            skill.wdLevel = 1;
-            loopback(skill);
+            foreach (uint id in new uint[] { 1001, 2001, 3001 })
+            {
+                stAddUserSkillPropertyUserCmd skill = new stAddUserSkillPropertyUserCmd();
+                skill.dwSkillID = id;
+                skill.wdLevel = 1;
+                loopback(skill);
+            }
             stMapScreenSizeDataUserCmd map = new stMapScreenSizeDataUserCmd();
             map.mapid = 1;
             map.width = map.height = 100;
@@ -211,6 +257,13 @@ namespace Game.Tests
         public void reset()
         {
             EventDispatcher.DispatchEvent("player.change.ai", new PlayerAIData(PlayerAIData.kNull));
+            foreach (uint id in new List<uint>(DataRepository.Instance.getAllBossStatus().Keys))
+            {
+                stRemoveMapNpcMapScreenUserCmd gone = new stRemoveMapNpcMapScreenUserCmd();
+                gone.dwMapNpcDataPosition = id;
+                loopback(gone);
+            }
+            CDManager.Instance.ClearAll();
             stAddUserAndPosMapScreenStateUserCmd self = new stAddUserAndPosMapScreenStateUserCmd();
             self.data = new t_MapUserDataPos();
             self.data.parentfield = new t_MapUserData();
@@ -222,6 +275,9 @@ namespace Game.Tests
             self.data.x = self.data.y = 2500;
             loopback(self);
             frames(5);
+            // an attack waits for its clip's end (art, not in the repository)
+            PlayerController.Instance.isAtking = false;
+            GameScene.Instance.getMainPlayer().ready = true;
             sent.Clear();
         }
 
