@@ -21,6 +21,9 @@ ROWS = {
     "SkillConfig": [{"skillid": 1001, "name": "strike", "target": 8, "distance": 3, "cdtime": 1000, "skillLocation": 1, "skillPos": 1},
                     {"skillid": 2001, "name": "blast", "target": 8, "distance": 3, "cdtime": 5000, "skillLocation": 2, "skillPos": 2},
                     {"skillid": 3001, "name": "slash", "target": 8, "distance": 3, "cdtime": 3000, "skillLocation": 3, "skillPos": 3}],
+    "MapNpcConfig": [{"id": 1, "npcid": 20, "x": 56, "y": 45}],
+    "TaskConfig": [{"id": 500, "startnpcid": 20, "startNpcMapId": 1, "startNpcX": 56, "startNpcY": 45, "autoAcceptAssigment": 1}],
+    "TaskBasicSetConfig": [{"id": "firstMainTaskId", "val": "1"}],
     "GuajiSetting": [{"id": 1, "skillId": 3001, "weight": 1}, {"id": 1, "skillId": 2001, "weight": 5}],
 }
 

@@ -194,6 +194,32 @@ namespace Game.Tests
             Assert.Equal(3001u, priority.getNextSkill(0).id);
             priority.Dispose();
         }
+
+        [Fact]
+        public void TaskAutoRunWalksToItsNpcAndTalks()
+        {
+            game.addMonster(120, 56, 45, 20);
+            Assert.True(game.run(2, () => DataRepository.Instance.getNpcStatus(20).tempId == 120));
+            TaskInfo task = new TaskInfo();
+            task.id = 500;
+            task.status = (uint)TaskStatus.allow;
+            task.cfg = Config2.ConfigAsset2.Instance.GetById<Config2.TaskConfig>(500);
+            // the task list is kept by the game's Lua (not in the repository), which hands it on so
+            DataRepository.Instance.addTask(task);
+            object[] talk = null;
+            double id = EventDispatcher.AddEventListener("ui.show.npc.talk2", a => talk = a);
+            PlayerAIData run = new PlayerAIData(PlayerAIData.AI_TASK);
+            run.targetId = 500;
+            EventDispatcher.DispatchEvent("player.change.ai", run);
+            bool talked = game.run(5, () => talk != null);
+            EventDispatcher.RemoveEventListener("ui.show.npc.talk2", id);
+            DataRepository.Instance.removeTask(task);
+
+            Assert.True(talked);
+            Assert.Same(task, ((NpcTalkData)talk[0]).task);
+            IntPoint pos = GameScene.Instance.getMainUserLogicPos();
+            Assert.True(System.Math.Max(System.Math.Abs(pos.x - 56), System.Math.Abs(pos.y - 45)) <= 3);
+        }
     }
 
     // The program from its start scene to a map the server enters it in: the start's singletons,

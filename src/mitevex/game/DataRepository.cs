@@ -252,7 +252,7 @@ namespace mitevex.game
 
         public void addNpcStatus(NpcStatus data)
         {
-            _npcs[data.tempId] = data;
+            _npcs[data.id] = data;
         }
 
         public NpcStatus getNpcStatus(uint dataId)

@@ -541,6 +541,10 @@ namespace mitevex.game
             // The map info must be stored before "map.enter" or "enter.map.same.model" is
             // dispatched, because listeners may read it back from the repository.
             DataRepository.Instance.setMapInfo(mapInfo);
+            foreach (MapNpcConfig npc in ConfigAsset2.Instance.getAll<MapNpcConfig>((int)cmd.mapid))
+            {
+                DataRepository.Instance.addNpcStatus(new NpcStatus { id = (uint)npc.npcid, x = npc.x, y = npc.y });
+            }
             if (ischnagescene)
             {
                 EventDispatcher.DispatchEvent("map.enter", mapInfo);

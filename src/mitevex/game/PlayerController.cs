@@ -615,6 +615,7 @@ namespace mitevex.game
             AddAI(PlayerAIData.kCangbaotu, new CangBaoTuAI());
             AddAI(PlayerAIData.kPickUp, new PickAI()); //捡道具
             AddAI(PlayerAIData.kGather, new CollectAI()); //采集
+            AddAI(PlayerAIData.AI_TASK, new TaskAI { _walkHelper = WalkHelper.Instance });
         }
         #endregion
 
