@@ -167,14 +167,18 @@ namespace mitevex.game
         #endregion
 
         #region main player
-        private PlayerData _mainPlayerData;
+        private PlayerData _mainPlayerData = new PlayerData();
         private bool _changeStatusDelay;
         private int _delayStatus = -1;
 
         public PlayerData mainPlayerData
         {
             get { return _mainPlayerData; }
-            set { _mainPlayerData = value; }
+            set
+            {
+                _mainPlayerData = value;
+                EventDispatcher.DispatchEvent(PlayerCommonEvent.DATA_CHANGE, value);
+            }
         }
 
         public void changeStatus(int val, bool delay = false)
@@ -559,6 +563,7 @@ namespace mitevex.game
         public void mapReady()
         {
             _mapReady = true;
+            EventDispatcher.DispatchEvent("scene.map.clear.ready");
             checkAllReady();
         }
 
@@ -602,6 +607,7 @@ namespace mitevex.game
                 EventDispatcher.DispatchEvent("scene.all.ready.first");
             }
             EventDispatcher.DispatchEvent("scene.all.ready");
+            firstloing = false;
         }
 
         public string level2Load
@@ -1552,7 +1558,7 @@ namespace mitevex.game
         private Dictionary<uint, FamilyMemberInfo> _familyMembers = new Dictionary<uint, FamilyMemberInfo>();
 
         public FamilyInfo familyInfo { get; set; }
-        public UnionInfo unionInfo { get; set; }
+        public UnionInfo unionInfo { get; set; } = new UnionInfo();
 
         public FamilyMemberInfo getFamilyMemberById(uint id)
         {
@@ -1878,7 +1884,7 @@ namespace mitevex.game
 
         private static string relationKey(string name, string zone)
         {
-            return zone + "_" + name;
+            return "[" + zone + "]" + name;
         }
 
         public void addFriendInvite(stRelationStatusCmd value)
@@ -2220,7 +2226,7 @@ namespace mitevex.game
             get { return _teamInviteDict; }
         }
 
-        public TeamInfo selfTeamInfo { get; set; }
+        public TeamInfo selfTeamInfo { get; set; } = new TeamInfo();
 
         public void addTeam(TeamInfo info)
         {
@@ -2843,7 +2849,7 @@ namespace mitevex.game
             return _newGameLoginAct;
         }
 
-        public Dictionary<string, stGameActivityStatusAllUserCmd> SevenAct { get; set; }
+        public Dictionary<string, stGameActivityStatusAllUserCmd> SevenAct { get; set; } = new Dictionary<string, stGameActivityStatusAllUserCmd>();
         public stGameActivityStatusAllUserCmd SuperPetAct { get; set; }
 
         public void setOldRecord(List<stCombatGains> dataArr)
@@ -3669,8 +3675,7 @@ namespace mitevex.game
 
         #region reset
         /// <summary>
-        /// Clears what belongs to the map being left and the ready flags, then tells listeners the
-        /// map is cleared.
+        /// Clears what belongs to the map being left and the ready flags.
         /// </summary>
         public void resetMapData()
         {
@@ -3688,7 +3693,6 @@ namespace mitevex.game
             _curSelection = null;
             curNpc = 0;
             _mapInfo = null;
-            EventDispatcher.DispatchEvent("scene.map.clear.ready");
         }
 
         /// <summary>
