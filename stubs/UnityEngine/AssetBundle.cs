@@ -172,21 +172,36 @@ namespace UnityEngine
             string cacheKey = (key ?? name) + "|" + type.FullName;
             if (m_Assets.TryGetValue(cacheKey, out asset) && asset != null)
                 return asset;
+            if (key != null && key.EndsWith(".prefab", StringComparison.OrdinalIgnoreCase) && type.IsAssignableFrom(typeof(GameObject)))
+                type = typeof(GameObject);
             if (key == null || type == typeof(GameObject))
             {
                 // A missing asset (and any prefab, which a file can't describe) is a blank placeholder;
-                // a prefab entry's lines name the components its placeholder carries.
+                // a prefab entry's lines name the components its placeholder carries, each as
+                // [child/path/]Type.Name
                 asset = Placeholder(Path.GetFileNameWithoutExtension(name), type);
                 if (key != null && asset is GameObject)
                 {
                     foreach (string line in System.Text.Encoding.UTF8.GetString(m_Entries[key]).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
                     {
+                        Transform node = ((GameObject)asset).transform;
+                        string[] path = line.Trim().Split('/');
+                        for (int i = 0; i < path.Length - 1; i++)
+                        {
+                            Transform child = node.Find(path[i]);
+                            if (child == null)
+                            {
+                                child = new GameObject(path[i]).transform;
+                                child.SetParent(node, false);
+                            }
+                            node = child;
+                        }
                         foreach (System.Reflection.Assembly a in AppDomain.CurrentDomain.GetAssemblies())
                         {
-                            Type t = a.GetType(line.Trim());
-                            if (t != null && ((GameObject)asset).GetComponent(t) == null)
+                            Type t = a.GetType(path[path.Length - 1]);
+                            if (t != null && node.GetComponent(t) == null)
                             {
-                                ((GameObject)asset).AddComponent(t);
+                                node.gameObject.AddComponent(t);
                                 break;
                             }
                         }

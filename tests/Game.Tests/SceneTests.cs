@@ -249,7 +249,7 @@ namespace Game.Tests
             // singletons an earlier test left are the program's own restart's to drop
             disposeSingletons();
             SceneManager.sceneLoaded += sceneGC;
-            frames(10);
+            run(10, () => ProjectRoot.Instance != null && ProjectRoot.Instance.GetComponent<mitevex.view.CmdRunner>() != null);
             EventDispatcher.AddEventListener("server.send.cmd", args => sent.Add((BaseCmd)args[0]));
             if (DataRepository.Instance.mainPlayerData == null)
             {
