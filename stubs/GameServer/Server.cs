@@ -485,6 +485,33 @@ namespace GameServer
             map.mainRoleY = settings.roleY * 50;
             send(s, map);
             send(s, new stEndOfInitDataDataUserCmd());
+            // the role's own entry on the map, then the map's NPCs (held by the client until its map is ready)
+            stAddUserAndPosMapScreenStateUserCmd self = new stAddUserAndPosMapScreenStateUserCmd();
+            self.data = new t_MapUserDataPos();
+            self.data.parentfield = new t_MapUserData();
+            self.data.parentfield.state = new byte[8];
+            self.data.parentfield.parentfield = new t_UserData();
+            self.data.parentfield.parentfield.dwUserTempID = role.id;
+            self.data.parentfield.parentfield.name = role.name;
+            self.data.parentfield.parentfield.type = role.type;
+            self.data.parentfield.parentfield.sculpt = new t_MapUserSculpt();
+            self.data.x = map.mainRoleX;
+            self.data.y = map.mainRoleY;
+            send(s, self);
+            for (int i = 0; i + 2 < settings.npcs.Length; i += 3)
+            {
+                stAddMapNpcAndPosMapScreenStateUserCmd npc = new stAddMapNpcAndPosMapScreenStateUserCmd();
+                npc.data = new t_MapNpcDataPos();
+                npc.data.parentfield = new t_MapNpcData();
+                npc.data.parentfield.byState = new byte[8];
+                npc.data.parentfield.parentfield = new t_NpcData();
+                npc.data.parentfield.parentfield.dwMapNpcTempID = (uint)(1000 + i / 3);
+                npc.data.parentfield.parentfield.dwNpcDataID = settings.npcs[i];
+                npc.data.parentfield.parentfield.hp = npc.data.parentfield.parentfield.maxhp = 100;
+                npc.data.x = settings.npcs[i + 1] * 50 + 25;
+                npc.data.y = settings.npcs[i + 2] * 50 + 25;
+                send(s, npc);
+            }
         }
         #endregion
     }

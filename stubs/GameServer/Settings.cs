@@ -22,6 +22,8 @@ namespace GameServer
         public uint roleX { get; set; }
         public uint roleY { get; set; }
         public string resFolder { get; set; }
+        /// <summary>The map's NPCs, three numbers each: NPC data id, cell x, cell y.</summary>
+        public uint[] npcs { get; set; } = new uint[0];
 
         public static Settings Load(string path)
         {

@@ -56,6 +56,8 @@ namespace Player
                 DataRepository.Instance.createRole = created;
                 stCreateSelectUserCmd cmd = new stCreateSelectUserCmd();
                 cmd.strUserName = created.name;
+                // the first career the dialog offers
+                cmd.charType = 1;
                 Debug.Log("player: create role " + created.name);
                 EventDispatcher.DispatchEvent("server.send.cmd", cmd);
             });
