@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Reflection;
 using System.IO;
 using System.Threading;
 using mitevex.util;
@@ -176,7 +175,6 @@ namespace Game.Tests
         }
 
         string persist;
-        mitevex.Loader loader;
 
         void UsePersist()
         {
@@ -189,12 +187,13 @@ namespace Game.Tests
         void StartScene()
         {
             UsePersist();
+            Config2.ConfigAsset2.Dispose();
             GameObject camera = new GameObject("Main Camera");
             camera.tag = "MainCamera";
             camera.AddComponent<Camera>();
             GameObject start = new GameObject("Loader");
             start.AddComponent<mitevex.ui.view.InitConfig>();
-            loader = start.AddComponent<mitevex.Loader>();
+            start.AddComponent<mitevex.Loader>();
             RunUntil(() => Config2.ConfigAsset2.Instance.ready);
         }
 
@@ -221,7 +220,7 @@ namespace Game.Tests
 
         void EndScene()
         {
-            typeof(mitevex.Loader).GetMethod("Clean", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(loader, null);
+            EventDispatcher.DispatchEvent("ConfigAsset.Close");
             EngineLoop.DestroyAll();
             EngineLoop.Step(0.1f);
             Application.QuitRequested = false;
