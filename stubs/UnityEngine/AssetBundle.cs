@@ -178,14 +178,15 @@ namespace UnityEngine
             {
                 // A missing asset (and any prefab, which a file can't describe) is a blank placeholder;
                 // a prefab entry's lines name the components its placeholder carries, each as
-                // [child/path/]Type.Name
+                // [child/path/]Type.Name [field=value ...]
                 asset = Placeholder(Path.GetFileNameWithoutExtension(name), type);
                 if (key != null && asset is GameObject)
                 {
                     foreach (string line in System.Text.Encoding.UTF8.GetString(m_Entries[key]).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
                     {
                         Transform node = ((GameObject)asset).transform;
-                        string[] path = line.Trim().Split('/');
+                        string[] words = line.Trim().Split(' ');
+                        string[] path = words[0].Split('/');
                         for (int i = 0; i < path.Length - 1; i++)
                         {
                             Transform child = node.Find(path[i]);
@@ -199,9 +200,15 @@ namespace UnityEngine
                         foreach (System.Reflection.Assembly a in AppDomain.CurrentDomain.GetAssemblies())
                         {
                             Type t = a.GetType(path[path.Length - 1]);
-                            if (t != null && node.GetComponent(t) == null)
+                            if (t != null)
                             {
-                                node.gameObject.AddComponent(t);
+                                Component c = node.GetComponent(t) ?? node.gameObject.AddComponent(t);
+                                for (int i = 1; i < words.Length; i++)
+                                {
+                                    string[] kv = words[i].Split('=');
+                                    System.Reflection.FieldInfo f = t.GetField(kv[0]);
+                                    f.SetValue(c, Convert.ChangeType(kv[1], f.FieldType, System.Globalization.CultureInfo.InvariantCulture));
+                                }
                                 break;
                             }
                         }

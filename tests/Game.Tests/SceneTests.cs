@@ -6,6 +6,7 @@ using mitevex;
 using mitevex.game;
 using mitevex.game.ai;
 using mitevex.game.model;
+using mitevex.scene.story;
 using mitevex.scene.view;
 using mitevex.util;
 using ProtoCmd;
@@ -219,6 +220,23 @@ namespace Game.Tests
             Assert.Same(task, ((NpcTalkData)talk[0]).task);
             IntPoint pos = GameScene.Instance.getMainUserLogicPos();
             Assert.True(System.Math.Max(System.Math.Abs(pos.x - 56), System.Math.Abs(pos.y - 45)) <= 3);
+        }
+
+        [Fact]
+        public void StoryCutscenePlaysAndEnds()
+        {
+            object[] ended = null;
+            double id = EventDispatcher.AddEventListener("STORY_CANCEL", a => ended = a);
+            // stories are started by the game's Lua (not in the repository)
+            EventDispatcher.DispatchEvent("start.story", "intro", false);
+            Assert.True(StoryController.Instance.Playing);
+            Assert.True(game.run(2, () => GameObject.Find("name:intro") != null));
+            CinemaDirector.Cutscene cutscene = GameObject.Find("name:intro").GetComponent<CinemaDirector.Cutscene>();
+            Assert.True(game.run(3, () => ended != null));
+            EventDispatcher.RemoveEventListener("STORY_CANCEL", id);
+            Assert.Equal("intro", ended[0]);
+            Assert.False(StoryController.Instance.Playing);
+            Assert.True(cutscene.RunningTime >= cutscene.Duration);
         }
     }
 
