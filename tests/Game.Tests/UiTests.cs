@@ -244,6 +244,69 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void LoginDialogOpensFromTheStartAndClosesThroughItsEvent()
+        {
+            Application.persistentDataPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ui-" + System.Guid.NewGuid().ToString("N"));
+            GameObject root = new GameObject("UI Root", typeof(UIRoot));
+            new GameObject("Loader", typeof(mitevex.ui.view.InitConfig), typeof(mitevex.Loader));
+            try
+            {
+                for (int i = 0; i < 200 && (mitevex.ProjectRoot.Instance == null || mitevex.ProjectRoot.Instance.GetComponent<mitevex.view.CmdRunner>() == null); i++)
+                {
+                    Frames(1);
+                    System.Threading.Thread.Sleep(5);
+                }
+                Frames(3);
+                mitevex.ui.UILayer layer = mitevex.ui.UILayer.Instance;
+                UIBase win = layer.GetDialogByName("LoginUI");
+                Assert.True(layer.isShow("LoginUI"));
+                Assert.Same(root.transform, win.GetNowPanel().transform.parent.parent);
+
+                EventDispatcher.DispatchEvent("ui.hide.dialog", "LoginUI");
+                Assert.Null(win.GetNowPanel());
+                Assert.Null(layer.GetDialogByName("LoginUI"));
+            }
+            finally
+            {
+                EventDispatcher.DispatchEvent("ConfigAsset.Close");
+                mitevex.game.UIController.Dispose();
+                mitevex.ui.UILayer.Dispose();
+                EngineLoop.DestroyAll();
+                Frames(1);
+                Application.persistentDataPath = null;
+            }
+        }
+
+        [Fact]
+        public void DialogRefusedByItsCanOpenLeavesNoEntryAndOpensOnceAllowed()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "uitests-" + System.Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(dir, "lua"));
+            System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "lua", "RankViewCtrl.lua"), "RankViewCtrl = {} function RankViewCtrl.CanOpen() asked = (asked or 0) + 1 return asked > 1 end");
+            Application.streamingAssetsPath = dir;
+            GameObject root = new GameObject("UIRoot", typeof(UIRoot), typeof(LuaFramework.LuaManager));
+            mitevex.ui.UILayer layer = mitevex.ui.UILayer.Instance;
+            mitevex.game.UIController controller = mitevex.game.UIController.Instance;
+            try
+            {
+                Assert.True(LuaFramework.LuaManager.Instance.PrepareFile("RankViewCtrl"));
+                EventDispatcher.DispatchEvent("ui.show.dialog", "RankView", new mitevex.ui.ctrl.ShowDialogData());
+                Assert.False(layer.isShow("RankView"));
+                EventDispatcher.DispatchEvent("ui.show.dialog", "RankView", new mitevex.ui.ctrl.ShowDialogData());
+                Assert.True(layer.isShow("RankView"));
+            }
+            finally
+            {
+                LuaFramework.LuaManager.Instance.Close();
+                mitevex.game.UIController.Dispose();
+                mitevex.ui.UILayer.Dispose();
+                Object.DestroyImmediate(root);
+                Application.streamingAssetsPath = null;
+                System.IO.Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
         public void AlertShowsAndItsButtonAnswersThroughAlertResult()
         {
             object[] shown = null;
