@@ -499,19 +499,7 @@ namespace GameServer
             self.data.y = map.mainRoleY;
             send(s, self);
             send(s, new stEndOfInitDataDataUserCmd());
-            // the role's own entry on the map, then the map's NPCs (held by the client until its map is ready)
-            stAddUserAndPosMapScreenStateUserCmd self = new stAddUserAndPosMapScreenStateUserCmd();
-            self.data = new t_MapUserDataPos();
-            self.data.parentfield = new t_MapUserData();
-            self.data.parentfield.state = new byte[8];
-            self.data.parentfield.parentfield = new t_UserData();
-            self.data.parentfield.parentfield.dwUserTempID = role.id;
-            self.data.parentfield.parentfield.name = role.name;
-            self.data.parentfield.parentfield.type = role.type;
-            self.data.parentfield.parentfield.sculpt = new t_MapUserSculpt();
-            self.data.x = map.mainRoleX;
-            self.data.y = map.mainRoleY;
-            send(s, self);
+            // the map's NPCs (held by the client until its map is ready)
             for (int i = 0; i + 2 < settings.npcs.Length; i += 3)
             {
                 stAddMapNpcAndPosMapScreenStateUserCmd npc = new stAddMapNpcAndPosMapScreenStateUserCmd();

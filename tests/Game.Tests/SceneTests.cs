@@ -280,6 +280,7 @@ namespace Game.Tests
             main.data.hp = main.data.maxhp = 100;
             main.data.movespeed = 20;
             main.data.occupy = 1;
+            main.data.sex = 1;
             loopback(main);
             foreach (uint id in new uint[] { 1001, 2001, 3001 })
             {
