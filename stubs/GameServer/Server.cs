@@ -484,20 +484,6 @@ namespace GameServer
             map.mainRoleX = settings.roleX * 50;
             map.mainRoleY = settings.roleY * 50;
             send(s, map);
-            stAddUserAndPosMapScreenStateUserCmd self = new stAddUserAndPosMapScreenStateUserCmd();
-            self.data = new t_MapUserDataPos();
-            self.data.parentfield = new t_MapUserData();
-            self.data.parentfield.state = new byte[32];
-            self.data.parentfield.parentfield = new t_UserData();
-            self.data.parentfield.parentfield.sculpt = new t_MapUserSculpt();
-            self.data.parentfield.parentfield.dwUserTempID = role.id;
-            self.data.parentfield.parentfield.name = role.name;
-            self.data.parentfield.parentfield.type = role.type;
-            self.data.parentfield.parentfield.sex = role.sex;
-            self.data.parentfield.parentfield.level = role.level;
-            self.data.x = map.mainRoleX;
-            self.data.y = map.mainRoleY;
-            send(s, self);
             send(s, new stEndOfInitDataDataUserCmd());
             // the role's own entry on the map, then the map's NPCs (held by the client until its map is ready)
             stAddUserAndPosMapScreenStateUserCmd self = new stAddUserAndPosMapScreenStateUserCmd();
