@@ -21,6 +21,7 @@ namespace Game.Tests
         // Opens a config database of the given statements for the test's body.
         static void withConfigs(System.Action act, params string[] sqls)
         {
+            Config2.ConfigAsset2.Dispose();
             string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "datacfg-" + System.Guid.NewGuid().ToString("N") + ".db");
             SQLiteWrapper.SQLiteBase db = DBManager.Instance.GetDB(path, false);
             foreach (string sql in sqls)
@@ -555,6 +556,27 @@ namespace Game.Tests
             Assert.Null(repo.getItemByPos((int)eBagType.Bag, 5));
             repo.removeItem(63001);
             repo.removeItem(63002);
+        }
+    
+
+        [Fact]
+        public void AnotherUsersMoveIsKeptUntilTheSceneShowsThem()
+        {
+            DataRepository repo = DataRepository.Instance;
+            PlayerData other = new PlayerData();
+            other.userData = new t_MainUserData();
+            other.userData.dwUserTempID = 7801;
+            other.mapData = new t_MapUserData();
+            other.mapData.parentfield = new t_UserData();
+            repo.addUser(other);
+            stUserMoveMoveUserCmd move = new stUserMoveMoveUserCmd();
+            move.dwUserTempID = 7801;
+            move.toX = 400;
+            move.toY = 200;
+            move.byStep = 1;
+            loopback(move);
+            Assert.Equal(mitevex.util.PathUtil.pixel2Real(new UnityEngine.Vector2(200, 100)), other.tempMoveData.endPt);
+            repo.removeUser(7801);
         }
     }
 }
