@@ -12,11 +12,6 @@ namespace CinemaDirector
         private float runningTime;
         private bool playing;
 
-        public float RunningTime
-        {
-            get { return runningTime; }
-        }
-
         public TrackGroup[] TrackGroups
         {
             get { return GetComponentsInChildren<TrackGroup>(); }
