@@ -9,14 +9,6 @@ public class EasyButton : MonoBehaviour
     public static event ButtonDownHandler On_ButtonDown;
     public static event ButtonUpHandler On_ButtonUp;
 
-    public void Press()
-    {
-        if (On_ButtonDown != null)
-        {
-            On_ButtonDown(name);
-        }
-    }
-
     public void Release()
     {
         if (On_ButtonUp != null)

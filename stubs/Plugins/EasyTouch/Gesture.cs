@@ -3,7 +3,6 @@ using UnityEngine;
 
 public class Gesture
 {
-    public int fingerIndex;
     public Vector2 position;
     public float deltaPinch;
     public bool isHoverReservedArea;
