@@ -8,8 +8,7 @@ public class UIGrid : MonoBehaviour
 
     public enum Arrangement
     {
-        Horizontal,
-        Vertical
+        Horizontal
     }
 
     public Arrangement arrangement = Arrangement.Horizontal;

@@ -8,14 +8,12 @@ public class UIScrollView : MonoBehaviour
     {
         Horizontal,
         Vertical,
-        Unrestricted,
-        Custom
+        Unrestricted
     }
 
     public Movement movement = Movement.Horizontal;
 
     protected Transform mTrans;
-    protected UIPanel mPanel;
     protected Bounds mBounds;
     protected bool mCalculatedBounds = false;
 

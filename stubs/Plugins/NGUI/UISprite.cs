@@ -1,6 +1,5 @@
 // Stand-in for NGUI's UISprite: a widget showing a named sprite of an atlas.
 public class UISprite : UIWidget
 {
-    public UIAtlas atlas;
     public string spriteName;
 }
