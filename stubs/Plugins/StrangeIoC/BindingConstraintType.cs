@@ -4,7 +4,5 @@ namespace strange.framework.api
     public enum BindingConstraintType
     {
         ONE,
-        MANY,
-        POOL,
     }
 }
