@@ -606,21 +606,6 @@ return rt
             return new LuaFunction(lua.Ref(LuaRegistry.Index), this);
         }
 
-        public LuaTable GetTable(string name, bool beLogMiss = true)
-        {
-            PushPath(name);
-            if (lua.Type(-1) != LuaType.Table)
-            {
-                lua.Pop(1);
-                if (beLogMiss)
-                {
-                    Debugger.Log("Lua table {0} not exists", name);
-                }
-                return null;
-            }
-            return new LuaTable(lua.Ref(LuaRegistry.Index), this);
-        }
-
         public object this[string name]
         {
             get
