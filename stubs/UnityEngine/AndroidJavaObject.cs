@@ -5,10 +5,6 @@ namespace UnityEngine
 {
     public class AndroidJavaObject : IDisposable
     {
-        public AndroidJavaObject(string className, params object[] args)
-        {
-            throw Unsupported();
-        }
 
         internal AndroidJavaObject()
         {
@@ -29,32 +25,7 @@ namespace UnityEngine
             throw Unsupported();
         }
 
-        public void CallStatic(string methodName, params object[] args)
-        {
-            throw Unsupported();
-        }
-
-        public ReturnType CallStatic<ReturnType>(string methodName, params object[] args)
-        {
-            throw Unsupported();
-        }
-
-        public FieldType Get<FieldType>(string fieldName)
-        {
-            throw Unsupported();
-        }
-
-        public void Set<FieldType>(string fieldName, FieldType val)
-        {
-            throw Unsupported();
-        }
-
         public FieldType GetStatic<FieldType>(string fieldName)
-        {
-            throw Unsupported();
-        }
-
-        public void SetStatic<FieldType>(string fieldName, FieldType val)
         {
             throw Unsupported();
         }

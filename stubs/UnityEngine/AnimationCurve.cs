@@ -38,10 +38,6 @@ namespace UnityEngine
             get { return m_Keys[index]; }
         }
 
-        public WrapMode preWrapMode { get; set; }
-
-        public WrapMode postWrapMode { get; set; }
-
         public float Evaluate(float time)
         {
             if (m_Keys.Count == 0)
@@ -66,42 +62,11 @@ namespace UnityEngine
             return last.value;
         }
 
-        public int AddKey(float time, float value)
-        {
-            return AddKey(new Keyframe(time, value));
-        }
-
         public int AddKey(Keyframe key)
         {
             m_Keys.Add(key);
             m_Keys.Sort((a, b) => a.time.CompareTo(b.time));
             return m_Keys.IndexOf(key);
-        }
-
-        public void RemoveKey(int index)
-        {
-            m_Keys.RemoveAt(index);
-        }
-
-        public int MoveKey(int index, Keyframe key)
-        {
-            m_Keys.RemoveAt(index);
-            return AddKey(key);
-        }
-
-        public void SmoothTangents(int index, float weight)
-        {
-        }
-
-        public static AnimationCurve Linear(float timeStart, float valueStart, float timeEnd, float valueEnd)
-        {
-            float tangent = (valueEnd - valueStart) / (timeEnd - timeStart);
-            return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, tangent), new Keyframe(timeEnd, valueEnd, tangent, 0f));
-        }
-
-        public static AnimationCurve EaseInOut(float timeStart, float valueStart, float timeEnd, float valueEnd)
-        {
-            return new AnimationCurve(new Keyframe(timeStart, valueStart, 0f, 0f), new Keyframe(timeEnd, valueEnd, 0f, 0f));
         }
     }
 }

@@ -21,7 +21,6 @@ namespace UnityEngine
         public static event LogCallback logMessageReceived;
         public static event LogCallback logMessageReceivedThreaded;
         public static event Action quitting;
-        public static event Action<bool> focusChanged;
 
         /// <summary>Set by Quit; the player stops its frames when it sees it.</summary>
         public static bool QuitRequested { get; set; }
@@ -89,87 +88,17 @@ namespace UnityEngine
             get { return RuntimePlatform.LinuxPlayer; }
         }
 
-        public static bool isEditor
-        {
-            get { return false; }
-        }
-
-        public static bool isMobilePlatform
-        {
-            get { return false; }
-        }
-
-        public static bool isConsolePlatform
-        {
-            get { return false; }
-        }
-
         public static bool isPlaying { get; set; } = true;
-
-        public static bool isFocused { get; set; } = true;
-
-        public static bool isShowingSplashScreen
-        {
-            get { return false; }
-        }
 
         public static NetworkReachability internetReachability { get; set; } = NetworkReachability.ReachableViaLocalAreaNetwork;
 
         public static string version { get; set; } = "1.0";
 
-        public static string unityVersion
-        {
-            get { return "2017.4.0f1"; }
-        }
-
         public static string identifier { get; set; } = "com.game.client";
-
-        public static string bundleIdentifier
-        {
-            get { return identifier; }
-        }
-
-        public static string productName { get; set; } = "Game";
-
-        public static string companyName { get; set; } = "";
-
-        public static string installerName
-        {
-            get { return ""; }
-        }
-
-        public static string cloudProjectId
-        {
-            get { return ""; }
-        }
-
-        public static SystemLanguage systemLanguage { get; set; } = SystemLanguage.ChineseSimplified;
 
         public static int targetFrameRate { get; set; } = -1;
 
-        public static bool runInBackground { get; set; }
-
         public static ThreadPriority backgroundLoadingPriority { get; set; } = ThreadPriority.Normal;
-
-        public static bool genuine
-        {
-            get { return true; }
-        }
-
-        public static bool genuineCheckAvailable
-        {
-            get { return false; }
-        }
-
-        public static int loadedLevel
-        {
-            get { return SceneManagement.SceneManager.GetActiveScene().buildIndex; }
-        }
-
-        public static string loadedLevelName
-        {
-            get { return SceneManagement.SceneManager.GetActiveScene().name; }
-        }
 
         public static void Quit()
         {
@@ -178,71 +107,9 @@ namespace UnityEngine
                 quitting();
         }
 
-        public static void Quit(int exitCode)
-        {
-            Quit();
-        }
-
-        public static void OpenURL(string url)
-        {
-            Debug.Log("OpenURL " + url);
-        }
-
-        public static void LoadLevel(string name)
-        {
-            SceneManagement.SceneManager.LoadScene(name);
-        }
-
-        public static void LoadLevel(int index)
-        {
-            SceneManagement.SceneManager.LoadScene(index);
-        }
-
-        public static AsyncOperation LoadLevelAsync(string levelName)
-        {
-            return SceneManagement.SceneManager.LoadSceneAsync(levelName);
-        }
-
         public static AsyncOperation LoadLevelAsync(int index)
         {
             return SceneManagement.SceneManager.LoadSceneAsync(index);
-        }
-
-        public static AsyncOperation LoadLevelAdditiveAsync(string levelName)
-        {
-            return SceneManagement.SceneManager.LoadSceneAsync(levelName, SceneManagement.LoadSceneMode.Additive);
-        }
-
-        public static bool RequestAdvertisingIdentifierAsync(AdvertisingIdentifierCallback delegateMethod)
-        {
-            return false;
-        }
-
-        public static void RegisterLogCallback(LogCallback handler)
-        {
-            s_LegacyLogCallback = handler;
-        }
-
-        public static void RegisterLogCallbackThreaded(LogCallback handler)
-        {
-            s_LegacyLogCallback = handler;
-        }
-
-        public static bool CanStreamedLevelBeLoaded(string levelName)
-        {
-            return true;
-        }
-
-        public static bool HasProLicense()
-        {
-            return false;
-        }
-
-        internal static void FocusChanged(bool focus)
-        {
-            isFocused = focus;
-            if (focusChanged != null)
-                focusChanged(focus);
         }
 
         internal static void Log(LogType type, string condition, string stackTrace)

@@ -37,29 +37,9 @@ namespace UnityEngine
             s_Loaded.Add(this);
         }
 
-        public Object mainAsset
-        {
-            get
-            {
-                foreach (string n in m_Entries.Keys)
-                    return LoadAsset(n);
-                return null;
-            }
-        }
-
-        public bool isStreamedSceneAssetBundle
-        {
-            get { return false; }
-        }
-
         public static AssetBundle LoadFromFile(string path)
         {
             return LoadFromFile(path, 0, 0);
-        }
-
-        public static AssetBundle LoadFromFile(string path, uint crc)
-        {
-            return LoadFromFile(path, crc, 0);
         }
 
         public static AssetBundle LoadFromFile(string path, uint crc, ulong offset)
@@ -91,52 +71,6 @@ namespace UnityEngine
             return new AssetBundle("memory", binary);
         }
 
-        public static AssetBundle CreateFromMemoryImmediate(byte[] binary)
-        {
-            return LoadFromMemory(binary);
-        }
-
-        public static AssetBundle CreateFromFile(string path)
-        {
-            return LoadFromFile(path);
-        }
-
-        public static AssetBundleCreateRequest LoadFromFileAsync(string path)
-        {
-            return new AssetBundleCreateRequest(LoadFromFile(path));
-        }
-
-        public static AssetBundleCreateRequest LoadFromFileAsync(string path, uint crc)
-        {
-            return new AssetBundleCreateRequest(LoadFromFile(path));
-        }
-
-        public static AssetBundleCreateRequest LoadFromFileAsync(string path, uint crc, ulong offset)
-        {
-            return new AssetBundleCreateRequest(LoadFromFile(path, crc, offset));
-        }
-
-        public static AssetBundleCreateRequest LoadFromMemoryAsync(byte[] binary)
-        {
-            return new AssetBundleCreateRequest(LoadFromMemory(binary));
-        }
-
-        public static AssetBundleCreateRequest CreateFromMemory(byte[] binary)
-        {
-            return LoadFromMemoryAsync(binary);
-        }
-
-        public static AssetBundle[] GetAllLoadedAssetBundles()
-        {
-            return s_Loaded.ToArray();
-        }
-
-        public static void UnloadAllAssetBundles(bool unloadAllObjects)
-        {
-            foreach (AssetBundle b in s_Loaded.ToArray())
-                b.Unload(unloadAllObjects);
-        }
-
         string Find(string name)
         {
             if (m_Entries.ContainsKey(name))
@@ -148,11 +82,6 @@ namespace UnityEngine
                     return key;
             }
             return null;
-        }
-
-        public bool Contains(string name)
-        {
-            return Find(name) != null;
         }
 
         public Object LoadAsset(string name)
@@ -233,57 +162,9 @@ namespace UnityEngine
             return null;
         }
 
-        public AssetBundleRequest LoadAssetAsync(string name)
-        {
-            return new AssetBundleRequest(LoadAsset(name), null);
-        }
-
-        public AssetBundleRequest LoadAssetAsync<T>(string name) where T : Object
-        {
-            return new AssetBundleRequest(LoadAsset(name, typeof(T)), null);
-        }
-
         public AssetBundleRequest LoadAssetAsync(string name, Type type)
         {
             return new AssetBundleRequest(LoadAsset(name, type), null);
-        }
-
-        public Object[] LoadAllAssets()
-        {
-            return LoadAllAssets(typeof(Object));
-        }
-
-        public T[] LoadAllAssets<T>() where T : Object
-        {
-            return Array.ConvertAll(LoadAllAssets(typeof(T)), o => (T)o);
-        }
-
-        public Object[] LoadAllAssets(Type type)
-        {
-            List<Object> list = new List<Object>();
-            foreach (string key in new List<string>(m_Entries.Keys))
-            {
-                Object o = LoadAsset(key, type);
-                if (o != null)
-                    list.Add(o);
-            }
-            return list.ToArray();
-        }
-
-        public AssetBundleRequest LoadAllAssetsAsync()
-        {
-            Object[] all = LoadAllAssets();
-            return new AssetBundleRequest(all.Length > 0 ? all[0] : null, all);
-        }
-
-        public string[] GetAllAssetNames()
-        {
-            return new List<string>(m_Entries.Keys).ConvertAll(k => k.ToLowerInvariant()).ToArray();
-        }
-
-        public string[] GetAllScenePaths()
-        {
-            return new string[0];
         }
 
         public void Unload(bool unloadAllLoadedObjects)

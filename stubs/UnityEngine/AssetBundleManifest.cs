@@ -35,11 +35,6 @@ namespace UnityEngine
             return new List<string>(m_Deps.Keys).ToArray();
         }
 
-        public string[] GetAllAssetBundlesWithVariant()
-        {
-            return new string[0];
-        }
-
         public string[] GetDirectDependencies(string assetBundleName)
         {
             string[] d;
@@ -63,11 +58,6 @@ namespace UnityEngine
                     Collect(d, all);
                 }
             }
-        }
-
-        public Hash128 GetAssetBundleHash(string assetBundleName)
-        {
-            return Hash128.Parse(assetBundleName.GetHashCode().ToString("x8"));
         }
     }
 }

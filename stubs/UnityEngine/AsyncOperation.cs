@@ -25,29 +25,6 @@ namespace UnityEngine
             }
         }
 
-        public float progress
-        {
-            get
-            {
-                if (m_Progress != null)
-                    return m_Progress();
-                return isDone ? 1f : 0f;
-            }
-        }
-
-        public int priority { get; set; }
-
         public bool allowSceneActivation { get; set; } = true;
-
-        public event Action<AsyncOperation> completed
-        {
-            add
-            {
-                m_OnCompleted += value;
-                if (m_Completed)
-                    value(this);
-            }
-            remove { m_OnCompleted -= value; }
-        }
     }
 }

@@ -13,29 +13,11 @@ namespace UnityEngine
 
         public bool loop { get; set; }
 
-        public bool mute { get; set; }
-
-        public bool playOnAwake { get; set; } = true;
-
         public float spatialBlend { get; set; }
-
-        public float minDistance { get; set; } = 1f;
-
-        public float maxDistance { get; set; } = 500f;
-
-        public AudioRolloffMode rolloffMode { get; set; }
 
         public int priority { get; set; } = 128;
 
-        public bool ignoreListenerPause { get; set; }
-
-        public bool ignoreListenerVolume { get; set; }
-
-        public bool bypassEffects { get; set; }
-
         public float panStereo { get; set; }
-
-        public float dopplerLevel { get; set; } = 1f;
 
         public bool isPlaying
         {
@@ -49,32 +31,12 @@ namespace UnityEngine
             }
         }
 
-        public float time
-        {
-            get { return m_StartTime < 0f ? 0f : Time.unscaledTime - m_StartTime; }
-            set { m_StartTime = Time.unscaledTime - value; }
-        }
-
         public void Play()
         {
             m_StartTime = Time.unscaledTime;
         }
 
-        public void Play(ulong delay)
-        {
-            Play();
-        }
-
-        public void PlayDelayed(float delay)
-        {
-            m_StartTime = Time.unscaledTime + delay;
-        }
-
         public void PlayOneShot(AudioClip clip)
-        {
-        }
-
-        public void PlayOneShot(AudioClip clip, float volumeScale)
         {
         }
 
@@ -82,31 +44,5 @@ namespace UnityEngine
         {
             m_StartTime = -1f;
         }
-
-        public void Pause()
-        {
-            m_StartTime = -1f;
-        }
-
-        public void UnPause()
-        {
-            if (m_StartTime < 0f)
-                m_StartTime = Time.unscaledTime;
-        }
-
-        public static void PlayClipAtPoint(AudioClip clip, Vector3 position)
-        {
-        }
-
-        public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume)
-        {
-        }
-    }
-
-    public enum AudioRolloffMode
-    {
-        Logarithmic = 0,
-        Linear = 1,
-        Custom = 2
     }
 }

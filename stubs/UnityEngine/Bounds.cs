@@ -47,49 +47,6 @@ namespace UnityEngine
             SetMinMax(Vector3.Min(min, point), Vector3.Max(max, point));
         }
 
-        public void Encapsulate(Bounds bounds)
-        {
-            Encapsulate(bounds.min);
-            Encapsulate(bounds.max);
-        }
-
-        public void Expand(float amount)
-        {
-            m_Extents += new Vector3(amount, amount, amount) * 0.5f;
-        }
-
-        public void Expand(Vector3 amount)
-        {
-            m_Extents += amount * 0.5f;
-        }
-
-        public bool Contains(Vector3 point)
-        {
-            Vector3 lo = min, hi = max;
-            return point.x >= lo.x && point.y >= lo.y && point.z >= lo.z && point.x <= hi.x && point.y <= hi.y && point.z <= hi.z;
-        }
-
-        public bool Intersects(Bounds bounds)
-        {
-            return min.x <= bounds.max.x && max.x >= bounds.min.x && min.y <= bounds.max.y && max.y >= bounds.min.y && min.z <= bounds.max.z && max.z >= bounds.min.z;
-        }
-
-        public Vector3 ClosestPoint(Vector3 point)
-        {
-            return Vector3.Max(min, Vector3.Min(max, point));
-        }
-
-        public float SqrDistance(Vector3 point)
-        {
-            return (ClosestPoint(point) - point).sqrMagnitude;
-        }
-
-        public bool IntersectRay(Ray ray)
-        {
-            float d;
-            return IntersectRay(ray, out d);
-        }
-
         public bool IntersectRay(Ray ray, out float distance)
         {
             float tmin = float.NegativeInfinity, tmax = float.PositiveInfinity;
@@ -112,16 +69,6 @@ namespace UnityEngine
             }
             distance = tmin < 0f ? 0f : tmin;
             return tmax >= Math.Max(tmin, 0f);
-        }
-
-        public static bool operator ==(Bounds lhs, Bounds rhs)
-        {
-            return lhs.center == rhs.center && lhs.extents == rhs.extents;
-        }
-
-        public static bool operator !=(Bounds lhs, Bounds rhs)
-        {
-            return !(lhs == rhs);
         }
 
         public bool Equals(Bounds other)

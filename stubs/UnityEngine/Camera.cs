@@ -8,10 +8,6 @@ namespace UnityEngine
     {
         public delegate void CameraCallback(Camera cam);
 
-        public static CameraCallback onPreCull;
-        public static CameraCallback onPreRender;
-        public static CameraCallback onPostRender;
-
         float m_Aspect = -1f;
 
         public static Camera main
@@ -28,8 +24,6 @@ namespace UnityEngine
             }
         }
 
-        public static Camera current { get; internal set; }
-
         public static Camera[] allCameras
         {
             get
@@ -39,11 +33,6 @@ namespace UnityEngine
                     list.Add((Camera)o);
                 return list.ToArray();
             }
-        }
-
-        public static int allCamerasCount
-        {
-            get { return allCameras.Length; }
         }
 
         public float fieldOfView { get; set; } = 60f;
@@ -60,8 +49,6 @@ namespace UnityEngine
 
         public int cullingMask { get; set; } = -1;
 
-        public int eventMask { get; set; } = -1;
-
         public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
 
         public Color backgroundColor { get; set; } = new Color(0.19f, 0.3f, 0.47f, 0f);
@@ -69,28 +56,6 @@ namespace UnityEngine
         public RenderTexture targetTexture { get; set; }
 
         public Rect rect { get; set; } = new Rect(0f, 0f, 1f, 1f);
-
-        public DepthTextureMode depthTextureMode { get; set; }
-
-        public RenderingPath renderingPath { get; set; } = RenderingPath.UsePlayerSettings;
-
-        public bool useOcclusionCulling { get; set; } = true;
-
-        public bool allowHDR { get; set; }
-
-        public bool hdr
-        {
-            get { return allowHDR; }
-            set { allowHDR = value; }
-        }
-
-        public bool allowMSAA { get; set; } = true;
-
-        public float[] layerCullDistances { get; set; } = new float[32];
-
-        public bool layerCullSpherical { get; set; }
-
-        public int targetDisplay { get; set; }
 
         public Rect pixelRect
         {
@@ -108,16 +73,6 @@ namespace UnityEngine
             }
         }
 
-        public int pixelWidth
-        {
-            get { return (int)pixelRect.width; }
-        }
-
-        public int pixelHeight
-        {
-            get { return (int)pixelRect.height; }
-        }
-
         public float aspect
         {
             get
@@ -130,20 +85,10 @@ namespace UnityEngine
             set { m_Aspect = value; }
         }
 
-        public void ResetAspect()
-        {
-            m_Aspect = -1f;
-        }
-
         public Matrix4x4 worldToCameraMatrix
         {
             get { return Matrix4x4.Scale(new Vector3(1f, 1f, -1f)) * transform.worldToLocalMatrix; }
             set { }
-        }
-
-        public Matrix4x4 cameraToWorldMatrix
-        {
-            get { return worldToCameraMatrix.inverse; }
         }
 
         public Matrix4x4 projectionMatrix
@@ -155,14 +100,6 @@ namespace UnityEngine
                 return Matrix4x4.Perspective(fieldOfView, aspect, nearClipPlane, farClipPlane);
             }
             set { }
-        }
-
-        public void ResetProjectionMatrix()
-        {
-        }
-
-        public void ResetWorldToCameraMatrix()
-        {
         }
 
         Vector2 HalfExtent(float distance)
@@ -225,38 +162,8 @@ namespace UnityEngine
         {
         }
 
-        public void RenderWithShader(Shader shader, string replacementTag)
-        {
-        }
-
         public void SetReplacementShader(Shader shader, string replacementTag)
         {
-        }
-
-        public void ResetReplacementShader()
-        {
-        }
-
-        public bool RenderToCubemap(Cubemap cubemap)
-        {
-            return false;
-        }
-
-        public void CopyFrom(Camera other)
-        {
-            fieldOfView = other.fieldOfView;
-            nearClipPlane = other.nearClipPlane;
-            farClipPlane = other.farClipPlane;
-            orthographic = other.orthographic;
-            orthographicSize = other.orthographicSize;
-            depth = other.depth;
-            cullingMask = other.cullingMask;
-            clearFlags = other.clearFlags;
-            backgroundColor = other.backgroundColor;
-            targetTexture = other.targetTexture;
-            rect = other.rect;
-            transform.position = other.transform.position;
-            transform.rotation = other.transform.rotation;
         }
     }
 
@@ -265,24 +172,6 @@ namespace UnityEngine
         Skybox = 1,
         Color = 2,
         SolidColor = 2,
-        Depth = 3,
-        Nothing = 4
-    }
-
-    public enum DepthTextureMode
-    {
-        None = 0,
-        Depth = 1,
-        DepthNormals = 2,
-        MotionVectors = 4
-    }
-
-    public enum RenderingPath
-    {
-        UsePlayerSettings = -1,
-        VertexLit = 0,
-        Forward = 1,
-        DeferredLighting = 2,
-        DeferredShading = 3
+        Depth = 3
     }
 }

@@ -10,10 +10,5 @@ namespace UnityEngine
         public bool blocksRaycasts { get; set; } = true;
 
         public bool ignoreParentGroups { get; set; }
-
-        public bool IsRaycastLocationValid(Vector2 sp, Camera eventCamera)
-        {
-            return blocksRaycasts;
-        }
     }
 }

@@ -7,17 +7,6 @@ namespace UnityEngine
 
         public bool isTrigger { get; set; }
 
-        public float contactOffset { get; set; } = 0.01f;
-
-        public PhysicMaterial material { get; set; }
-
-        public PhysicMaterial sharedMaterial { get; set; }
-
-        public Rigidbody attachedRigidbody
-        {
-            get { return GetComponentInParent<Rigidbody>(); }
-        }
-
         internal virtual Bounds LocalBounds
         {
             get { return new Bounds(Vector3.zero, Vector3.one); }
@@ -51,24 +40,5 @@ namespace UnityEngine
             hitInfo.collider = this;
             return true;
         }
-
-        public Vector3 ClosestPoint(Vector3 position)
-        {
-            return bounds.ClosestPoint(position);
-        }
-
-        public Vector3 ClosestPointOnBounds(Vector3 position)
-        {
-            return bounds.ClosestPoint(position);
-        }
-    }
-
-    public class PhysicMaterial : Object
-    {
-        public float dynamicFriction { get; set; } = 0.6f;
-
-        public float staticFriction { get; set; } = 0.6f;
-
-        public float bounciness { get; set; }
     }
 }

@@ -33,111 +33,7 @@ namespace UnityEngine
         public static Color white { get { return new Color(1f, 1f, 1f, 1f); } }
         public static Color black { get { return new Color(0f, 0f, 0f, 1f); } }
         public static Color yellow { get { return new Color(1f, 0.921568632f, 0.0156862754f, 1f); } }
-        public static Color cyan { get { return new Color(0f, 1f, 1f, 1f); } }
-        public static Color magenta { get { return new Color(1f, 0f, 1f, 1f); } }
-        public static Color gray { get { return new Color(0.5f, 0.5f, 0.5f, 1f); } }
-        public static Color grey { get { return new Color(0.5f, 0.5f, 0.5f, 1f); } }
         public static Color clear { get { return new Color(0f, 0f, 0f, 0f); } }
-
-        public float grayscale
-        {
-            get { return 0.299f * r + 0.587f * g + 0.114f * b; }
-        }
-
-        public float maxColorComponent
-        {
-            get { return Math.Max(Math.Max(r, g), b); }
-        }
-
-        public Color linear
-        {
-            get { return new Color(Mathf.GammaToLinearSpace(r), Mathf.GammaToLinearSpace(g), Mathf.GammaToLinearSpace(b), a); }
-        }
-
-        public Color gamma
-        {
-            get { return new Color(Mathf.LinearToGammaSpace(r), Mathf.LinearToGammaSpace(g), Mathf.LinearToGammaSpace(b), a); }
-        }
-
-        public float this[int index]
-        {
-            get
-            {
-                switch (index)
-                {
-                    case 0: return r;
-                    case 1: return g;
-                    case 2: return b;
-                    case 3: return a;
-                    default: throw new IndexOutOfRangeException("Invalid Color index!");
-                }
-            }
-            set
-            {
-                switch (index)
-                {
-                    case 0: r = value; break;
-                    case 1: g = value; break;
-                    case 2: b = value; break;
-                    case 3: a = value; break;
-                    default: throw new IndexOutOfRangeException("Invalid Color index!");
-                }
-            }
-        }
-
-        public static Color Lerp(Color a, Color b, float t)
-        {
-            t = Mathf.Clamp01(t);
-            return LerpUnclamped(a, b, t);
-        }
-
-        public static Color LerpUnclamped(Color a, Color b, float t)
-        {
-            return new Color(a.r + (b.r - a.r) * t, a.g + (b.g - a.g) * t, a.b + (b.b - a.b) * t, a.a + (b.a - a.a) * t);
-        }
-
-        public static Color HSVToRGB(float H, float S, float V)
-        {
-            if (S == 0f)
-                return new Color(V, V, V);
-            float h = (H - (float)Math.Floor(H)) * 6f;
-            int i = (int)Math.Floor(h);
-            float f = h - i;
-            float p = V * (1f - S), q = V * (1f - S * f), t = V * (1f - S * (1f - f));
-            switch (i)
-            {
-                case 0: return new Color(V, t, p);
-                case 1: return new Color(q, V, p);
-                case 2: return new Color(p, V, t);
-                case 3: return new Color(p, q, V);
-                case 4: return new Color(t, p, V);
-                default: return new Color(V, p, q);
-            }
-        }
-
-        public static void RGBToHSV(Color rgbColor, out float H, out float S, out float V)
-        {
-            float max = rgbColor.maxColorComponent;
-            float min = Math.Min(Math.Min(rgbColor.r, rgbColor.g), rgbColor.b);
-            float d = max - min;
-            V = max;
-            S = max > 0f ? d / max : 0f;
-            if (d == 0f)
-                H = 0f;
-            else if (max == rgbColor.r)
-                H = ((rgbColor.g - rgbColor.b) / d + 6f) % 6f / 6f;
-            else if (max == rgbColor.g)
-                H = ((rgbColor.b - rgbColor.r) / d + 2f) / 6f;
-            else
-                H = ((rgbColor.r - rgbColor.g) / d + 4f) / 6f;
-        }
-
-        public static Color operator +(Color a, Color b) { return new Color(a.r + b.r, a.g + b.g, a.b + b.b, a.a + b.a); }
-        public static Color operator -(Color a, Color b) { return new Color(a.r - b.r, a.g - b.g, a.b - b.b, a.a - b.a); }
-        public static Color operator *(Color a, Color b) { return new Color(a.r * b.r, a.g * b.g, a.b * b.b, a.a * b.a); }
-        public static Color operator *(Color a, float b) { return new Color(a.r * b, a.g * b, a.b * b, a.a * b); }
-        public static Color operator *(float b, Color a) { return new Color(a.r * b, a.g * b, a.b * b, a.a * b); }
-        public static Color operator /(Color a, float b) { return new Color(a.r / b, a.g / b, a.b / b, a.a / b); }
 
         public static bool operator ==(Color lhs, Color rhs)
         {
@@ -152,11 +48,6 @@ namespace UnityEngine
         public static implicit operator Vector4(Color c)
         {
             return new Vector4(c.r, c.g, c.b, c.a);
-        }
-
-        public static implicit operator Color(Vector4 v)
-        {
-            return new Color(v.x, v.y, v.z, v.w);
         }
 
         public bool Equals(Color other)

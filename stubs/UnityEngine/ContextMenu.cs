@@ -11,14 +11,6 @@ namespace UnityEngine
             menuItem = itemName;
         }
 
-        public ContextMenuAttribute(string itemName, bool isValidateFunction)
-        {
-            menuItem = itemName;
-            validate = isValidateFunction;
-        }
-
         public string menuItem { get; private set; }
-
-        public bool validate { get; private set; }
     }
 }

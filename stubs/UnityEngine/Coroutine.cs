@@ -14,7 +14,6 @@ namespace UnityEngine
         internal object m_Waiting;
         internal int m_YieldFrame;
         internal float m_Until;
-        internal bool m_Realtime;
 
         internal Coroutine()
         {

@@ -149,12 +149,6 @@ namespace UnityEngine
                 s_Invokes.RemoveAll(e => e.owner == (object)owner && (method == null || e.method == method));
         }
 
-        internal static bool IsInvoking(MonoBehaviour owner, string method)
-        {
-            lock (s_Sync)
-                return s_Invokes.Exists(e => e.owner == (object)owner && (method == null || e.method == method));
-        }
-
         /// <summary>Runs one frame with the real time passed since the last one.</summary>
         public static void Step()
         {

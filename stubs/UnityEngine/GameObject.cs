@@ -45,14 +45,6 @@ namespace UnityEngine
             EngineLoop.Register(this);
         }
 
-        public static GameObject CreatePrimitive(PrimitiveType type)
-        {
-            GameObject go = new GameObject(type.ToString());
-            go.AddComponent<MeshFilter>();
-            go.AddComponent<MeshRenderer>();
-            return go;
-        }
-
         public GameObject gameObject
         {
             get { return this; }
@@ -76,12 +68,6 @@ namespace UnityEngine
             get { return m_ActiveSelf; }
         }
 
-        public bool active
-        {
-            get { return activeInHierarchy; }
-            set { SetActive(value); }
-        }
-
         public bool activeInHierarchy
         {
             get
@@ -94,11 +80,6 @@ namespace UnityEngine
         }
 
         public bool isStatic { get; set; }
-
-        public Scene scene
-        {
-            get { return new Scene(m_SceneHandle); }
-        }
 
         public bool CompareTag(string tag)
         {
@@ -114,13 +95,6 @@ namespace UnityEngine
             bool after = activeInHierarchy;
             if (before != after)
                 HierarchyActiveChanged(after);
-        }
-
-        public void SetActiveRecursively(bool state)
-        {
-            SetActive(state);
-            foreach (Transform child in m_Transform.m_Children.ToArray())
-                child.gameObject.SetActiveRecursively(state);
         }
 
         internal void HierarchyActiveChanged(bool nowActive)
@@ -237,12 +211,6 @@ namespace UnityEngine
             return null;
         }
 
-        public bool TryGetComponent<T>(out T component)
-        {
-            component = GetComponent<T>();
-            return component != null;
-        }
-
         public T[] GetComponents<T>()
         {
             List<T> list = new List<T>();
@@ -258,17 +226,6 @@ namespace UnityEngine
                 if (!c.m_Destroyed && c is T)
                     results.Add((T)(object)c);
             }
-        }
-
-        public Component[] GetComponents(Type type)
-        {
-            List<Component> list = new List<Component>();
-            foreach (Component c in m_Components)
-            {
-                if (!c.m_Destroyed && type.IsInstanceOfType(c))
-                    list.Add(c);
-            }
-            return list.ToArray();
         }
 
         public T GetComponentInChildren<T>()
@@ -309,12 +266,6 @@ namespace UnityEngine
             return c == null ? default(T) : (T)c;
         }
 
-        public T GetComponentInParent<T>(bool includeInactive)
-        {
-            object c = GetComponentInParent(typeof(T), includeInactive);
-            return c == null ? default(T) : (T)c;
-        }
-
         public Component GetComponentInParent(Type type)
         {
             return GetComponentInParent(type, false);
@@ -345,27 +296,10 @@ namespace UnityEngine
             return list.ToArray();
         }
 
-        public void GetComponentsInChildren<T>(List<T> results)
-        {
-            GetComponentsInChildren(false, results);
-        }
-
         public void GetComponentsInChildren<T>(bool includeInactive, List<T> results)
         {
             results.Clear();
             CollectInChildren(typeof(T), includeInactive, c => results.Add((T)(object)c));
-        }
-
-        public Component[] GetComponentsInChildren(Type type)
-        {
-            return GetComponentsInChildren(type, false);
-        }
-
-        public Component[] GetComponentsInChildren(Type type, bool includeInactive)
-        {
-            List<Component> list = new List<Component>();
-            CollectInChildren(type, includeInactive, list.Add);
-            return list.ToArray();
         }
 
         void CollectInChildren(Type type, bool includeInactive, Action<Component> add)
@@ -381,42 +315,6 @@ namespace UnityEngine
                 child.gameObject.CollectInChildren(type, includeInactive, add);
         }
 
-        public T[] GetComponentsInParent<T>()
-        {
-            return GetComponentsInParent<T>(false);
-        }
-
-        public T[] GetComponentsInParent<T>(bool includeInactive)
-        {
-            List<T> list = new List<T>();
-            for (Transform t = m_Transform; t != null; t = t.parent)
-            {
-                if (!includeInactive && !t.gameObject.activeInHierarchy)
-                    continue;
-                foreach (Component c in t.gameObject.m_Components)
-                {
-                    if (!c.m_Destroyed && c is T)
-                        list.Add((T)(object)c);
-                }
-            }
-            return list.ToArray();
-        }
-
-        public void SendMessage(string methodName)
-        {
-            SendMessage(methodName, null, SendMessageOptions.RequireReceiver);
-        }
-
-        public void SendMessage(string methodName, object value)
-        {
-            SendMessage(methodName, value, SendMessageOptions.RequireReceiver);
-        }
-
-        public void SendMessage(string methodName, SendMessageOptions options)
-        {
-            SendMessage(methodName, null, options);
-        }
-
         public void SendMessage(string methodName, object value, SendMessageOptions options)
         {
             bool received = false;
@@ -428,32 +326,6 @@ namespace UnityEngine
             }
             if (!received && options == SendMessageOptions.RequireReceiver)
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");
-        }
-
-        public void SendMessageUpwards(string methodName)
-        {
-            SendMessageUpwards(methodName, null, SendMessageOptions.RequireReceiver);
-        }
-
-        public void SendMessageUpwards(string methodName, object value)
-        {
-            SendMessageUpwards(methodName, value, SendMessageOptions.RequireReceiver);
-        }
-
-        public void SendMessageUpwards(string methodName, object value, SendMessageOptions options)
-        {
-            for (Transform t = m_Transform; t != null; t = t.parent)
-                t.gameObject.SendMessage(methodName, value, SendMessageOptions.DontRequireReceiver);
-        }
-
-        public void BroadcastMessage(string methodName)
-        {
-            BroadcastMessage(methodName, null, SendMessageOptions.RequireReceiver);
-        }
-
-        public void BroadcastMessage(string methodName, object parameter)
-        {
-            BroadcastMessage(methodName, parameter, SendMessageOptions.RequireReceiver);
         }
 
         public void BroadcastMessage(string methodName, SendMessageOptions options)
@@ -504,22 +376,6 @@ namespace UnityEngine
                     return go;
             }
             return null;
-        }
-
-        public static GameObject FindWithTag(string tag)
-        {
-            return FindGameObjectWithTag(tag);
-        }
-
-        public static GameObject[] FindGameObjectsWithTag(string tag)
-        {
-            List<GameObject> list = new List<GameObject>();
-            foreach (GameObject go in EngineLoop.GameObjects())
-            {
-                if (go.activeInHierarchy && go.m_Tag == tag)
-                    list.Add(go);
-            }
-            return list.ToArray();
         }
 
         internal void MoveToScene(int handle)

@@ -3,6 +3,5 @@ namespace UnityEngine
 {
     public interface ICanvasRaycastFilter
     {
-        bool IsRaycastLocationValid(Vector2 sp, Camera eventCamera);
     }
 }

@@ -13,38 +13,6 @@ namespace UnityEngine
 
         public static Vector3 mousePosition { get; set; }
 
-        public static Vector2 mouseScrollDelta { get; set; }
-
-        public static bool anyKey
-        {
-            get { return s_Held.Count > 0; }
-        }
-
-        public static bool anyKeyDown
-        {
-            get { return s_Down.Count > 0; }
-        }
-
-        public static string inputString { get; set; } = "";
-
-        public static bool multiTouchEnabled { get; set; } = true;
-
-        public static bool touchSupported
-        {
-            get { return false; }
-        }
-
-        public static bool mousePresent
-        {
-            get { return true; }
-        }
-
-        public static bool simulateMouseWithTouches { get; set; } = true;
-
-        public static Vector3 acceleration { get; set; }
-
-        public static DeviceOrientation deviceOrientation { get; set; }
-
         public static int touchCount
         {
             get { return s_Touches.Count; }
@@ -58,13 +26,6 @@ namespace UnityEngine
         public static Touch GetTouch(int index)
         {
             return s_Touches[index];
-        }
-
-        /// <summary>Sets the touches the next reads return.</summary>
-        public static void SetTouches(params Touch[] touches)
-        {
-            s_Touches.Clear();
-            s_Touches.AddRange(touches);
         }
 
         /// <summary>Sets a key held or released; the change shows in GetKeyDown or GetKeyUp until ClearFrameState.</summary>
@@ -83,11 +44,6 @@ namespace UnityEngine
             s_Up.Clear();
         }
 
-        public static void SetAxis(string axisName, float value)
-        {
-            s_Axes[axisName] = value;
-        }
-
         public static bool GetKey(KeyCode key)
         {
             return s_Held.Contains(key);
@@ -101,21 +57,6 @@ namespace UnityEngine
         public static bool GetKeyUp(KeyCode key)
         {
             return s_Up.Contains(key);
-        }
-
-        public static bool GetKey(string name)
-        {
-            return false;
-        }
-
-        public static bool GetKeyDown(string name)
-        {
-            return false;
-        }
-
-        public static bool GetKeyUp(string name)
-        {
-            return false;
         }
 
         public static bool GetMouseButton(int button)
@@ -137,31 +78,6 @@ namespace UnityEngine
         {
             float v;
             return s_Axes.TryGetValue(axisName, out v) ? v : 0f;
-        }
-
-        public static float GetAxisRaw(string axisName)
-        {
-            return GetAxis(axisName);
-        }
-
-        public static bool GetButton(string buttonName)
-        {
-            return false;
-        }
-
-        public static bool GetButtonDown(string buttonName)
-        {
-            return false;
-        }
-
-        public static bool GetButtonUp(string buttonName)
-        {
-            return false;
-        }
-
-        public static void ResetInputAxes()
-        {
-            s_Axes.Clear();
         }
     }
 }

@@ -3,13 +3,6 @@ namespace UnityEngine
 {
     public struct Keyframe
     {
-        public Keyframe(float time, float value)
-        {
-            this.time = time;
-            this.value = value;
-            inTangent = 0f;
-            outTangent = 0f;
-        }
 
         public Keyframe(float time, float value, float inTangent, float outTangent)
         {

@@ -17,18 +17,6 @@ namespace UnityEngine
             s_Names[5] = "UI";
         }
 
-        public int value
-        {
-            get { return m_Mask; }
-            set { m_Mask = value; }
-        }
-
-        /// <summary>Names a user layer, as the project's tag manager does.</summary>
-        public static void SetLayerName(int layer, string name)
-        {
-            s_Names[layer] = name;
-        }
-
         public static implicit operator int(LayerMask mask)
         {
             return mask.m_Mask;
@@ -41,11 +29,6 @@ namespace UnityEngine
             return m;
         }
 
-        public static string LayerToName(int layer)
-        {
-            return layer >= 0 && layer < 32 ? s_Names[layer] ?? "" : "";
-        }
-
         public static int NameToLayer(string layerName)
         {
             for (int i = 0; i < 32; i++)
@@ -54,18 +37,6 @@ namespace UnityEngine
                     return i;
             }
             return -1;
-        }
-
-        public static int GetMask(params string[] layerNames)
-        {
-            int mask = 0;
-            foreach (string n in layerNames)
-            {
-                int l = NameToLayer(n);
-                if (l != -1)
-                    mask |= 1 << l;
-            }
-            return mask;
         }
     }
 }

@@ -66,66 +66,14 @@ namespace UnityEngine
             }
         }
 
-        public Matrix4x4 transpose
-        {
-            get
-            {
-                Matrix4x4 r = new Matrix4x4();
-                for (int i = 0; i < 4; i++)
-                    for (int j = 0; j < 4; j++)
-                        r[i, j] = this[j, i];
-                return r;
-            }
-        }
-
         public Matrix4x4 inverse
         {
             get { return Inverse(this); }
         }
 
-        public bool isIdentity
-        {
-            get { return this == identity; }
-        }
-
         public Vector4 GetColumn(int index)
         {
             return new Vector4(this[0, index], this[1, index], this[2, index], this[3, index]);
-        }
-
-        public Vector4 GetRow(int index)
-        {
-            return new Vector4(this[index, 0], this[index, 1], this[index, 2], this[index, 3]);
-        }
-
-        public void SetColumn(int index, Vector4 column)
-        {
-            this[0, index] = column.x;
-            this[1, index] = column.y;
-            this[2, index] = column.z;
-            this[3, index] = column.w;
-        }
-
-        public void SetRow(int index, Vector4 row)
-        {
-            this[index, 0] = row.x;
-            this[index, 1] = row.y;
-            this[index, 2] = row.z;
-            this[index, 3] = row.w;
-        }
-
-        public void SetTRS(Vector3 pos, Quaternion q, Vector3 s)
-        {
-            this = TRS(pos, q, s);
-        }
-
-        public Vector3 MultiplyPoint(Vector3 point)
-        {
-            Vector3 r = MultiplyPoint3x4(point);
-            float w = m30 * point.x + m31 * point.y + m32 * point.z + m33;
-            if (w != 0f && w != 1f)
-                r /= w;
-            return r;
         }
 
         public Vector3 MultiplyPoint3x4(Vector3 point)
@@ -136,23 +84,6 @@ namespace UnityEngine
                 m20 * point.x + m21 * point.y + m22 * point.z + m23);
         }
 
-        public Vector3 MultiplyVector(Vector3 vector)
-        {
-            return new Vector3(
-                m00 * vector.x + m01 * vector.y + m02 * vector.z,
-                m10 * vector.x + m11 * vector.y + m12 * vector.z,
-                m20 * vector.x + m21 * vector.y + m22 * vector.z);
-        }
-
-        public static Matrix4x4 Translate(Vector3 v)
-        {
-            Matrix4x4 m = identity;
-            m.m03 = v.x;
-            m.m13 = v.y;
-            m.m23 = v.z;
-            return m;
-        }
-
         public static Matrix4x4 Scale(Vector3 v)
         {
             Matrix4x4 m = identity;
@@ -160,11 +91,6 @@ namespace UnityEngine
             m.m11 = v.y;
             m.m22 = v.z;
             return m;
-        }
-
-        public static Matrix4x4 Rotate(Quaternion q)
-        {
-            return TRS(Vector3.zero, q, Vector3.one);
         }
 
         public static Matrix4x4 TRS(Vector3 pos, Quaternion q, Vector3 s)
@@ -244,25 +170,6 @@ namespace UnityEngine
                 }
             }
             return r;
-        }
-
-        public static Vector4 operator *(Matrix4x4 lhs, Vector4 v)
-        {
-            return new Vector4(
-                lhs.m00 * v.x + lhs.m01 * v.y + lhs.m02 * v.z + lhs.m03 * v.w,
-                lhs.m10 * v.x + lhs.m11 * v.y + lhs.m12 * v.z + lhs.m13 * v.w,
-                lhs.m20 * v.x + lhs.m21 * v.y + lhs.m22 * v.z + lhs.m23 * v.w,
-                lhs.m30 * v.x + lhs.m31 * v.y + lhs.m32 * v.z + lhs.m33 * v.w);
-        }
-
-        public static bool operator ==(Matrix4x4 lhs, Matrix4x4 rhs)
-        {
-            return lhs.Equals(rhs);
-        }
-
-        public static bool operator !=(Matrix4x4 lhs, Matrix4x4 rhs)
-        {
-            return !lhs.Equals(rhs);
         }
 
         public bool Equals(Matrix4x4 other)

@@ -13,18 +13,4 @@ namespace UnityEngine
         {
         }
     }
-
-    public class UnassignedReferenceException : Exception
-    {
-        public UnassignedReferenceException(string message) : base(message)
-        {
-        }
-    }
-
-    public class MissingComponentException : Exception
-    {
-        public MissingComponentException(string message) : base(message)
-        {
-        }
-    }
 }

@@ -11,10 +11,6 @@ namespace UnityEngine
         internal bool m_Started;
         internal bool m_OnEnableCalled;
 
-        public bool useGUILayout { get; set; }
-
-        public bool runInEditMode { get; set; }
-
         internal override void OnHierarchyActivated()
         {
             if (!m_Awoken)
@@ -82,48 +78,10 @@ namespace UnityEngine
             return EngineLoop.StartCoroutine(this, routine, null);
         }
 
-        public Coroutine StartCoroutine(string methodName)
-        {
-            return StartCoroutine(methodName, null);
-        }
-
-        public Coroutine StartCoroutine(string methodName, object value)
-        {
-            System.Reflection.MethodInfo m = Messages.FindAny(GetType(), methodName);
-            if (m == null)
-            {
-                Debug.LogError("Coroutine '" + methodName + "' couldn't be started!");
-                return null;
-            }
-            object[] args = m.GetParameters().Length == 0 ? null : new object[] { value };
-            IEnumerator routine = m.Invoke(this, args) as IEnumerator;
-            if (routine == null)
-                return null;
-            if (m_Destroyed || !m_GameObject.activeInHierarchy)
-                return null;
-            return EngineLoop.StartCoroutine(this, routine, methodName);
-        }
-
-        public Coroutine StartCoroutine_Auto(IEnumerator routine)
-        {
-            return StartCoroutine(routine);
-        }
-
-        public void StopCoroutine(IEnumerator routine)
-        {
-            if (routine != null)
-                EngineLoop.StopCoroutines(this, c => c.m_Root == routine);
-        }
-
         public void StopCoroutine(Coroutine routine)
         {
             if (routine != null)
                 EngineLoop.StopCoroutines(this, c => c == routine);
-        }
-
-        public void StopCoroutine(string methodName)
-        {
-            EngineLoop.StopCoroutines(this, c => c.m_MethodName == methodName);
         }
 
         public void StopAllCoroutines()
@@ -149,16 +107,6 @@ namespace UnityEngine
         public void CancelInvoke(string methodName)
         {
             EngineLoop.CancelInvoke(this, methodName);
-        }
-
-        public bool IsInvoking()
-        {
-            return EngineLoop.IsInvoking(this, null);
-        }
-
-        public bool IsInvoking(string methodName)
-        {
-            return EngineLoop.IsInvoking(this, methodName);
         }
 
         public static void print(object message)

@@ -106,21 +106,6 @@ namespace UnityEngine
             obj.DestroyNow();
         }
 
-        public static void DestroyImmediate(Object obj, bool allowDestroyingAssets)
-        {
-            DestroyImmediate(obj);
-        }
-
-        public static void DestroyObject(Object obj)
-        {
-            Destroy(obj);
-        }
-
-        public static void DestroyObject(Object obj, float t)
-        {
-            Destroy(obj, t);
-        }
-
         public static void DontDestroyOnLoad(Object target)
         {
             GameObject go = target as GameObject;
@@ -135,26 +120,6 @@ namespace UnityEngine
             return (T)Instantiate((Object)original);
         }
 
-        public static T Instantiate<T>(T original, Transform parent) where T : Object
-        {
-            return (T)Instantiate((Object)original, parent, false);
-        }
-
-        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object
-        {
-            return (T)Instantiate((Object)original, parent, worldPositionStays);
-        }
-
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
-        {
-            return (T)Instantiate((Object)original, position, rotation);
-        }
-
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object
-        {
-            return (T)Instantiate((Object)original, position, rotation, parent);
-        }
-
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
             Object clone = Instantiate(original);
@@ -165,23 +130,6 @@ namespace UnityEngine
                 t.rotation = rotation;
             }
             return clone;
-        }
-
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation, Transform parent)
-        {
-            Object clone = Instantiate(original, parent, false);
-            Transform t = TransformOf(clone);
-            if (t != null)
-            {
-                t.position = position;
-                t.rotation = rotation;
-            }
-            return clone;
-        }
-
-        public static Object Instantiate(Object original, Transform parent)
-        {
-            return Instantiate(original, parent, false);
         }
 
         public static Object Instantiate(Object original, Transform parent, bool instantiateInWorldSpace)
@@ -243,16 +191,6 @@ namespace UnityEngine
             foreach (Object o in EngineLoop.AllObjectsOfType(typeof(T), false))
                 list.Add((T)o);
             return list.ToArray();
-        }
-
-        public static Object[] FindObjectsOfType(Type type)
-        {
-            return new List<Object>(EngineLoop.AllObjectsOfType(type, false)).ToArray();
-        }
-
-        public static Object[] FindObjectsOfTypeAll(Type type)
-        {
-            return new List<Object>(EngineLoop.AllObjectsOfType(type, true)).ToArray();
         }
     }
 }

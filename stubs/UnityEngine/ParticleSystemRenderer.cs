@@ -3,22 +3,5 @@ namespace UnityEngine
 {
     public sealed class ParticleSystemRenderer : Renderer
     {
-        public ParticleSystemRenderMode renderMode { get; set; }
-
-        public Mesh mesh { get; set; }
-
-        public Material trailMaterial { get; set; }
-
-        public float maxParticleSize { get; set; } = 0.5f;
-    }
-
-    public enum ParticleSystemRenderMode
-    {
-        Billboard = 0,
-        Stretch = 1,
-        HorizontalBillboard = 2,
-        VerticalBillboard = 3,
-        Mesh = 4,
-        None = 5
     }
 }

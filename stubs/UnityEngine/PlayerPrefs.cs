@@ -82,26 +82,6 @@ namespace UnityEngine
             return Get(key, 0);
         }
 
-        public static int GetInt(string key, int defaultValue)
-        {
-            return Get(key, defaultValue);
-        }
-
-        public static void SetFloat(string key, float value)
-        {
-            Set(key, value);
-        }
-
-        public static float GetFloat(string key)
-        {
-            return Get(key, 0f);
-        }
-
-        public static float GetFloat(string key, float defaultValue)
-        {
-            return Get(key, defaultValue);
-        }
-
         public static void SetString(string key, string value)
         {
             Set(key, value ?? "");
@@ -112,24 +92,10 @@ namespace UnityEngine
             return Get(key, "");
         }
 
-        public static string GetString(string key, string defaultValue)
-        {
-            return Get(key, defaultValue);
-        }
-
         public static bool HasKey(string key)
         {
             lock (s_Lock)
                 return Values.ContainsKey(key);
-        }
-
-        public static void DeleteKey(string key)
-        {
-            lock (s_Lock)
-            {
-                if (Values.Remove(key))
-                    Save();
-            }
         }
 
         public static void DeleteAll()

@@ -7,43 +7,6 @@ namespace UnityEngine
     {
         readonly List<Vector2[]> m_Paths = new List<Vector2[]> { new Vector2[] { new Vector2(-0.5f, -0.5f), new Vector2(0.5f, -0.5f), new Vector2(0.5f, 0.5f), new Vector2(-0.5f, 0.5f) } };
 
-        public Vector2[] points
-        {
-            get { return (Vector2[])m_Paths[0].Clone(); }
-            set { m_Paths[0] = (Vector2[])value.Clone(); }
-        }
-
-        public int pathCount
-        {
-            get { return m_Paths.Count; }
-            set
-            {
-                while (m_Paths.Count < value)
-                    m_Paths.Add(new Vector2[0]);
-                while (m_Paths.Count > value && m_Paths.Count > 1)
-                    m_Paths.RemoveAt(m_Paths.Count - 1);
-            }
-        }
-
-        public Vector2[] GetPath(int index)
-        {
-            return (Vector2[])m_Paths[index].Clone();
-        }
-
-        public void SetPath(int index, Vector2[] points)
-        {
-            pathCount = System.Math.Max(pathCount, index + 1);
-            m_Paths[index] = (Vector2[])points.Clone();
-        }
-
-        public int GetTotalPointCount()
-        {
-            int n = 0;
-            foreach (Vector2[] p in m_Paths)
-                n += p.Length;
-            return n;
-        }
-
         internal override Rect LocalRect
         {
             get

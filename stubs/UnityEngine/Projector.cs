@@ -9,14 +9,6 @@ namespace UnityEngine
 
         public float fieldOfView { get; set; } = 30f;
 
-        public float aspectRatio { get; set; } = 1f;
-
-        public bool orthographic { get; set; }
-
-        public float orthographicSize { get; set; } = 10f;
-
-        public int ignoreLayers { get; set; }
-
         public Material material { get; set; }
     }
 }

@@ -5,16 +5,6 @@ namespace UnityEngine
     {
         static System.Random s_Random = new System.Random();
 
-        public static int seed
-        {
-            set { s_Random = new System.Random(value); }
-        }
-
-        public static void InitState(int seed)
-        {
-            s_Random = new System.Random(seed);
-        }
-
         public static float value
         {
             get { return (float)s_Random.NextDouble(); }
@@ -56,16 +46,6 @@ namespace UnityEngine
                 float r = Mathf.Sqrt(1f - z * z);
                 return new Vector3(r * Mathf.Cos(a), r * Mathf.Sin(a), z);
             }
-        }
-
-        public static Quaternion rotation
-        {
-            get { return Quaternion.Euler(Range(0f, 360f), Range(0f, 360f), Range(0f, 360f)); }
-        }
-
-        public static Color ColorHSV()
-        {
-            return Color.HSVToRGB(value, value, value);
         }
     }
 }

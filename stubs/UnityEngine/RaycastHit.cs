@@ -9,24 +9,7 @@ namespace UnityEngine
 
         public float distance { get; set; }
 
-        public Vector3 barycentricCoordinate { get; set; }
-
-        public int triangleIndex
-        {
-            get { return -1; }
-        }
-
-        public Vector2 textureCoord
-        {
-            get { return Vector2.zero; }
-        }
-
         public Collider collider { get; set; }
-
-        public Rigidbody rigidbody
-        {
-            get { return collider != null ? collider.attachedRigidbody : null; }
-        }
 
         public Transform transform
         {

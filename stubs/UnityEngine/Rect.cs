@@ -27,30 +27,10 @@ namespace UnityEngine
             m_Height = size.y;
         }
 
-        public Rect(Rect source)
-        {
-            this = source;
-        }
-
-        public static Rect zero
-        {
-            get { return new Rect(0f, 0f, 0f, 0f); }
-        }
-
         public float x { get { return m_XMin; } set { m_XMin = value; } }
         public float y { get { return m_YMin; } set { m_YMin = value; } }
         public float width { get { return m_Width; } set { m_Width = value; } }
         public float height { get { return m_Height; } set { m_Height = value; } }
-
-        public Vector2 position
-        {
-            get { return new Vector2(m_XMin, m_YMin); }
-            set
-            {
-                m_XMin = value.x;
-                m_YMin = value.y;
-            }
-        }
 
         public Vector2 size
         {
@@ -69,26 +49,6 @@ namespace UnityEngine
             {
                 m_XMin = value.x - m_Width / 2f;
                 m_YMin = value.y - m_Height / 2f;
-            }
-        }
-
-        public Vector2 min
-        {
-            get { return new Vector2(xMin, yMin); }
-            set
-            {
-                xMin = value.x;
-                yMin = value.y;
-            }
-        }
-
-        public Vector2 max
-        {
-            get { return new Vector2(xMax, yMax); }
-            set
-            {
-                xMax = value.x;
-                yMax = value.y;
             }
         }
 
@@ -126,19 +86,6 @@ namespace UnityEngine
             set { m_Height = value - m_YMin; }
         }
 
-        public float left { get { return m_XMin; } }
-        public float right { get { return m_XMin + m_Width; } }
-        public float top { get { return m_YMin; } }
-        public float bottom { get { return m_YMin + m_Height; } }
-
-        public void Set(float x, float y, float width, float height)
-        {
-            m_XMin = x;
-            m_YMin = y;
-            m_Width = width;
-            m_Height = height;
-        }
-
         public static Rect MinMaxRect(float xmin, float ymin, float xmax, float ymax)
         {
             return new Rect(xmin, ymin, xmax - xmin, ymax - ymin);
@@ -154,23 +101,9 @@ namespace UnityEngine
             return Contains(new Vector2(point.x, point.y));
         }
 
-        public bool Contains(Vector3 point, bool allowInverse)
-        {
-            if (!allowInverse)
-                return Contains(point);
-            bool inX = (m_Width < 0f && point.x <= xMin && point.x > xMax) || (m_Width >= 0f && point.x >= xMin && point.x < xMax);
-            bool inY = (m_Height < 0f && point.y <= yMin && point.y > yMax) || (m_Height >= 0f && point.y >= yMin && point.y < yMax);
-            return inX && inY;
-        }
-
         public bool Overlaps(Rect other)
         {
             return other.xMax > xMin && other.xMin < xMax && other.yMax > yMin && other.yMin < yMax;
-        }
-
-        public bool Overlaps(Rect other, bool allowInverse)
-        {
-            return Overlaps(other);
         }
 
         public static bool operator ==(Rect lhs, Rect rhs)

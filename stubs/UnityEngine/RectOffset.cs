@@ -11,23 +11,5 @@ namespace UnityEngine
         public RectOffset()
         {
         }
-
-        public RectOffset(int left, int right, int top, int bottom)
-        {
-            this.left = left;
-            this.right = right;
-            this.top = top;
-            this.bottom = bottom;
-        }
-
-        public int horizontal
-        {
-            get { return left + right; }
-        }
-
-        public int vertical
-        {
-            get { return top + bottom; }
-        }
     }
 }

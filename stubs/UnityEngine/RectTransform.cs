@@ -5,20 +5,10 @@ namespace UnityEngine
     {
         public delegate void ReapplyDrivenProperties(RectTransform driven);
 
-        public static event ReapplyDrivenProperties reapplyDrivenProperties;
-
         Vector2 m_AnchorMin = new Vector2(0.5f, 0.5f);
         Vector2 m_AnchorMax = new Vector2(0.5f, 0.5f);
         Vector2 m_SizeDelta = new Vector2(100f, 100f);
         Vector2 m_Pivot = new Vector2(0.5f, 0.5f);
-
-        public enum Edge
-        {
-            Left = 0,
-            Right = 1,
-            Top = 2,
-            Bottom = 3
-        }
 
         public enum Axis
         {
@@ -107,21 +97,6 @@ namespace UnityEngine
             }
         }
 
-        public Vector3 anchoredPosition3D
-        {
-            get
-            {
-                Vector2 ap = anchoredPosition;
-                return new Vector3(ap.x, ap.y, localPosition.z);
-            }
-            set
-            {
-                anchoredPosition = new Vector2(value.x, value.y);
-                Vector3 lp = localPosition;
-                localPosition = new Vector3(lp.x, lp.y, value.z);
-            }
-        }
-
         public Vector2 offsetMin
         {
             get { return anchoredPosition - Vector2.Scale(m_SizeDelta, m_Pivot); }
@@ -133,17 +108,6 @@ namespace UnityEngine
             }
         }
 
-        public Vector2 offsetMax
-        {
-            get { return anchoredPosition + Vector2.Scale(m_SizeDelta, Vector2.one - m_Pivot); }
-            set
-            {
-                Vector2 offset = value - (anchoredPosition + Vector2.Scale(m_SizeDelta, Vector2.one - m_Pivot));
-                m_SizeDelta += offset;
-                anchoredPosition += Vector2.Scale(offset, m_Pivot);
-            }
-        }
-
         public void SetSizeWithCurrentAnchors(Axis axis, float size)
         {
             int i = (int)axis;
@@ -152,24 +116,6 @@ namespace UnityEngine
             float parentSize = i == 0 ? pr.width : pr.height;
             sd[i] = size - parentSize * (m_AnchorMax[i] - m_AnchorMin[i]);
             m_SizeDelta = sd;
-        }
-
-        public void SetInsetAndSizeFromParentEdge(Edge edge, float inset, float size)
-        {
-            int axis = edge == Edge.Top || edge == Edge.Bottom ? 1 : 0;
-            bool end = edge == Edge.Top || edge == Edge.Right;
-            float anchor = end ? 1f : 0f;
-            Vector2 min = m_AnchorMin, max = m_AnchorMax;
-            min[axis] = anchor;
-            max[axis] = anchor;
-            m_AnchorMin = min;
-            m_AnchorMax = max;
-            Vector2 sd = m_SizeDelta;
-            sd[axis] = size;
-            m_SizeDelta = sd;
-            Vector2 ap = anchoredPosition;
-            ap[axis] = end ? -inset - size * (1f - m_Pivot[axis]) : inset + size * m_Pivot[axis];
-            anchoredPosition = ap;
         }
 
         public void GetLocalCorners(Vector3[] fourCornersArray)
@@ -186,12 +132,6 @@ namespace UnityEngine
             GetLocalCorners(fourCornersArray);
             for (int i = 0; i < 4; i++)
                 fourCornersArray[i] = TransformPoint(fourCornersArray[i]);
-        }
-
-        public void ForceUpdateRectTransforms()
-        {
-            if (reapplyDrivenProperties != null)
-                reapplyDrivenProperties(this);
         }
 
         internal override void CopyLocal(Transform src)

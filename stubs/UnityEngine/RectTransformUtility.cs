@@ -38,52 +38,5 @@ namespace UnityEngine
             localPoint = rect.InverseTransformPoint(world);
             return true;
         }
-
-        public static bool RectangleContainsScreenPoint(RectTransform rect, Vector2 screenPoint)
-        {
-            return RectangleContainsScreenPoint(rect, screenPoint, null);
-        }
-
-        public static bool RectangleContainsScreenPoint(RectTransform rect, Vector2 screenPoint, Camera cam)
-        {
-            Vector2 local;
-            return ScreenPointToLocalPointInRectangle(rect, screenPoint, cam, out local) && rect.rect.Contains(local);
-        }
-
-        public static Vector2 PixelAdjustPoint(Vector2 point, Transform elementTransform, Canvas canvas)
-        {
-            return point;
-        }
-
-        public static Rect PixelAdjustRect(RectTransform rectTransform, Canvas canvas)
-        {
-            return rectTransform.rect;
-        }
-
-        public static Bounds CalculateRelativeRectTransformBounds(Transform root, Transform child)
-        {
-            RectTransform rt = child as RectTransform;
-            if (rt == null)
-                return new Bounds(Vector3.zero, Vector3.zero);
-            Vector3[] corners = new Vector3[4];
-            rt.GetWorldCorners(corners);
-            Bounds b = new Bounds(root.InverseTransformPoint(corners[0]), Vector3.zero);
-            for (int i = 1; i < 4; i++)
-                b.Encapsulate(root.InverseTransformPoint(corners[i]));
-            return b;
-        }
-
-        public static Bounds CalculateRelativeRectTransformBounds(Transform trans)
-        {
-            return CalculateRelativeRectTransformBounds(trans, trans);
-        }
-
-        public static void FlipLayoutOnAxis(RectTransform rect, int axis, bool keepPositioning, bool recursive)
-        {
-        }
-
-        public static void FlipLayoutAxes(RectTransform rect, bool keepPositioning, bool recursive)
-        {
-        }
     }
 }

@@ -8,13 +8,6 @@ namespace UnityEngine
         Material[] m_Materials = new Material[0];
         bool m_Instanced;
 
-        public bool enabled { get; set; } = true;
-
-        public bool isVisible
-        {
-            get { return enabled && gameObject.activeInHierarchy; }
-        }
-
         public Material sharedMaterial
         {
             get { return m_Materials.Length > 0 ? m_Materials[0] : null; }
@@ -73,28 +66,7 @@ namespace UnityEngine
             }
         }
 
-        public virtual Bounds bounds
-        {
-            get { return new Bounds(transform.position, transform.lossyScale); }
-        }
-
         public int sortingOrder { get; set; }
-
-        public string sortingLayerName { get; set; } = "Default";
-
-        public int sortingLayerID { get; set; }
-
-        public ShadowCastingMode shadowCastingMode { get; set; } = ShadowCastingMode.On;
-
-        public bool receiveShadows { get; set; } = true;
-
-        public int lightmapIndex { get; set; } = -1;
-
-        public Vector4 lightmapScaleOffset { get; set; }
-
-        public bool useLightProbes { get; set; }
-
-        public Transform probeAnchor { get; set; }
 
         public void SetPropertyBlock(MaterialPropertyBlock properties)
         {

@@ -72,56 +72,6 @@ namespace UnityEngine
             return file == null ? null : LoadFile(file, systemTypeInstance);
         }
 
-        public static ResourceRequest LoadAsync(string path)
-        {
-            return LoadAsync(path, typeof(Object));
-        }
-
-        public static ResourceRequest LoadAsync<T>(string path) where T : Object
-        {
-            return LoadAsync(path, typeof(T));
-        }
-
-        public static ResourceRequest LoadAsync(string path, Type type)
-        {
-            ResourceRequest r = new ResourceRequest();
-            r.m_Asset = Load(path, type);
-            return r;
-        }
-
-        public static Object[] LoadAll(string path)
-        {
-            return LoadAll(path, typeof(Object));
-        }
-
-        public static T[] LoadAll<T>(string path) where T : Object
-        {
-            return Array.ConvertAll(LoadAll(path, typeof(T)), o => (T)o);
-        }
-
-        public static Object[] LoadAll(string path, Type systemTypeInstance)
-        {
-            List<Object> list = new List<Object>();
-            string dir = Path.Combine(RootPath, path);
-            if (Directory.Exists(dir))
-            {
-                foreach (string f in Directory.GetFiles(dir))
-                {
-                    if (f.EndsWith(".meta", StringComparison.Ordinal))
-                        continue;
-                    Object o = LoadFile(f, systemTypeInstance);
-                    if (o != null)
-                        list.Add(o);
-                }
-            }
-            return list.ToArray();
-        }
-
-        public static T GetBuiltinResource<T>(string path) where T : Object
-        {
-            return null;
-        }
-
         public static void UnloadAsset(Object assetToUnload)
         {
             foreach (KeyValuePair<string, Object> kv in new List<KeyValuePair<string, Object>>(s_Loaded))

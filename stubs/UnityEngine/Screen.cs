@@ -7,10 +7,6 @@ namespace UnityEngine
 
         public static int height { get; set; } = 720;
 
-        public static float dpi { get; set; } = 96f;
-
-        public static bool fullScreen { get; set; }
-
         public static ScreenOrientation orientation { get; set; } = ScreenOrientation.LandscapeLeft;
 
         public static int sleepTimeout { get; set; } = SleepTimeout.SystemSetting;
@@ -22,34 +18,5 @@ namespace UnityEngine
         public static bool autorotateToLandscapeLeft { get; set; } = true;
 
         public static bool autorotateToLandscapeRight { get; set; } = true;
-
-        public static Rect safeArea
-        {
-            get { return new Rect(0f, 0f, width, height); }
-        }
-
-        public static Resolution currentResolution
-        {
-            get { return new Resolution { width = width, height = height, refreshRate = 60 }; }
-        }
-
-        public static Resolution[] resolutions
-        {
-            get { return new Resolution[] { currentResolution }; }
-        }
-
-        public static bool showCursor { get; set; } = true;
-
-        public static void SetResolution(int width, int height, bool fullscreen)
-        {
-            Screen.width = width;
-            Screen.height = height;
-            fullScreen = fullscreen;
-        }
-
-        public static void SetResolution(int width, int height, bool fullscreen, int preferredRefreshRate)
-        {
-            SetResolution(width, height, fullscreen);
-        }
     }
 }

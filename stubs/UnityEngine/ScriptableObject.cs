@@ -5,29 +5,6 @@ namespace UnityEngine
 {
     public class ScriptableObject : Object
     {
-        public static T CreateInstance<T>() where T : ScriptableObject
-        {
-            return (T)CreateInstance(typeof(T));
-        }
-
-        public static ScriptableObject CreateInstance(string className)
-        {
-            foreach (System.Reflection.Assembly a in AppDomain.CurrentDomain.GetAssemblies())
-            {
-                Type t = a.GetType(className);
-                if (t != null)
-                    return CreateInstance(t);
-            }
-            return null;
-        }
-
-        public static ScriptableObject CreateInstance(Type type)
-        {
-            ScriptableObject so = (ScriptableObject)Activator.CreateInstance(type, true);
-            Call(so, "Awake");
-            Call(so, "OnEnable");
-            return so;
-        }
 
         static void Call(ScriptableObject so, string message)
         {

@@ -14,10 +14,6 @@ namespace UnityEngine
             get { return true; }
         }
 
-        public int maximumLOD { get; set; }
-
-        public static int globalMaximumLOD { get; set; }
-
         public int renderQueue { get; set; } = 2000;
 
         public static Shader Find(string name)
@@ -50,68 +46,9 @@ namespace UnityEngine
             s_Globals[PropertyToID(name)] = value;
         }
 
-        public static void SetGlobalFloat(int nameID, float value)
-        {
-            s_Globals[nameID] = value;
-        }
-
-        public static void SetGlobalInt(string name, int value)
-        {
-            s_Globals[PropertyToID(name)] = (float)value;
-        }
-
         public static void SetGlobalVector(string name, Vector4 value)
         {
             s_Globals[PropertyToID(name)] = value;
-        }
-
-        public static void SetGlobalVector(int nameID, Vector4 value)
-        {
-            s_Globals[nameID] = value;
-        }
-
-        public static void SetGlobalColor(string name, Color value)
-        {
-            s_Globals[PropertyToID(name)] = value;
-        }
-
-        public static void SetGlobalTexture(string name, Texture value)
-        {
-            s_Globals[PropertyToID(name)] = value;
-        }
-
-        public static void SetGlobalMatrix(string name, Matrix4x4 value)
-        {
-            s_Globals[PropertyToID(name)] = value;
-        }
-
-        public static float GetGlobalFloat(string name)
-        {
-            object v;
-            return s_Globals.TryGetValue(PropertyToID(name), out v) && v is float ? (float)v : 0f;
-        }
-
-        public static Vector4 GetGlobalVector(string name)
-        {
-            object v;
-            return s_Globals.TryGetValue(PropertyToID(name), out v) && v is Vector4 ? (Vector4)v : Vector4.zero;
-        }
-
-        public static void EnableKeyword(string keyword)
-        {
-        }
-
-        public static void DisableKeyword(string keyword)
-        {
-        }
-
-        public static bool IsKeywordEnabled(string keyword)
-        {
-            return false;
-        }
-
-        public static void WarmupAllShaders()
-        {
         }
     }
 }

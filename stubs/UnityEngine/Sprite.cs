@@ -7,50 +7,15 @@ namespace UnityEngine
 
         public Rect rect { get; private set; }
 
-        public Rect textureRect
-        {
-            get { return rect; }
-        }
-
         public Vector2 pivot { get; private set; }
 
         public float pixelsPerUnit { get; private set; } = 100f;
 
         public Vector4 border { get; private set; }
 
-        public Bounds bounds
-        {
-            get { return new Bounds(Vector3.zero, new Vector3(rect.width / pixelsPerUnit, rect.height / pixelsPerUnit, 0f)); }
-        }
-
-        public bool packed
-        {
-            get { return false; }
-        }
-
-        public Texture2D associatedAlphaSplitTexture
-        {
-            get { return null; }
-        }
-
         public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
         {
             return Create(texture, rect, pivot, 100f, 0, SpriteMeshType.Tight, Vector4.zero);
-        }
-
-        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit)
-        {
-            return Create(texture, rect, pivot, pixelsPerUnit, 0, SpriteMeshType.Tight, Vector4.zero);
-        }
-
-        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit, uint extrude)
-        {
-            return Create(texture, rect, pivot, pixelsPerUnit, extrude, SpriteMeshType.Tight, Vector4.zero);
-        }
-
-        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit, uint extrude, SpriteMeshType meshType)
-        {
-            return Create(texture, rect, pivot, pixelsPerUnit, extrude, meshType, Vector4.zero);
         }
 
         public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit, uint extrude, SpriteMeshType meshType, Vector4 border)
@@ -69,7 +34,6 @@ namespace UnityEngine
 
     public enum SpriteMeshType
     {
-        FullRect = 0,
         Tight = 1
     }
 }

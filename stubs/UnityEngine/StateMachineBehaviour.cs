@@ -7,19 +7,7 @@ namespace UnityEngine
         {
         }
 
-        public virtual void OnStateUpdate(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
-        {
-        }
-
         public virtual void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
-        {
-        }
-
-        public virtual void OnStateMove(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
-        {
-        }
-
-        public virtual void OnStateIK(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
         {
         }
     }

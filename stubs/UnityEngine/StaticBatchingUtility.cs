@@ -3,9 +3,6 @@ namespace UnityEngine
 {
     public sealed class StaticBatchingUtility
     {
-        public static void Combine(GameObject staticBatchRoot)
-        {
-        }
 
         public static void Combine(GameObject[] gos, GameObject staticBatchRoot)
         {

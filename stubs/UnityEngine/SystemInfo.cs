@@ -8,7 +8,6 @@ namespace UnityEngine
 {
     public sealed class SystemInfo
     {
-        public const string unsupportedIdentifier = "n/a";
 
         static string s_DeviceId;
 

@@ -20,37 +20,9 @@ namespace UnityEngine
             m_Pixels = new Color[Math.Max(0, width * height)];
         }
 
-        public Texture2D(int width, int height, TextureFormat format, bool mipmap, bool linear) : this(width, height, format, mipmap)
-        {
-        }
-
         public TextureFormat format { get; private set; }
 
         public int mipmapCount { get; private set; }
-
-        public bool alphaIsTransparency { get; set; }
-
-        public static Texture2D whiteTexture
-        {
-            get
-            {
-                Texture2D t = new Texture2D(4, 4);
-                for (int i = 0; i < t.m_Pixels.Length; i++)
-                    t.m_Pixels[i] = Color.white;
-                return t;
-            }
-        }
-
-        public static Texture2D blackTexture
-        {
-            get
-            {
-                Texture2D t = new Texture2D(4, 4);
-                for (int i = 0; i < t.m_Pixels.Length; i++)
-                    t.m_Pixels[i] = Color.black;
-                return t;
-            }
-        }
 
         public Color GetPixel(int x, int y)
         {
@@ -72,51 +44,7 @@ namespace UnityEngine
                 m_Pixels[y * m_Width + x] = color;
         }
 
-        public Color[] GetPixels()
-        {
-            return (Color[])m_Pixels.Clone();
-        }
-
-        public Color[] GetPixels(int x, int y, int blockWidth, int blockHeight)
-        {
-            Color[] r = new Color[blockWidth * blockHeight];
-            for (int j = 0; j < blockHeight; j++)
-                for (int i = 0; i < blockWidth; i++)
-                    r[j * blockWidth + i] = GetPixel(x + i, y + j);
-            return r;
-        }
-
-        public Color32[] GetPixels32()
-        {
-            return Array.ConvertAll(m_Pixels, c => (Color32)c);
-        }
-
-        public void SetPixels(Color[] colors)
-        {
-            Array.Copy(colors, m_Pixels, Math.Min(colors.Length, m_Pixels.Length));
-        }
-
-        public void SetPixels(int x, int y, int blockWidth, int blockHeight, Color[] colors)
-        {
-            for (int j = 0; j < blockHeight; j++)
-                for (int i = 0; i < blockWidth; i++)
-                    SetPixel(x + i, y + j, colors[j * blockWidth + i]);
-        }
-
-        public void SetPixels32(Color32[] colors)
-        {
-            SetPixels(Array.ConvertAll(colors, c => (Color)c));
-        }
-
         public void Apply()
-        {
-        }
-
-        public void Apply(bool updateMipmaps)
-        {
-        }
-
-        public void Apply(bool updateMipmaps, bool makeNoLongerReadable)
         {
         }
 
@@ -128,17 +56,7 @@ namespace UnityEngine
             return true;
         }
 
-        public bool Resize(int width, int height, TextureFormat format, bool hasMipMap)
-        {
-            this.format = format;
-            return Resize(width, height);
-        }
-
         public void ReadPixels(Rect source, int destX, int destY)
-        {
-        }
-
-        public void ReadPixels(Rect source, int destX, int destY, bool recalculateMipMaps)
         {
         }
 
@@ -156,32 +74,9 @@ namespace UnityEngine
             return true;
         }
 
-        public void LoadRawTextureData(byte[] data)
-        {
-        }
-
-        public byte[] GetRawTextureData()
-        {
-            return new byte[m_Width * m_Height * 4];
-        }
-
         public byte[] EncodeToPNG()
         {
             return new byte[0];
-        }
-
-        public byte[] EncodeToJPG()
-        {
-            return new byte[0];
-        }
-
-        public byte[] EncodeToJPG(int quality)
-        {
-            return new byte[0];
-        }
-
-        public void Compress(bool highQuality)
-        {
         }
 
         static bool ImageSize(byte[] d, out int w, out int h)

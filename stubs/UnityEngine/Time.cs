@@ -29,11 +29,6 @@ namespace UnityEngine
 
         public static float fixedTime { get; internal set; }
 
-        public static float fixedUnscaledTime
-        {
-            get { return unscaledTime; }
-        }
-
         public static float fixedDeltaTime { get; set; } = 0.02f;
 
         public static float maximumDeltaTime { get; set; } = 0.3333333f;
@@ -63,11 +58,6 @@ namespace UnityEngine
         public static float timeSinceLevelLoad
         {
             get { return time - s_LevelLoadTime; }
-        }
-
-        public static bool inFixedTimeStep
-        {
-            get { return InFixedStep; }
         }
 
         internal static void BeginFrame(float unscaled)

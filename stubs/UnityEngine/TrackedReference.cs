@@ -13,11 +13,6 @@ namespace UnityEngine
             return !ReferenceEquals(x, y);
         }
 
-        public static implicit operator bool(TrackedReference exists)
-        {
-            return !ReferenceEquals(exists, null);
-        }
-
         public override bool Equals(object o)
         {
             return ReferenceEquals(this, o);

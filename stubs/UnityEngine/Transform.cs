@@ -25,12 +25,6 @@ namespace UnityEngine
             set { SetParent(value, true); }
         }
 
-        public Transform parentInternal
-        {
-            get { return m_Parent; }
-            set { SetParent(value, true); }
-        }
-
         public Transform root
         {
             get
@@ -104,18 +98,6 @@ namespace UnityEngine
         public Vector3 lossyScale
         {
             get { return m_Parent == null ? m_LocalScale : Vector3.Scale(m_Parent.lossyScale, m_LocalScale); }
-        }
-
-        public Vector3 right
-        {
-            get { return rotation * Vector3.right; }
-            set { rotation = Quaternion.FromToRotation(Vector3.right, value); }
-        }
-
-        public Vector3 up
-        {
-            get { return rotation * Vector3.up; }
-            set { rotation = Quaternion.FromToRotation(Vector3.up, value); }
         }
 
         public Vector3 forward
@@ -207,22 +189,11 @@ namespace UnityEngine
             old.m_Parent = null;
         }
 
-        public void SetPositionAndRotation(Vector3 position, Quaternion rotation)
-        {
-            this.position = position;
-            this.rotation = rotation;
-        }
-
         public Transform GetChild(int index)
         {
             if (index < 0 || index >= m_Children.Count)
                 throw new UnityException("Transform child out of bounds");
             return m_Children[index];
-        }
-
-        public int GetChildCount()
-        {
-            return m_Children.Count;
         }
 
         public Transform Find(string n)
@@ -292,23 +263,6 @@ namespace UnityEngine
             list.Insert(Mathf.Clamp(index, 0, list.Count), this);
         }
 
-        public void SetAsFirstSibling()
-        {
-            SetSiblingIndex(0);
-        }
-
-        public void SetAsLastSibling()
-        {
-            if (m_Parent != null)
-                SetSiblingIndex(m_Parent.m_Children.Count);
-        }
-
-        public void DetachChildren()
-        {
-            foreach (Transform c in m_Children.ToArray())
-                c.SetParent(null, true);
-        }
-
         public Vector3 TransformPoint(Vector3 position)
         {
             Vector3 p = m_LocalRotation * Vector3.Scale(m_LocalScale, position) + m_LocalPosition;
@@ -327,65 +281,9 @@ namespace UnityEngine
             return new Vector3(m_LocalScale.x != 0f ? p.x / m_LocalScale.x : 0f, m_LocalScale.y != 0f ? p.y / m_LocalScale.y : 0f, m_LocalScale.z != 0f ? p.z / m_LocalScale.z : 0f);
         }
 
-        public Vector3 InverseTransformPoint(float x, float y, float z)
-        {
-            return InverseTransformPoint(new Vector3(x, y, z));
-        }
-
         public Vector3 TransformDirection(Vector3 direction)
         {
             return rotation * direction;
-        }
-
-        public Vector3 TransformDirection(float x, float y, float z)
-        {
-            return TransformDirection(new Vector3(x, y, z));
-        }
-
-        public Vector3 InverseTransformDirection(Vector3 direction)
-        {
-            return Quaternion.Inverse(rotation) * direction;
-        }
-
-        public Vector3 TransformVector(Vector3 vector)
-        {
-            return localToWorldMatrix.MultiplyVector(vector);
-        }
-
-        public Vector3 InverseTransformVector(Vector3 vector)
-        {
-            return worldToLocalMatrix.MultiplyVector(vector);
-        }
-
-        public void Translate(Vector3 translation)
-        {
-            Translate(translation, Space.Self);
-        }
-
-        public void Translate(Vector3 translation, Space relativeTo)
-        {
-            if (relativeTo == Space.World)
-                position += translation;
-            else
-                position += TransformDirection(translation);
-        }
-
-        public void Translate(float x, float y, float z)
-        {
-            Translate(new Vector3(x, y, z), Space.Self);
-        }
-
-        public void Translate(float x, float y, float z, Space relativeTo)
-        {
-            Translate(new Vector3(x, y, z), relativeTo);
-        }
-
-        public void Translate(Vector3 translation, Transform relativeTo)
-        {
-            if (relativeTo == null)
-                position += translation;
-            else
-                position += relativeTo.TransformDirection(translation);
         }
 
         public void Rotate(Vector3 eulers)
@@ -405,43 +303,6 @@ namespace UnityEngine
         public void Rotate(float xAngle, float yAngle, float zAngle)
         {
             Rotate(new Vector3(xAngle, yAngle, zAngle), Space.Self);
-        }
-
-        public void Rotate(float xAngle, float yAngle, float zAngle, Space relativeTo)
-        {
-            Rotate(new Vector3(xAngle, yAngle, zAngle), relativeTo);
-        }
-
-        public void Rotate(Vector3 axis, float angle)
-        {
-            Rotate(axis, angle, Space.Self);
-        }
-
-        public void Rotate(Vector3 axis, float angle, Space relativeTo)
-        {
-            if (relativeTo == Space.Self)
-                localRotation = localRotation * Quaternion.AngleAxis(angle, axis);
-            else
-                rotation = Quaternion.AngleAxis(angle, axis) * rotation;
-        }
-
-        public void RotateAround(Vector3 point, Vector3 axis, float angle)
-        {
-            Quaternion q = Quaternion.AngleAxis(angle, axis);
-            position = point + q * (position - point);
-            rotation = q * rotation;
-        }
-
-        public void LookAt(Transform target)
-        {
-            if (target != null)
-                LookAt(target.position, Vector3.up);
-        }
-
-        public void LookAt(Transform target, Vector3 worldUp)
-        {
-            if (target != null)
-                LookAt(target.position, worldUp);
         }
 
         public void LookAt(Vector3 worldPosition)

@@ -41,9 +41,6 @@ namespace UnityEngine
         public static Vector2 zero { get { return new Vector2(0f, 0f); } }
         public static Vector2 one { get { return new Vector2(1f, 1f); } }
         public static Vector2 up { get { return new Vector2(0f, 1f); } }
-        public static Vector2 down { get { return new Vector2(0f, -1f); } }
-        public static Vector2 left { get { return new Vector2(-1f, 0f); } }
-        public static Vector2 right { get { return new Vector2(1f, 0f); } }
 
         public float magnitude
         {
@@ -55,32 +52,10 @@ namespace UnityEngine
             get { return x * x + y * y; }
         }
 
-        public Vector2 normalized
-        {
-            get
-            {
-                Vector2 v = this;
-                v.Normalize();
-                return v;
-            }
-        }
-
         public void Normalize()
         {
             float mag = magnitude;
             this = mag > kEpsilon ? this / mag : zero;
-        }
-
-        public void Set(float newX, float newY)
-        {
-            x = newX;
-            y = newY;
-        }
-
-        public void Scale(Vector2 scale)
-        {
-            x *= scale.x;
-            y *= scale.y;
         }
 
         public static Vector2 Scale(Vector2 a, Vector2 b)
@@ -106,37 +81,10 @@ namespace UnityEngine
             return (float)Math.Acos(Mathf.Clamp(Dot(from, to) / denom, -1f, 1f)) * Mathf.Rad2Deg;
         }
 
-        public static float SignedAngle(Vector2 from, Vector2 to)
-        {
-            float angle = Angle(from, to);
-            return from.x * to.y - from.y * to.x < 0f ? -angle : angle;
-        }
-
         public static Vector2 Lerp(Vector2 a, Vector2 b, float t)
         {
             t = Mathf.Clamp01(t);
             return new Vector2(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t);
-        }
-
-        public static Vector2 LerpUnclamped(Vector2 a, Vector2 b, float t)
-        {
-            return new Vector2(a.x + (b.x - a.x) * t, a.y + (b.y - a.y) * t);
-        }
-
-        public static Vector2 MoveTowards(Vector2 current, Vector2 target, float maxDistanceDelta)
-        {
-            Vector2 d = target - current;
-            float mag = d.magnitude;
-            if (mag <= maxDistanceDelta || mag == 0f)
-                return target;
-            return current + d / mag * maxDistanceDelta;
-        }
-
-        public static Vector2 ClampMagnitude(Vector2 vector, float maxLength)
-        {
-            if (vector.sqrMagnitude > maxLength * maxLength)
-                return vector.normalized * maxLength;
-            return vector;
         }
 
         public static Vector2 Min(Vector2 a, Vector2 b)
@@ -149,16 +97,8 @@ namespace UnityEngine
             return new Vector2(Math.Max(a.x, b.x), Math.Max(a.y, b.y));
         }
 
-        public static Vector2 Reflect(Vector2 inDirection, Vector2 inNormal)
-        {
-            return -2f * Dot(inNormal, inDirection) * inNormal + inDirection;
-        }
-
         public static Vector2 operator +(Vector2 a, Vector2 b) { return new Vector2(a.x + b.x, a.y + b.y); }
         public static Vector2 operator -(Vector2 a, Vector2 b) { return new Vector2(a.x - b.x, a.y - b.y); }
-        public static Vector2 operator *(Vector2 a, Vector2 b) { return new Vector2(a.x * b.x, a.y * b.y); }
-        public static Vector2 operator /(Vector2 a, Vector2 b) { return new Vector2(a.x / b.x, a.y / b.y); }
-        public static Vector2 operator -(Vector2 a) { return new Vector2(-a.x, -a.y); }
         public static Vector2 operator *(Vector2 a, float d) { return new Vector2(a.x * d, a.y * d); }
         public static Vector2 operator *(float d, Vector2 a) { return new Vector2(a.x * d, a.y * d); }
         public static Vector2 operator /(Vector2 a, float d) { return new Vector2(a.x / d, a.y / d); }
@@ -171,11 +111,6 @@ namespace UnityEngine
         public static bool operator !=(Vector2 lhs, Vector2 rhs)
         {
             return !(lhs == rhs);
-        }
-
-        public static implicit operator Vector2(Vector4 v)
-        {
-            return new Vector2(v.x, v.y);
         }
 
         public bool Equals(Vector2 other)
@@ -196,11 +131,6 @@ namespace UnityEngine
         public override string ToString()
         {
             return string.Format("({0:F1}, {1:F1})", x, y);
-        }
-
-        public string ToString(string format)
-        {
-            return "(" + x.ToString(format) + ", " + y.ToString(format) + ")";
         }
     }
 }

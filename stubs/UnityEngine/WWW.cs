@@ -21,10 +21,6 @@ namespace UnityEngine
         {
         }
 
-        public WWW(string url, byte[] postData) : this(url, postData, null)
-        {
-        }
-
         public WWW(string url, byte[] postData, Dictionary<string, string> headers)
         {
             this.url = url;
@@ -43,8 +39,6 @@ namespace UnityEngine
 
         public string url { get; private set; }
 
-        public int threadPriority { get; set; }
-
         public override bool keepWaiting
         {
             get { return !isDone; }
@@ -53,21 +47,6 @@ namespace UnityEngine
         public bool isDone
         {
             get { return m_Task.IsCompleted; }
-        }
-
-        public float progress
-        {
-            get { return isDone ? 1f : 0f; }
-        }
-
-        public float uploadProgress
-        {
-            get { return isDone ? 1f : 0f; }
-        }
-
-        public int bytesDownloaded
-        {
-            get { return isDone ? Response.data.Length : 0; }
         }
 
         WebResponse Response
@@ -108,26 +87,6 @@ namespace UnityEngine
             }
         }
 
-        public Dictionary<string, string> responseHeaders
-        {
-            get { return isDone ? new Dictionary<string, string>(Response.headers) : new Dictionary<string, string>(); }
-        }
-
-        public Texture2D texture
-        {
-            get
-            {
-                Texture2D t = new Texture2D(2, 2);
-                t.LoadImage(bytes);
-                return t;
-            }
-        }
-
-        public Texture2D textureNonReadable
-        {
-            get { return texture; }
-        }
-
         public AssetBundle assetBundle
         {
             get
@@ -143,55 +102,15 @@ namespace UnityEngine
             return AudioClip.Create(url, 0, 1, 44100, false);
         }
 
-        public AudioClip GetAudioClip(bool threeD)
-        {
-            return GetAudioClip();
-        }
-
-        public AudioClip GetAudioClip(bool threeD, bool stream)
-        {
-            return GetAudioClip();
-        }
-
-        public AudioClip GetAudioClip(bool threeD, bool stream, AudioType audioType)
-        {
-            return GetAudioClip();
-        }
-
-        public AudioClip GetAudioClipCompressed()
-        {
-            return GetAudioClip();
-        }
-
-        public AudioClip GetAudioClipCompressed(bool threeD)
-        {
-            return GetAudioClip();
-        }
-
         public AudioClip GetAudioClipCompressed(bool threeD, AudioType audioType)
         {
             return GetAudioClip();
-        }
-
-        public void LoadImageIntoTexture(Texture2D tex)
-        {
-            tex.LoadImage(bytes);
         }
 
         public void Dispose()
         {
             if (!m_Task.IsCompleted)
                 m_Cancel.Cancel();
-        }
-
-        public static WWW LoadFromCacheOrDownload(string url, int version)
-        {
-            return new WWW(url);
-        }
-
-        public static WWW LoadFromCacheOrDownload(string url, int version, uint crc)
-        {
-            return new WWW(url);
         }
 
         public static string EscapeURL(string s)

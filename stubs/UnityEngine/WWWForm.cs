@@ -33,25 +33,6 @@ namespace UnityEngine
             AddField(fieldName, i.ToString());
         }
 
-        public void AddBinaryData(string fieldName, byte[] contents)
-        {
-            AddBinaryData(fieldName, contents, null, null);
-        }
-
-        public void AddBinaryData(string fieldName, byte[] contents, string fileName)
-        {
-            AddBinaryData(fieldName, contents, fileName, null);
-        }
-
-        public void AddBinaryData(string fieldName, byte[] contents, string fileName, string mimeType)
-        {
-            m_Multipart = true;
-            m_Names.Add(fieldName);
-            m_Values.Add(contents);
-            m_FileNames.Add(fileName ?? fieldName + ".dat");
-            m_Types.Add(mimeType ?? "application/octet-stream");
-        }
-
         public Dictionary<string, string> headers
         {
             get

@@ -17,7 +17,6 @@ namespace UnityEngine.EventSystems
         public static readonly EventFunction<IEndDragHandler> endDragHandler = (h, e) => h.OnEndDrag((PointerEventData)e);
         public static readonly EventFunction<IDropHandler> dropHandler = (h, e) => h.OnDrop((PointerEventData)e);
         public static readonly EventFunction<ISelectHandler> selectHandler = (h, e) => h.OnSelect(e);
-        public static readonly EventFunction<ISubmitHandler> submitHandler = (h, e) => h.OnSubmit(e);
 
         static void GetEventList<T>(GameObject go, List<T> results) where T : IEventSystemHandler
         {

@@ -6,8 +6,7 @@ namespace UnityEngine.EventSystems
         public enum InputButton
         {
             Left = 0,
-            Right = 1,
-            Middle = 2
+            Right = 1
         }
 
         public PointerEventData(EventSystem eventSystem) : base(eventSystem)

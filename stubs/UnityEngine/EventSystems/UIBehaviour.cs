@@ -32,10 +32,6 @@ namespace UnityEngine.EventSystems
         {
         }
 
-        protected virtual void OnTransformParentChanged()
-        {
-        }
-
         public bool IsDestroyed()
         {
             return this == null;

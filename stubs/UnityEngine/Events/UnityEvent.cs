@@ -11,11 +11,6 @@ namespace UnityEngine.Events
             Add(call);
         }
 
-        public void RemoveListener(UnityAction call)
-        {
-            Remove(call);
-        }
-
         public void Invoke()
         {
             foreach (Delegate d in m_Listeners.ToArray())
@@ -31,55 +26,10 @@ namespace UnityEngine.Events
             Add(call);
         }
 
-        public void RemoveListener(UnityAction<T0> call)
-        {
-            Remove(call);
-        }
-
         public void Invoke(T0 arg0)
         {
             foreach (Delegate d in m_Listeners.ToArray())
                 ((UnityAction<T0>)d)(arg0);
-        }
-    }
-
-    [Serializable]
-    public abstract class UnityEvent<T0, T1> : UnityEventBase
-    {
-        public void AddListener(UnityAction<T0, T1> call)
-        {
-            Add(call);
-        }
-
-        public void RemoveListener(UnityAction<T0, T1> call)
-        {
-            Remove(call);
-        }
-
-        public void Invoke(T0 arg0, T1 arg1)
-        {
-            foreach (Delegate d in m_Listeners.ToArray())
-                ((UnityAction<T0, T1>)d)(arg0, arg1);
-        }
-    }
-
-    [Serializable]
-    public abstract class UnityEvent<T0, T1, T2> : UnityEventBase
-    {
-        public void AddListener(UnityAction<T0, T1, T2> call)
-        {
-            Add(call);
-        }
-
-        public void RemoveListener(UnityAction<T0, T1, T2> call)
-        {
-            Remove(call);
-        }
-
-        public void Invoke(T0 arg0, T1 arg1, T2 arg2)
-        {
-            foreach (Delegate d in m_Listeners.ToArray())
-                ((UnityAction<T0, T1, T2>)d)(arg0, arg1, arg2);
         }
     }
 }

@@ -9,27 +9,10 @@ namespace UnityEngine.Events
     {
         internal readonly List<Delegate> m_Listeners = new List<Delegate>();
 
-        public int GetPersistentEventCount()
-        {
-            return 0;
-        }
-
-        public void RemoveAllListeners()
-        {
-            m_Listeners.Clear();
-        }
-
         internal void Add(Delegate d)
         {
             if (d != null)
                 m_Listeners.Add(d);
-        }
-
-        internal void Remove(Delegate d)
-        {
-            int i = m_Listeners.LastIndexOf(d);
-            if (i >= 0)
-                m_Listeners.RemoveAt(i);
         }
     }
 }

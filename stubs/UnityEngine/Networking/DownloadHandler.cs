@@ -8,16 +8,6 @@ namespace UnityEngine.Networking
     {
         byte[] m_Data;
 
-        public bool isDone
-        {
-            get { return m_Data != null; }
-        }
-
-        public byte[] data
-        {
-            get { return GetData(); }
-        }
-
         public string text
         {
             get { return GetText(); }
@@ -49,81 +39,5 @@ namespace UnityEngine.Networking
 
     public sealed class DownloadHandlerBuffer : DownloadHandler
     {
-    }
-
-    public sealed class DownloadHandlerFile : DownloadHandler
-    {
-        readonly string m_Path;
-
-        public DownloadHandlerFile(string path)
-        {
-            m_Path = path;
-        }
-
-        public bool removeFileOnAbort { get; set; }
-
-        internal override void Receive(byte[] bytes)
-        {
-            base.Receive(bytes);
-            string dir = System.IO.Path.GetDirectoryName(m_Path);
-            if (!string.IsNullOrEmpty(dir))
-                System.IO.Directory.CreateDirectory(dir);
-            System.IO.File.WriteAllBytes(m_Path, bytes);
-        }
-    }
-
-    public sealed class DownloadHandlerTexture : DownloadHandler
-    {
-        public DownloadHandlerTexture()
-        {
-        }
-
-        public DownloadHandlerTexture(bool readable)
-        {
-        }
-
-        public Texture2D texture
-        {
-            get
-            {
-                Texture2D t = new Texture2D(2, 2);
-                if (data != null)
-                    t.LoadImage(data);
-                return t;
-            }
-        }
-
-        public static Texture2D GetContent(UnityWebRequest www)
-        {
-            return ((DownloadHandlerTexture)www.downloadHandler).texture;
-        }
-    }
-
-    public sealed class DownloadHandlerAssetBundle : DownloadHandler
-    {
-        AssetBundle m_Bundle;
-
-        public DownloadHandlerAssetBundle(string url, uint crc)
-        {
-        }
-
-        public DownloadHandlerAssetBundle(string url, uint version, uint crc)
-        {
-        }
-
-        public AssetBundle assetBundle
-        {
-            get
-            {
-                if (m_Bundle == null && data != null)
-                    m_Bundle = AssetBundle.LoadFromMemory(data);
-                return m_Bundle;
-            }
-        }
-
-        public static AssetBundle GetContent(UnityWebRequest www)
-        {
-            return ((DownloadHandlerAssetBundle)www.downloadHandler).assetBundle;
-        }
     }
 }

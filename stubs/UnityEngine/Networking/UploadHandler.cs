@@ -9,21 +9,8 @@ namespace UnityEngine.Networking
 
         public string contentType { get; set; } = "application/octet-stream";
 
-        public float progress
-        {
-            get { return 0f; }
-        }
-
         public virtual void Dispose()
         {
-        }
-    }
-
-    public sealed class UploadHandlerRaw : UploadHandler
-    {
-        public UploadHandlerRaw(byte[] data)
-        {
-            this.data = data;
         }
     }
 }

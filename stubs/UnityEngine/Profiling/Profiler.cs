@@ -3,10 +3,6 @@ namespace UnityEngine.Profiling
 {
     public sealed class Profiler
     {
-        public static bool supported
-        {
-            get { return false; }
-        }
 
         public static bool enabled { get; set; }
 
@@ -15,10 +11,6 @@ namespace UnityEngine.Profiling
         public static bool enableBinaryLog { get; set; }
 
         public static void BeginSample(string name)
-        {
-        }
-
-        public static void BeginSample(string name, Object targetObject)
         {
         }
 
@@ -31,19 +23,9 @@ namespace UnityEngine.Profiling
             return (uint)System.GC.GetTotalMemory(false);
         }
 
-        public static long GetMonoUsedSizeLong()
-        {
-            return System.GC.GetTotalMemory(false);
-        }
-
         public static uint GetMonoHeapSize()
         {
             return (uint)System.GC.GetGCMemoryInfo().HeapSizeBytes;
-        }
-
-        public static long GetMonoHeapSizeLong()
-        {
-            return System.GC.GetGCMemoryInfo().HeapSizeBytes;
         }
 
         public static uint GetTotalAllocatedMemory()
@@ -59,16 +41,6 @@ namespace UnityEngine.Profiling
         public static uint GetTotalUnusedReservedMemory()
         {
             return (uint)System.Math.Max(0L, System.GC.GetGCMemoryInfo().HeapSizeBytes - System.GC.GetTotalMemory(false));
-        }
-
-        public static int GetRuntimeMemorySize(Object o)
-        {
-            return 0;
-        }
-
-        public static long GetRuntimeMemorySizeLong(Object o)
-        {
-            return 0;
         }
     }
 }

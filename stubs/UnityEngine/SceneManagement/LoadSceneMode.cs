@@ -6,10 +6,4 @@ namespace UnityEngine.SceneManagement
         Single = 0,
         Additive = 1
     }
-
-    public enum UnloadSceneOptions
-    {
-        None = 0,
-        UnloadAllEmbeddedSceneObjects = 1
-    }
 }

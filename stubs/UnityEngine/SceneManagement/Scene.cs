@@ -32,36 +32,6 @@ namespace UnityEngine.SceneManagement
             }
         }
 
-        public string path
-        {
-            get { return Data == null ? null : Data.path; }
-        }
-
-        public int buildIndex
-        {
-            get { return Data == null ? -1 : Data.buildIndex; }
-        }
-
-        public bool isLoaded
-        {
-            get { return Data != null && Data.isLoaded; }
-        }
-
-        public bool isDirty
-        {
-            get { return false; }
-        }
-
-        public int rootCount
-        {
-            get { return GetRootGameObjects().Length; }
-        }
-
-        public bool IsValid()
-        {
-            return Data != null;
-        }
-
         public GameObject[] GetRootGameObjects()
         {
             List<GameObject> list = new List<GameObject>();
@@ -77,16 +47,6 @@ namespace UnityEngine.SceneManagement
                 if (go.m_SceneHandle == m_Handle && go.transform.parent == null)
                     rootGameObjects.Add(go);
             }
-        }
-
-        public static bool operator ==(Scene lhs, Scene rhs)
-        {
-            return lhs.m_Handle == rhs.m_Handle;
-        }
-
-        public static bool operator !=(Scene lhs, Scene rhs)
-        {
-            return lhs.m_Handle != rhs.m_Handle;
         }
 
         public override bool Equals(object other)

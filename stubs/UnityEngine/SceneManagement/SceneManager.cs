@@ -58,55 +58,9 @@ namespace UnityEngine.SceneManagement
             get { return s_DontDestroy; }
         }
 
-        public static int sceneCount
-        {
-            get { return s_Loaded.Count; }
-        }
-
-        public static int sceneCountInBuildSettings
-        {
-            get { return BuildScenes.Count; }
-        }
-
         public static Scene GetActiveScene()
         {
             return new Scene(s_Active);
-        }
-
-        public static bool SetActiveScene(Scene scene)
-        {
-            if (!scene.isLoaded)
-                return false;
-            Scene old = GetActiveScene();
-            s_Active = scene.handle;
-            if (activeSceneChanged != null)
-                activeSceneChanged(old, scene);
-            return true;
-        }
-
-        public static Scene GetSceneAt(int index)
-        {
-            return new Scene(s_Loaded[index]);
-        }
-
-        public static Scene GetSceneByName(string name)
-        {
-            foreach (int h in s_Loaded)
-            {
-                if (s_Scenes[h].name == name)
-                    return new Scene(h);
-            }
-            return new Scene(0);
-        }
-
-        public static Scene GetSceneByBuildIndex(int buildIndex)
-        {
-            foreach (int h in s_Loaded)
-            {
-                if (s_Scenes[h].buildIndex == buildIndex)
-                    return new Scene(h);
-            }
-            return new Scene(0);
         }
 
         public static void LoadScene(string sceneName)
@@ -120,16 +74,6 @@ namespace UnityEngine.SceneManagement
             EngineLoop.OnNextFrame(() => Finish(s, mode));
         }
 
-        public static void LoadScene(int sceneBuildIndex)
-        {
-            LoadScene(NameOf(sceneBuildIndex), LoadSceneMode.Single);
-        }
-
-        public static void LoadScene(int sceneBuildIndex, LoadSceneMode mode)
-        {
-            LoadScene(NameOf(sceneBuildIndex), mode);
-        }
-
         public static AsyncOperation LoadSceneAsync(string sceneName)
         {
             return LoadSceneAsync(sceneName, LoadSceneMode.Single);
@@ -138,11 +82,6 @@ namespace UnityEngine.SceneManagement
         public static AsyncOperation LoadSceneAsync(int sceneBuildIndex)
         {
             return LoadSceneAsync(NameOf(sceneBuildIndex), LoadSceneMode.Single);
-        }
-
-        public static AsyncOperation LoadSceneAsync(int sceneBuildIndex, LoadSceneMode mode)
-        {
-            return LoadSceneAsync(NameOf(sceneBuildIndex), mode);
         }
 
         public static AsyncOperation LoadSceneAsync(string sceneName, LoadSceneMode mode)
@@ -167,37 +106,6 @@ namespace UnityEngine.SceneManagement
                 finish();
             else
                 EngineLoop.OnNextFrame(() => Wait(op, finish));
-        }
-
-        public static AsyncOperation UnloadSceneAsync(string sceneName)
-        {
-            return UnloadSceneAsync(GetSceneByName(sceneName));
-        }
-
-        public static AsyncOperation UnloadSceneAsync(int sceneBuildIndex)
-        {
-            return UnloadSceneAsync(GetSceneByBuildIndex(sceneBuildIndex));
-        }
-
-        public static AsyncOperation UnloadSceneAsync(Scene scene)
-        {
-            Unload(scene.handle);
-            return new AsyncOperation();
-        }
-
-        public static bool UnloadScene(string sceneName)
-        {
-            Scene s = GetSceneByName(sceneName);
-            if (!s.IsValid())
-                return false;
-            Unload(s.handle);
-            return true;
-        }
-
-        public static void MoveGameObjectToScene(GameObject go, Scene scene)
-        {
-            if (go != null && go.transform.parent == null && scene.IsValid())
-                go.MoveToScene(scene.handle);
         }
 
         static string NameOf(int buildIndex)

@@ -9,26 +9,13 @@ namespace UnityEngine.UI
         public enum ScaleMode
         {
             ConstantPixelSize = 0,
-            ScaleWithScreenSize = 1,
-            ConstantPhysicalSize = 2
+            ScaleWithScreenSize = 1
         }
 
         protected ScaleMode m_UiScaleMode = ScaleMode.ConstantPixelSize;
         protected float m_ScaleFactor = 1;
         protected Vector2 m_ReferenceResolution = new Vector2(800, 600);
         protected float m_MatchWidthOrHeight = 0;
-
-        public ScaleMode uiScaleMode
-        {
-            get { return m_UiScaleMode; }
-            set { m_UiScaleMode = value; }
-        }
-
-        public float scaleFactor
-        {
-            get { return m_ScaleFactor; }
-            set { m_ScaleFactor = Mathf.Max(0.01f, value); }
-        }
 
         public Vector2 referenceResolution
         {

@@ -8,7 +8,6 @@ namespace UnityEngine.UI
     public abstract class Graphic : UIBehaviour
     {
         protected Color m_Color = Color.white;
-        protected Material m_Material;
         private bool m_RaycastTarget = true;
 
         private RectTransform m_RectTransform;
@@ -37,17 +36,6 @@ namespace UnityEngine.UI
             set { m_RaycastTarget = value; }
         }
 
-        public virtual Material material
-        {
-            get { return m_Material; }
-            set { m_Material = value; }
-        }
-
-        public virtual Texture mainTexture
-        {
-            get { return null; }
-        }
-
         public RectTransform rectTransform
         {
             get
@@ -58,11 +46,6 @@ namespace UnityEngine.UI
                 }
                 return m_RectTransform;
             }
-        }
-
-        public Canvas canvas
-        {
-            get { return GetComponentInParent<Canvas>(); }
         }
 
         public virtual void SetAllDirty()

@@ -6,9 +6,7 @@ namespace UnityEngine.UI
         public enum Corner
         {
             UpperLeft = 0,
-            UpperRight = 1,
-            LowerLeft = 2,
-            LowerRight = 3
+            LowerLeft = 2
         }
 
         public enum Axis

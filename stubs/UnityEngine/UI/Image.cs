@@ -48,11 +48,6 @@ namespace UnityEngine.UI
             }
         }
 
-        public override Texture mainTexture
-        {
-            get { return overrideSprite == null ? null : overrideSprite.texture; }
-        }
-
         public virtual bool IsRaycastLocationValid(Vector2 screenPoint, Camera eventCamera)
         {
             return true;

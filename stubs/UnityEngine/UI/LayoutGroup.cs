@@ -97,11 +97,6 @@ namespace UnityEngine.UI
 
         public abstract void SetLayoutVertical();
 
-        protected float GetTotalMinSize(int axis)
-        {
-            return axis == 0 ? m_TotalMinSize.x : m_TotalMinSize.y;
-        }
-
         protected float GetTotalPreferredSize(int axis)
         {
             return axis == 0 ? m_TotalPreferredSize.x : m_TotalPreferredSize.y;

@@ -4,7 +4,6 @@ namespace UnityEngine.UI
     public class RawImage : MaskableGraphic
     {
         private Texture m_Texture;
-        private Rect m_UVRect = new Rect(0f, 0f, 1f, 1f);
 
         public Texture texture
         {
@@ -18,21 +17,6 @@ namespace UnityEngine.UI
                 m_Texture = value;
                 SetVerticesDirty();
             }
-        }
-
-        public Rect uvRect
-        {
-            get { return m_UVRect; }
-            set
-            {
-                m_UVRect = value;
-                SetVerticesDirty();
-            }
-        }
-
-        public override Texture mainTexture
-        {
-            get { return m_Texture; }
         }
     }
 }

@@ -45,17 +45,6 @@ namespace UnityEngine.UI
             set { m_Horizontal = value; }
         }
 
-        public bool vertical
-        {
-            get { return m_Vertical; }
-            set { m_Vertical = value; }
-        }
-
-        public ScrollRectEvent onValueChanged
-        {
-            get { return m_OnValueChanged; }
-        }
-
         public Vector2 velocity
         {
             get { return m_Velocity; }

@@ -6,7 +6,6 @@ namespace UnityEngine.UI
     public class Selectable : UIBehaviour, IPointerDownHandler
     {
         private bool m_Interactable = true;
-        private Graphic m_TargetGraphic;
 
         private bool m_GroupsAllowInteraction = true;
 
@@ -14,12 +13,6 @@ namespace UnityEngine.UI
         {
             get { return m_Interactable; }
             set { m_Interactable = value; }
-        }
-
-        public Graphic targetGraphic
-        {
-            get { return m_TargetGraphic; }
-            set { m_TargetGraphic = value; }
         }
 
         /// <summary>

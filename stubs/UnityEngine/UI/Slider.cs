@@ -17,18 +17,6 @@ namespace UnityEngine.UI
 
         public SliderEvent onValueChanged = new SliderEvent();
 
-        public float minValue
-        {
-            get { return m_MinValue; }
-            set { m_MinValue = value; Set(m_Value); }
-        }
-
-        public float maxValue
-        {
-            get { return m_MaxValue; }
-            set { m_MaxValue = value; Set(m_Value); }
-        }
-
         public virtual float value
         {
             get { return m_Value; }

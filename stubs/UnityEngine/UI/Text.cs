@@ -26,16 +26,6 @@ namespace UnityEngine.UI
             }
         }
 
-        public int fontSize
-        {
-            get { return m_FontSize; }
-            set
-            {
-                m_FontSize = value;
-                SetAllDirty();
-            }
-        }
-
         public TextAnchor alignment
         {
             get { return m_Alignment; }

@@ -19,19 +19,9 @@ namespace UnityEngine.UI
             get { return m_Verts.Count; }
         }
 
-        public int currentIndexCount
-        {
-            get { return m_Indices.Count; }
-        }
-
         public void PopulateUIVertex(ref UIVertex vertex, int i)
         {
             vertex = m_Verts[i];
-        }
-
-        public void SetUIVertex(UIVertex vertex, int i)
-        {
-            m_Verts[i] = vertex;
         }
 
         public void AddVert(Vector3 position, Color32 color, Vector2 uv0)
@@ -43,27 +33,11 @@ namespace UnityEngine.UI
             m_Verts.Add(v);
         }
 
-        public void AddVert(UIVertex v)
-        {
-            m_Verts.Add(v);
-        }
-
         public void AddTriangle(int idx0, int idx1, int idx2)
         {
             m_Indices.Add(idx0);
             m_Indices.Add(idx1);
             m_Indices.Add(idx2);
-        }
-
-        public void AddUIVertexQuad(UIVertex[] verts)
-        {
-            int start = currentVertCount;
-            for (int i = 0; i < 4; i++)
-            {
-                m_Verts.Add(verts[i]);
-            }
-            AddTriangle(start, start + 1, start + 2);
-            AddTriangle(start + 2, start + 3, start);
         }
 
         /// <summary>
