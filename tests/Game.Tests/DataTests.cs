@@ -477,5 +477,84 @@ namespace Game.Tests
             loopback(new stFentianInfoFentianCmd());
             Assert.Empty(repo.getFtzlDict());
         }
+    
+
+        [Fact]
+        public void ATeamTheServerCreatesIsOursAndListedUntilWeAreRemoved()
+        {
+            DataRepository repo = DataRepository.Instance;
+            repo.mainPlayerData.mapData = new t_MapUserData();
+            repo.mainPlayerData.mapData.parentfield = new t_UserData();
+            repo.mainPlayerData.mapData.parentfield.name = "me";
+            stTeamCreateUserCmd create = new stTeamCreateUserCmd();
+            create.dwTeamID = 31;
+            Assert.NotNull(lastArgs("team.list.refresh", () => loopback(create)));
+            Assert.Equal(31, repo.selfTeamInfo.teamId);
+            Assert.Equal("me", repo.selfTeamInfo.info.leaderUserName);
+            Assert.NotNull(lastArgs("team.list.refresh", () => loopback(new stTeamRemoveUserCmd())));
+            Assert.Null(repo.selfTeamInfo.info);
+            repo.mainPlayerData.mapData = null;
+        }
+    
+
+        [Fact]
+        public void TheArenaRoomHeldFollowsItsMembersAndStatus()
+        {
+            DataRepository repo = DataRepository.Instance;
+            repo.mainPlayerData.userData = new t_MainUserData();
+            repo.mainPlayerData.mapData = new t_MapUserData();
+            repo.mainPlayerData.mapData.parentfield = new t_UserData();
+            stRoomDataCrossBattleUserCmd room = new stRoomDataCrossBattleUserCmd();
+            room.roomId = 8;
+            loopback(room);
+            stRoomMemberAddCrossBattleUserCmd add = new stRoomMemberAddCrossBattleUserCmd();
+            add.roomId = 8;
+            add.mbr = new stRoomMember();
+            add.mbr.userid = 71;
+            add.mbr.name = "x";
+            loopback(add);
+            stTeamMemberStatusCrossBattleUserCmd status = new stTeamMemberStatusCrossBattleUserCmd();
+            status.userId = 71;
+            status.battleStatus = 2;
+            loopback(status);
+            Assert.Equal(2u, repo.getMyRoom().data[0].battleStatus);
+            stRoomStatusCrossBattleUserCmd state = new stRoomStatusCrossBattleUserCmd();
+            state.roomId = 8;
+            state.state = 1;
+            Assert.NotNull(lastArgs(mitevex.game.evt.ArenaEventType.ROOM_STATE, () => loopback(state)));
+            Assert.Equal(1u, repo.getMyRoom().state);
+            stTeamMemberRemoveCrossBattleUserCmd remove = new stTeamMemberRemoveCrossBattleUserCmd();
+            remove.roomId = 8;
+            remove.usrid = 71;
+            loopback(remove);
+            Assert.Empty(repo.getMyRoom().data);
+            repo.saveMyRoom(null);
+            repo.mainPlayerData.mapData = null;
+        }
+    
+
+        [Fact]
+        public void ASwapExchangesTwoSlotsOrMovesTheItemToAnEmptyOne()
+        {
+            DataRepository repo = DataRepository.Instance;
+            repo.addItem(bagItem(63001, 300, (uint)eBagType.Bag, 3, 1));
+            repo.addItem(bagItem(63002, 300, (uint)eBagType.Bag, 5, 1));
+            stSwapObjectPropertyUserCmd swap = new stSwapObjectPropertyUserCmd();
+            swap.qwThisID = 63001;
+            swap.dst = new stObjectLocation();
+            swap.dst.dwLocation = (uint)eBagType.Bag;
+            swap.dst.pos = 5;
+            var moved = (Dictionary<string, ItemInfo>)lastArgs("item.swap", () => loopback(swap))[0];
+            Assert.Same(repo.getItem(63002), moved["to"]);
+            Assert.Same(repo.getItem(63001), repo.getItemByPos((int)eBagType.Bag, 5));
+            Assert.Same(repo.getItem(63002), repo.getItemByPos((int)eBagType.Bag, 3));
+
+            swap.dst.dwLocation = (uint)eBagType.Warehouse;
+            swap.dst.pos = 9;
+            Assert.Same(repo.getItem(63001), lastArgs("item.warehouse.add", () => loopback(swap))[0]);
+            Assert.Null(repo.getItemByPos((int)eBagType.Bag, 5));
+            repo.removeItem(63001);
+            repo.removeItem(63002);
+        }
     }
 }

@@ -1,0 +1,370 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.IO;
+using Common;
+using mitevex;
+using mitevex.game;
+using mitevex.game.ai;
+using mitevex.game.model;
+using mitevex.scene.view;
+using mitevex.util;
+using ProtoCmd;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+namespace Game.Tests
+{
+    [Collection("start")]
+    public class SceneTests : IClassFixture<SceneGame>
+    {
+        readonly SceneGame game;
+
+        public SceneTests(SceneGame game)
+        {
+            this.game = game;
+            game.reset();
+        }
+
+        // grid rows top to bottom; '#' is a cell of level 9 (blocked for a walker of level 1)
+        static byte[] gridBytes(params string[] rows)
+        {
+            MemoryStream ms = new MemoryStream();
+            BinaryWriter w = new BinaryWriter(ms);
+            w.Write(3);
+            w.Write(0);
+            w.Write(0);
+            w.Write(rows[0].Length);
+            w.Write(rows.Length);
+            foreach (string row in rows)
+            {
+                foreach (char c in row)
+                {
+                    w.Write(c == '#' ? 9 : 1);
+                }
+            }
+            return ms.ToArray();
+        }
+
+        static AStarPathFinder grid(params string[] rows)
+        {
+            AStarPathFinder finder = new AStarPathFinder();
+            finder.fillData(new ByteArray(gridBytes(rows)));
+            return finder;
+        }
+
+        [Fact]
+        public void PathGoesRoundAnObstacle()
+        {
+            AStarPathFinder finder = grid(
+                ".....",
+                "..#..",
+                "..#..",
+                "..#..",
+                ".....");
+            Assert.Equal(3, finder.version);
+            List<WalkStep> path = finder.find(0, 2, 4, 2, 1);
+            Assert.NotNull(path);
+            Assert.Equal(new IntPoint(4, 2), path[0].pt);
+            Assert.Equal(new IntPoint(0, 2), path[path.Count - 1].pt);
+            foreach (WalkStep step in path)
+            {
+                Assert.True(finder.canWalk(step.pt.x, step.pt.y, 1));
+            }
+            Assert.True(path.Count >= 6);
+            Assert.True(finder.hasBarriarPixel2(0, 125, 225, 125, 1));
+        }
+
+        [Fact]
+        public void NoPathAndBlockedGoal()
+        {
+            AStarPathFinder finder = grid(
+                "..#..",
+                "..#..",
+                "..#..");
+            Assert.Null(finder.find(0, 0, 4, 0, 1));
+            Assert.Null(finder.find(0, 0, 2, 1, 1));
+            Assert.NotNull(finder.find(0, 0, 2, 1, 9));
+            // asked for the nearest, a blocked goal gives the free cell beside it closest to the walker
+            List<WalkStep> near = finder.find(0, 0, 2, 1, 1, true);
+            Assert.Equal(new IntPoint(1, 0), near[0].pt);
+        }
+
+        [Fact]
+        public void EnteringAMapBuildsTheSceneAndTheMainPlayerWhomTheCameraFollows()
+        {
+            Player player = GameScene.Instance.getMainPlayer();
+            Assert.NotNull(player);
+            Assert.True(DataRepository.Instance.allReady());
+            Assert.Equal(new IntPoint(50, 50), PathUtil.Real2Logic(player.ServerPos));
+            Assert.Same(player.trans, GameScene.Instance.CameraC.taget);
+        }
+
+        [Fact]
+        public void WalkGoesRoundTheWallSendingItsMovesAndTheCameraFollows()
+        {
+            Vector3 camera = Camera.main.transform.position;
+            Vector3 from = GameScene.Instance.getMainPlayer().trans.position;
+            PlayerAIData walk = new PlayerAIData(PlayerAIData.kMove);
+            walk.targetMapId = 1;
+            walk.logicPt = walk.targetPt = new Vector2(60, 50);
+            EventDispatcher.DispatchEvent("player.change.ai", walk);
+            Assert.True(game.run(5, () => GameScene.Instance.getMainUserLogicPos() == new IntPoint(60, 50) && !WalkHelper.Instance.moving));
+
+            List<stUserMoveMoveUserCmd> moves = game.sent.OfType<stUserMoveMoveUserCmd>().ToList();
+            Assert.NotEmpty(moves);
+            // server units are 50 a cell; the wall stands at x 55, y 40..60
+            Assert.DoesNotContain(moves, m => m.toX / 50 == 55 && m.toY / 50 >= 40 && m.toY / 50 <= 60);
+            Assert.Contains(moves, m => m.toY / 50 < 40 || m.toY / 50 > 60);
+            Assert.Equal(new IntPoint(60, 50), new IntPoint((int)moves[moves.Count - 1].toX / 50, (int)moves[moves.Count - 1].toY / 50));
+            Vector3 moved = GameScene.Instance.getMainPlayer().trans.position - from;
+            Assert.True(moved.x > 4.9f);
+            Assert.True(Vector3.Distance(camera + moved, Camera.main.transform.position) < 0.01f);
+        }
+
+        [Fact]
+        public void MonsterTheServerReportsIsSelectedAttackedWithASkillAndRemovedOnDeath()
+        {
+            game.addMonster(100, 52, 50);
+            Assert.True(game.run(2, () => GameScene.Instance.getBoss(100) != null));
+
+            object[] selected = null;
+            double id = EventDispatcher.AddEventListener("scene.selectionChange", a => selected = a);
+            EventDispatcher.DispatchEvent("player.click.boss", 100u);
+            EventDispatcher.RemoveEventListener("scene.selectionChange", id);
+            Assert.Equal(100u, ((TargetSelection)selected[0]).id);
+            // the game's Lua (not in the repository) answers a selection by setting the target
+            EventDispatcher.DispatchEvent("change.currect.target", (double)TargetDtype.kBoss, 100d);
+            EventDispatcher.DispatchEvent("skill.use.skill", 1001u);
+            // the skill's animation clip (art, not in the repository) raises its effect event at skill slot 1
+            Assert.True(game.run(2, () => PlayerController.Instance.isAtking));
+            GameScene.Instance.getMainPlayer().body.SendMessage("OnPlayFx", "1");
+            stAttackMagicUserCmd attack = game.sent.OfType<stAttackMagicUserCmd>().First();
+            Assert.Equal(100u, attack.dwDefenceTempID);
+            Assert.Equal(1001u, attack.wdMagicType);
+            Assert.Equal(1u, attack.byAttackType);
+
+            stRemoveMapNpcMapScreenUserCmd dead = new stRemoveMapNpcMapScreenUserCmd();
+            dead.dwMapNpcDataPosition = 100;
+            SceneGame.loopback(dead);
+            SceneGame.frames(3);
+            Assert.Null(GameScene.Instance.getBoss(100));
+            Assert.Null(DataRepository.Instance.getBossStatus(100));
+        }
+
+        [Fact]
+        public void AutoFightTakesTheNearestEnemyAndItsFirstSkillByPriority()
+        {
+            game.addMonster(101, 58, 50);
+            game.addMonster(102, 53, 53);
+            game.addMonster(103, 51, 50, 20);
+            Assert.True(game.run(2, () => GameScene.Instance.getBoss(101) != null && GameScene.Instance.getBoss(102) != null));
+
+            EventDispatcher.DispatchEvent("player.change.ai", new PlayerAIData(PlayerAIData.kAutoFight));
+            // the friendly NPC 103 is nearer, the monster 102 is the nearest enemy
+            Assert.Equal(102u, DataRepository.Instance.curSelection.id);
+            Assert.True(game.run(2, () => PlayerController.Instance.isAtking));
+            GameScene.Instance.getMainPlayer().body.SendMessage("OnPlayFx", "2");
+            stAttackMagicUserCmd attack = game.sent.OfType<stAttackMagicUserCmd>().Single();
+            Assert.Equal(102u, attack.dwDefenceTempID);
+            Assert.Equal(2001u, attack.wdMagicType);
+            Assert.False(CDManager.Instance.checkSkillCD(2001));
+        }
+
+        [Fact]
+        public void SkillStrategiesTakeTheFirstSkillOffCooldown()
+        {
+            // by GuajiSetting weight: 2001 (5), then 3001 (1); the basic attack is 1001
+            IChooseSkillStrategy priority = new PriorityChooseSkillStrategy();
+            IChooseSkillStrategy normal = new NormalChooseSkillStrategy();
+            IChooseSkillStrategy auto = new AutoFightChooseSkillStrategy();
+            Assert.Equal(2001u, priority.getNextSkill(0).id);
+            Assert.Equal(1001u, normal.getNextSkill(0).id);
+            Assert.Equal(1001u, auto.getNextSkill(0).id);
+
+            CDManager.Instance.useSkill(DataRepository.Instance.getSkill(2001).cfg);
+            Assert.Equal(3001u, priority.getNextSkill(0).id);
+            CDManager.Instance.useSkill(DataRepository.Instance.getSkill(3001).cfg);
+            Assert.Null(priority.getNextSkill(0));
+            CDManager.Instance.useSkill(DataRepository.Instance.getSkill(1001).cfg);
+            Assert.Null(normal.getNextSkill(0));
+            Assert.Null(auto.getNextSkill(0));
+
+            CDManager.Instance.clearSkillCD(3001);
+            Assert.Equal(3001u, priority.getNextSkill(0).id);
+            priority.Dispose();
+        }
+
+        [Fact]
+        public void TaskAutoRunWalksToItsNpcAndTalks()
+        {
+            game.addMonster(120, 56, 45, 20);
+            Assert.True(game.run(2, () => DataRepository.Instance.getNpcStatus(20).tempId == 120));
+            TaskInfo task = new TaskInfo();
+            task.id = 500;
+            task.status = (uint)TaskStatus.allow;
+            task.cfg = Config2.ConfigAsset2.Instance.GetById<Config2.TaskConfig>(500);
+            // the task list is kept by the game's Lua (not in the repository), which hands it on so
+            DataRepository.Instance.addTask(task);
+            object[] talk = null;
+            double id = EventDispatcher.AddEventListener("ui.show.npc.talk2", a => talk = a);
+            PlayerAIData run = new PlayerAIData(PlayerAIData.AI_TASK);
+            run.targetId = 500;
+            EventDispatcher.DispatchEvent("player.change.ai", run);
+            bool talked = game.run(5, () => talk != null);
+            EventDispatcher.RemoveEventListener("ui.show.npc.talk2", id);
+            DataRepository.Instance.removeTask(task);
+
+            Assert.True(talked);
+            Assert.Same(task, ((NpcTalkData)talk[0]).task);
+            IntPoint pos = GameScene.Instance.getMainUserLogicPos();
+            Assert.True(System.Math.Max(System.Math.Abs(pos.x - 56), System.Math.Abs(pos.y - 45)) <= 3);
+        }
+    }
+
+    // The program from its start scene to a map the server enters it in: the start's singletons,
+    // the commands the server sends on map entry, then the main player's own entry.
+    public class SceneGame : System.IDisposable
+    {
+        public readonly List<BaseCmd> sent = new List<BaseCmd>();
+        readonly UnityEngine.Events.UnityAction<Scene, LoadSceneMode> sceneGC = (s, m) =>
+        {
+            if (s.name == "empty1")
+            {
+                new GameObject("SceneGC").AddComponent<SceneGC>();
+            }
+        };
+        readonly GameObject start;
+
+        public SceneGame()
+        {
+            Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "scene-" + System.Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Application.persistentDataPath);
+            GameObject camera = new GameObject("Main Camera");
+            camera.tag = "MainCamera";
+            camera.AddComponent<Camera>();
+            start = new GameObject("Loader");
+            start.AddComponent<mitevex.ui.view.InitConfig>();
+            start.AddComponent<Loader>();
+            // singletons an earlier test left are the program's own restart's to drop
+            disposeSingletons();
+            SceneManager.sceneLoaded += sceneGC;
+            run(10, () => ProjectRoot.Instance != null && ProjectRoot.Instance.GetComponent<mitevex.view.CmdRunner>() != null);
+            EventDispatcher.AddEventListener("server.send.cmd", args => sent.Add((BaseCmd)args[0]));
+            if (DataRepository.Instance.mainPlayerData == null)
+            {
+                DataRepository.Instance.mainPlayerData = new PlayerData();
+            }
+
+            stMainUserDataUserCmd main = new stMainUserDataUserCmd();
+            main.data = new t_MainUserData();
+            main.data.dwUserID = main.data.dwUserTempID = 7;
+            main.data.hp = main.data.maxhp = 100;
+            main.data.movespeed = 20;
+            main.data.occupy = 1;
+            loopback(main);
+            foreach (uint id in new uint[] { 1001, 2001, 3001 })
+            {
+                stAddUserSkillPropertyUserCmd skill = new stAddUserSkillPropertyUserCmd();
+                skill.dwSkillID = id;
+                skill.wdLevel = 1;
+                loopback(skill);
+            }
+            stMapScreenSizeDataUserCmd map = new stMapScreenSizeDataUserCmd();
+            map.mapid = 1;
+            map.width = map.height = 100;
+            map.mainRoleX = map.mainRoleY = 2500;
+            loopback(map);
+            frames(30);
+            reset();
+        }
+
+        // the server (re)places the main player at cell 50,50
+        public void reset()
+        {
+            EventDispatcher.DispatchEvent("player.change.ai", new PlayerAIData(PlayerAIData.kNull));
+            foreach (uint id in new List<uint>(DataRepository.Instance.getAllBossStatus().Keys))
+            {
+                stRemoveMapNpcMapScreenUserCmd gone = new stRemoveMapNpcMapScreenUserCmd();
+                gone.dwMapNpcDataPosition = id;
+                loopback(gone);
+            }
+            CDManager.Instance.ClearAll();
+            stAddUserAndPosMapScreenStateUserCmd self = new stAddUserAndPosMapScreenStateUserCmd();
+            self.data = new t_MapUserDataPos();
+            self.data.parentfield = new t_MapUserData();
+            self.data.parentfield.parentfield = new t_UserData();
+            self.data.parentfield.state = new byte[8];
+            self.data.parentfield.parentfield.sculpt = new t_MapUserSculpt();
+            self.data.parentfield.parentfield.type = 1;
+            self.data.parentfield.parentfield.dwUserTempID = 7;
+            self.data.x = self.data.y = 2500;
+            loopback(self);
+            frames(5);
+            // an attack waits for its clip's end (art, not in the repository)
+            PlayerController.Instance.isAtking = false;
+            GameScene.Instance.getMainPlayer().ready = true;
+            sent.Clear();
+        }
+
+        // the server reports NPC data 10 (a monster) or 20 (an NPC) at a cell
+        public void addMonster(uint id, int x, int y, uint dataId = 10)
+        {
+            stAddMapNpcAndPosMapScreenStateUserCmd cmd = new stAddMapNpcAndPosMapScreenStateUserCmd();
+            cmd.data = new t_MapNpcDataPos();
+            cmd.data.parentfield = new t_MapNpcData();
+            cmd.data.parentfield.parentfield = new t_NpcData();
+            cmd.data.parentfield.parentfield.dwMapNpcTempID = id;
+            cmd.data.parentfield.parentfield.dwNpcDataID = dataId;
+            cmd.data.parentfield.parentfield.hp = cmd.data.parentfield.parentfield.maxhp = 100;
+            cmd.data.parentfield.byState = new byte[8];
+            cmd.data.x = (uint)(x * 50 + 25);
+            cmd.data.y = (uint)(y * 50 + 25);
+            loopback(cmd);
+        }
+
+        void disposeSingletons()
+        {
+            typeof(Loader).GetMethod("DisposeSingleton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(start.GetComponent<Loader>(), null);
+        }
+
+        public static void loopback(BaseCmd cmd)
+        {
+            EventDispatcher.DispatchEvent("server.loopback.cmd", cmd);
+        }
+
+        // frames in real time (the game's timers read the clock) until done or the seconds are up
+        public bool run(float seconds, System.Func<bool> done)
+        {
+            System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew();
+            while (!done())
+            {
+                if (clock.Elapsed.TotalSeconds > seconds)
+                {
+                    return false;
+                }
+                EngineLoop.Step(0.02f);
+                System.Threading.Thread.Sleep(20);
+            }
+            frames(1);
+            return true;
+        }
+
+        public static void frames(int n)
+        {
+            for (int i = 0; i < n; i++)
+            {
+                EngineLoop.Step(0.1f);
+            }
+        }
+
+        public void Dispose()
+        {
+            SceneManager.sceneLoaded -= sceneGC;
+            disposeSingletons();
+            EventDispatcher.DispatchEvent("ConfigAsset.Close");
+            EngineLoop.DestroyAll();
+            EngineLoop.Step(0.1f);
+        }
+    }
+}
