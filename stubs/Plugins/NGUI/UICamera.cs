@@ -25,4 +25,34 @@ public class UICamera : MonoBehaviour
     {
         return go != null && mPressed.Contains(go);
     }
+
+    /// <summary>
+    /// Sends an NGUI event message to the object; a press marks it pressed until the release.
+    /// </summary>
+    public static void Notify(GameObject go, string funcName, object obj)
+    {
+        if (go == null || !go.activeInHierarchy)
+        {
+            return;
+        }
+        if (funcName == "OnPress")
+        {
+            if (obj is bool && (bool)obj)
+            {
+                if (!mPressed.Contains(go))
+                {
+                    mPressed.Add(go);
+                }
+            }
+            else
+            {
+                mPressed.Remove(go);
+            }
+        }
+        if (eventCallback != null)
+        {
+            eventCallback(funcName, go);
+        }
+        go.SendMessage(funcName, obj, SendMessageOptions.DontRequireReceiver);
+    }
 }

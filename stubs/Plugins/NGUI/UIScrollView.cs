@@ -7,8 +7,7 @@ public class UIScrollView : MonoBehaviour
     public enum Movement
     {
         Horizontal,
-        Vertical,
-        Unrestricted
+        Vertical
     }
 
     public Movement movement = Movement.Horizontal;
