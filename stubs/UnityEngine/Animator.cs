@@ -92,7 +92,6 @@ namespace UnityEngine
 
     public enum AnimatorCullingMode
     {
-        CullUpdateTransforms = 1,
-        CullCompletely = 2
+        CullUpdateTransforms = 1
     }
 }

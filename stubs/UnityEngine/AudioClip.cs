@@ -51,7 +51,6 @@ namespace UnityEngine
 
     public enum AudioType
     {
-        MPEG = 13,
-        VAG = 23
+        MPEG = 13
     }
 }

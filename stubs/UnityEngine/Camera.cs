@@ -171,7 +171,6 @@ namespace UnityEngine
     {
         Skybox = 1,
         Color = 2,
-        SolidColor = 2,
-        Depth = 3
+        SolidColor = 2
     }
 }

@@ -315,6 +315,11 @@ namespace UnityEngine
                 child.gameObject.CollectInChildren(type, includeInactive, add);
         }
 
+        public void SendMessage(string methodName, object value)
+        {
+            SendMessage(methodName, value, SendMessageOptions.RequireReceiver);
+        }
+
         public void SendMessage(string methodName, object value, SendMessageOptions options)
         {
             bool received = false;

@@ -17,7 +17,6 @@ namespace UnityEngine
         S = 115,
         W = 119,
         LeftControl = 306,
-        Mouse0 = 323,
-        Mouse5 = 328
+        Mouse0 = 323
     }
 }

@@ -80,6 +80,5 @@ namespace UnityEngine
 
     public enum ParticleSystemStopBehavior
     {
-        StopEmittingAndClear = 0
     }
 }

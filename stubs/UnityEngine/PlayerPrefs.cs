@@ -98,6 +98,15 @@ namespace UnityEngine
                 return Values.ContainsKey(key);
         }
 
+        public static void DeleteKey(string key)
+        {
+            lock (s_Lock)
+            {
+                if (Values.Remove(key))
+                    Save();
+            }
+        }
+
         public static void DeleteAll()
         {
             lock (s_Lock)

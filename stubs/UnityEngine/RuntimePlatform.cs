@@ -9,7 +9,6 @@ namespace UnityEngine
         WindowsEditor = 7,
         IPhonePlayer = 8,
         Android = 11,
-        LinuxPlayer = 13,
-        tvOS = 31
+        LinuxPlayer = 13
     }
 }

@@ -4,14 +4,12 @@ namespace UnityEngine
     public enum TextAnchor
     {
         UpperLeft = 0,
-        MiddleCenter = 4,
-        LowerCenter = 7
+        MiddleCenter = 4
     }
 
     public enum FontStyle
     {
         Normal = 0,
-        Bold = 1,
-        Italic = 2
+        Bold = 1
     }
 }

@@ -10,13 +10,11 @@ namespace UnityEngine
         PVRTC_RGB4 = 32,
         PVRTC_RGBA4 = 33,
         ETC2_RGB = 45,
-        ETC2_RGBA8 = 47,
-        ETC_RGB4_3DS = 60
+        ETC2_RGBA8 = 47
     }
 
     public enum RenderTextureFormat
     {
-        ARGB32 = 0,
-        RInt = 19
+        ARGB32 = 0
     }
 }

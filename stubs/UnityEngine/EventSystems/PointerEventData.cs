@@ -5,8 +5,7 @@ namespace UnityEngine.EventSystems
     {
         public enum InputButton
         {
-            Left = 0,
-            Right = 1
+            Left = 0
         }
 
         public PointerEventData(EventSystem eventSystem) : base(eventSystem)

@@ -5,14 +5,12 @@ namespace UnityEngine.Rendering
 {
     public enum GraphicsDeviceType
     {
-        Null = 4,
-        N3DS = 19
+        Null = 4
     }
 
     [Flags]
     public enum CopyTextureSupport
     {
-        None = 0,
-        TextureToRT = 8
+        None = 0
     }
 }

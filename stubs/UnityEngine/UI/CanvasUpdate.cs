@@ -4,7 +4,6 @@ namespace UnityEngine.UI
     public enum CanvasUpdate
     {
         Layout = 1,
-        PreRender = 3,
-        LatePreRender = 4
+        PreRender = 3
     }
 }

@@ -5,8 +5,7 @@ namespace UnityEngine.UI
     {
         public enum Corner
         {
-            UpperLeft = 0,
-            LowerLeft = 2
+            UpperLeft = 0
         }
 
         public enum Axis
