@@ -12,6 +12,11 @@ namespace CinemaDirector
         private float runningTime;
         private bool playing;
 
+        public float RunningTime
+        {
+            get { return runningTime; }
+        }
+
         public TrackGroup[] TrackGroups
         {
             get { return GetComponentsInChildren<TrackGroup>(); }
