@@ -35,12 +35,7 @@ namespace Game.Tests
             BralezaHome.isLogin = false;
             PlayerPrefs.DeleteKey("uid");
             PlayerPrefs.DeleteKey("phpuid");
-            BaseHome.Dispose();
-            mitevex.ui.UILayer.Dispose();
-            mitevex.game.UIController.Dispose();
-            EventDispatcher.DispatchEvent("ConfigAsset.Close");
-            EngineLoop.DestroyAll();
-            EngineLoop.Step(0.1f);
+            GameStart.Clean();
             Application.persistentDataPath = oldPersist;
             Directory.Delete(dir, true);
         }
@@ -70,14 +65,7 @@ namespace Game.Tests
             AppConfig.SDKInit = false;
             // a fresh VoiceMgr as in a new process (EventDispatcher.Dispose in another test drops the old one's listeners)
             typeof(VoiceMgr).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-            new GameObject("Main Camera").tag = "MainCamera";
-            GameObject start = new GameObject("Loader");
-            start.AddComponent<mitevex.ui.view.InitConfig>();
-            start.AddComponent<Loader>();
-            for (int i = 0; i < 5; i++)
-            {
-                EngineLoop.Step(0.1f);
-            }
+            GameStart.Start();
             Assert.True(AppConfig.SDKInit);
 
             EventDispatcher.DispatchEvent("start_record_sound");

@@ -380,10 +380,7 @@ namespace Game.Tests
         public void Dispose()
         {
             SceneManager.sceneLoaded -= sceneGC;
-            disposeSingletons();
-            EventDispatcher.DispatchEvent("ConfigAsset.Close");
-            EngineLoop.DestroyAll();
-            EngineLoop.Step(0.1f);
+            GameStart.Clean();
         }
     }
 }

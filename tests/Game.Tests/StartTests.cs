@@ -148,19 +148,9 @@ namespace Game.Tests
             string persist = Path.Combine(Path.GetTempPath(), "start-" + System.Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(persist);
             Application.persistentDataPath = persist;
-            GameObject camera = new GameObject("Main Camera");
-            camera.tag = "MainCamera";
-            camera.AddComponent<Camera>();
-            GameObject start = new GameObject("Loader");
-            start.AddComponent<mitevex.ui.view.InitConfig>();
-            start.AddComponent<mitevex.Loader>();
             try
             {
-                for (int i = 0; i < 200 && (mitevex.ProjectRoot.Instance == null || mitevex.ProjectRoot.Instance.GetComponent<mitevex.view.CmdRunner>() == null); i++)
-                {
-                    EngineLoop.Step(0.1f);
-                    Thread.Sleep(5);
-                }
+                GameStart.Start();
                 Assert.True(File.Exists(Path.Combine(persist, "config", "AppConfig.txt")));
                 Assert.NotNull(mitevex.ProjectRoot.Instance);
                 Assert.Equal("gameroot", mitevex.ProjectRoot.Instance.gameObject.name);
@@ -168,9 +158,7 @@ namespace Game.Tests
             }
             finally
             {
-                EventDispatcher.DispatchEvent("ConfigAsset.Close");
-                EngineLoop.DestroyAll();
-                EngineLoop.Step(0.1f);
+                GameStart.Clean();
             }
         }
 
@@ -188,13 +176,7 @@ namespace Game.Tests
         {
             UsePersist();
             Config2.ConfigAsset2.Dispose();
-            GameObject camera = new GameObject("Main Camera");
-            camera.tag = "MainCamera";
-            camera.AddComponent<Camera>();
-            GameObject start = new GameObject("Loader");
-            start.AddComponent<mitevex.ui.view.InitConfig>();
-            start.AddComponent<mitevex.Loader>();
-            RunUntil(() => Config2.ConfigAsset2.Instance.ready);
+            GameStart.Start();
         }
 
         static void RunUntil(System.Func<bool> done)
@@ -220,9 +202,7 @@ namespace Game.Tests
 
         void EndScene()
         {
-            EventDispatcher.DispatchEvent("ConfigAsset.Close");
-            EngineLoop.DestroyAll();
-            EngineLoop.Step(0.1f);
+            GameStart.Clean();
             Application.QuitRequested = false;
         }
 

@@ -248,14 +248,9 @@ namespace Game.Tests
         {
             Application.persistentDataPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ui-" + System.Guid.NewGuid().ToString("N"));
             GameObject root = new GameObject("UI Root", typeof(UIRoot));
-            new GameObject("Loader", typeof(mitevex.ui.view.InitConfig), typeof(mitevex.Loader));
             try
             {
-                for (int i = 0; i < 200 && (mitevex.ProjectRoot.Instance == null || mitevex.ProjectRoot.Instance.GetComponent<mitevex.view.CmdRunner>() == null); i++)
-                {
-                    Frames(1);
-                    System.Threading.Thread.Sleep(5);
-                }
+                GameStart.Start();
                 Frames(3);
                 mitevex.ui.UILayer layer = mitevex.ui.UILayer.Instance;
                 UIBase win = layer.GetDialogByName("LoginUI");
@@ -268,11 +263,7 @@ namespace Game.Tests
             }
             finally
             {
-                EventDispatcher.DispatchEvent("ConfigAsset.Close");
-                mitevex.game.UIController.Dispose();
-                mitevex.ui.UILayer.Dispose();
-                EngineLoop.DestroyAll();
-                Frames(1);
+                GameStart.Clean();
                 Application.persistentDataPath = null;
             }
         }
