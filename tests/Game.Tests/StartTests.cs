@@ -292,8 +292,10 @@ namespace Game.Tests
             StartScene();
             try
             {
+                mitevex.game.model.PlayerData before = mitevex.game.DataRepository.Instance.mainPlayerData;
                 Restart("restart.game");
                 Assert.Equal("100", Config2.configutil.BasicConfigUtil.getFuncDesc("playerLevelCap"));
+                Assert.NotSame(before, mitevex.game.DataRepository.Instance.mainPlayerData);
             }
             finally
             {

@@ -19,10 +19,11 @@ namespace mitevex.util
         }
 
         /// <summary>
-        /// Drops the cached name hashes.
+        /// Drops the player's data and the cached name hashes.
         /// </summary>
         public static void ClearData()
         {
+            mitevex.game.DataRepository.Instance.resetAllData();
             md5Dict.Clear();
         }
 
