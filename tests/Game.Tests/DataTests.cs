@@ -386,6 +386,10 @@ namespace Game.Tests
             object[] single = lastArgs("supermarket.buy.single.refresh", () => loopback(buy));
             Assert.Equal(new List<int> { 9, 2, 10, 0 }, single[1]);
             Assert.DoesNotContain(601u, repo.GetVipMallList());
+
+            stStallSearchResultUserCmd stalls = new stStallSearchResultUserCmd();
+            Assert.Same(stalls, lastArgs("trace.stall.result", () => loopback(stalls))[0]);
+            Assert.Same(stalls, repo.getAllStall());
         }
 
         [Fact]
