@@ -11,11 +11,12 @@ namespace Game.Tests
     [Collection("data")]
     public class DataTests
     {
-        // A server command handed to ServerHandler's loopback, which runs the processor of its
-        // command number as the gateway's commands are run.
+        // A server command handed to ServerHandler's loopback event, which runs the processor of
+        // its command number as the gateway's commands are run.
         static void loopback(BaseCmd cmd)
         {
-            Common.ServerHandler.Instance.onLoopBackCmd(cmd);
+            Assert.NotNull(Common.ServerHandler.Instance);
+            EventDispatcher.DispatchEvent(Common.ServerHandler.LOOPBACK_CMD, cmd);
         }
 
         // Opens a config database of the given statements for the test's body.
