@@ -11,12 +11,12 @@ namespace Game.Tests
     [Collection("data")]
     public class DataTests
     {
-        // A server command handed to ServerHandler's loopback event, which runs the processor of
-        // its command number as the gateway's commands are run.
+        // A server command handed to ServerHandler's loopback (what its LOOPBACK_CMD event runs),
+        // which runs the processor of its command number as the gateway's commands are run. The
+        // method rather than the event: other tests' starts may leave a second handler listening.
         static void loopback(BaseCmd cmd)
         {
-            Assert.NotNull(Common.ServerHandler.Instance);
-            EventDispatcher.DispatchEvent(Common.ServerHandler.LOOPBACK_CMD, cmd);
+            Common.ServerHandler.Instance.onLoopBackCmd(cmd);
         }
 
         // Opens a config database of the given statements for the test's body.
@@ -318,6 +318,7 @@ namespace Game.Tests
                 add.data.parentfield.parentfield.hp = 80;
                 loopback(add);
                 Assert.Equal(80u, repo.getBossStatus(5501).hp);
+                Assert.Same(repo.getBossStatus(5501), lastArgs("scene.createBoss", EventDispatcher.OnUpdate)[0]);
 
                 stNpcDeathUserCmd death = new stNpcDeathUserCmd();
                 death.dwNpcTempID = 5501;
@@ -343,7 +344,7 @@ namespace Game.Tests
                 gone.dwUserTempID = 7701;
                 loopback(gone);
                 Assert.Null(repo.getUser(7701));
-            }, "create table NpcConfig(id integer, name text, type integer, kind integer)", "insert into NpcConfig values(30, 'wolf', 0, 0)");
+            }, "create table NpcConfig(id integer, name text, type integer, kind integer)", "insert into NpcConfig values(30, 'wolf', " + (int)ParaCmd.enumNpcType.NPCTYPE_MONSTER + ", 0)");
         }
 
         [Fact]
