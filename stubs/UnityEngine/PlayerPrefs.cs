@@ -82,26 +82,6 @@ namespace UnityEngine
             return Get(key, 0);
         }
 
-        public static int GetInt(string key, int defaultValue)
-        {
-            return Get(key, defaultValue);
-        }
-
-        public static void SetFloat(string key, float value)
-        {
-            Set(key, value);
-        }
-
-        public static float GetFloat(string key)
-        {
-            return Get(key, 0f);
-        }
-
-        public static float GetFloat(string key, float defaultValue)
-        {
-            return Get(key, defaultValue);
-        }
-
         public static void SetString(string key, string value)
         {
             Set(key, value ?? "");
@@ -110,11 +90,6 @@ namespace UnityEngine
         public static string GetString(string key)
         {
             return Get(key, "");
-        }
-
-        public static string GetString(string key, string defaultValue)
-        {
-            return Get(key, defaultValue);
         }
 
         public static bool HasKey(string key)

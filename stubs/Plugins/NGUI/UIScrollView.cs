@@ -7,15 +7,12 @@ public class UIScrollView : MonoBehaviour
     public enum Movement
     {
         Horizontal,
-        Vertical,
-        Unrestricted,
-        Custom
+        Vertical
     }
 
     public Movement movement = Movement.Horizontal;
 
     protected Transform mTrans;
-    protected UIPanel mPanel;
     protected Bounds mBounds;
     protected bool mCalculatedBounds = false;
 

@@ -5,10 +5,7 @@ namespace UnityEngine.UI
     {
         public enum Corner
         {
-            UpperLeft = 0,
-            UpperRight = 1,
-            LowerLeft = 2,
-            LowerRight = 3
+            UpperLeft = 0
         }
 
         public enum Axis
