@@ -31,18 +31,12 @@ namespace Game.Tests
 
         public void Dispose()
         {
-            ResUpdateMgr.DisposeClass();
-            SilentDownloadMgr.Dispose();
-            AssetLoader2.Dispose();
-            EngineLoop.DestroyAll();
-            EngineLoop.Step(0.02f);
+            GameStart.Clean();
             if (http != null)
             {
                 http.Stop();
             }
             AppConfig.noUpdate = true;
-            VerMgr.Dispose();
-            DBManager.Dispose();
             Application.persistentDataPath = oldPersist;
             Directory.Delete(dir, true);
         }
