@@ -374,7 +374,25 @@ namespace Game.Tests
             EventDispatcher.DispatchEvent("res.check.silent.download");
             EventDispatcher.DispatchEvent("START_DOWNLOAD_NORMAL");
             Wait(() => AssetLoader2.Instance.CheckAssetInLocal("role/boss.unity3d"));
+            Assert.True(SilentWorker().Join(5000));
             Assert.Equal(boss, File.ReadAllBytes(Path.Combine(dir, CommonUtil.GetLocalEncryptPath(VerMgr.Instance.GetVerDataById(id)))));
+        }
+
+        static Thread SilentWorker()
+        {
+            return (Thread)typeof(SilentDownloadMgr).GetField("downloadThread", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(SilentDownloadMgr.Instance);
+        }
+
+        [Fact]
+        public void SilentDownloadDisposedWhileItWaitsEndsItsWorker()
+        {
+            VerMgr.Instance.PrepareDb2();
+            VerMgr.Instance.UpdateVerDb(Ver("res/role/boss.unity3d", VerData.ResPos.REMOTE_RES, VerData.ResType.MODEL_DOWN));
+            SilentDownloadMgr.Instance.Init();
+            EventDispatcher.DispatchEvent("res.check.silent.download");
+            Thread worker = SilentWorker();
+            SilentDownloadMgr.Dispose();
+            Assert.True(worker.Join(5000));
         }
             [Fact]
         public void ReconnectFindingANewerVersionRestartsTheGame()

@@ -1250,7 +1250,7 @@ namespace mitevex.res
             {
                 UpdateVerThread.Interrupt();
             }
-            UpdateVerThread = new Thread(UpdateVerDataAll);
+            UpdateVerThread = new Thread(() => { try { UpdateVerDataAll(); } catch (ThreadInterruptedException) { } });
             UpdateVerThread.Start();
             int curVerIndex = 0;
 
@@ -1468,7 +1468,7 @@ namespace mitevex.res
                 DownResThread tmp = new DownResThread(toDownloadList[i]);
                 tmp.index = i;
                 downResThreads.Add(tmp);
-                Thread th = new Thread(tmp.Down);
+                Thread th = new Thread(() => { try { tmp.Down(); } catch (ThreadInterruptedException) { } });
                 ths.Add(th);
                 th.Start();
             }

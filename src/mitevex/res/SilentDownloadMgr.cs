@@ -731,7 +731,7 @@ namespace mitevex.res
         //开启后台加载的线程
         private void CreateThread()
         {
-            downloadThread = new Thread(new ThreadStart(DoDownload));
+            downloadThread = new Thread(() => { try { DoDownload(); } catch (ThreadInterruptedException) { } });
             downloadThread.Start();
         }
 
