@@ -7,6 +7,7 @@ using mitevex.ui.ctrl;
 using mitevex.game;
 using mitevex.game.ai;
 using System;
+using mitevex.net;
 using mitevex.res;
 using mitevex.util;
 

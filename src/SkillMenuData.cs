@@ -3,6 +3,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using ProtoCmd ;
 using RecordData;
+using CommonLib;
 
 public class SkillMenuData
 {

@@ -3,6 +3,7 @@ using System.Collections;using System.Collections.Generic;
 using ProtoBuf;
 using System.ComponentModel;
 using UnityEngine;
+using DG.Tweening;
 
 
 using ProtoCmd;

@@ -4,6 +4,7 @@ using UnityEngine;
 using mitevex.scene.view;
 using mitevex.view;
 using mitevex.game.model;
+using mitevex.net;
 using mitevex.util;
 using mitevex.game;
 

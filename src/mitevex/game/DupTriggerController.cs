@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using Config2;
+using mitevex.net;
 using mitevex.util;
 using mitevex.Xml;
 using mitevex.scene.view;

@@ -14,10 +14,10 @@ using mitevex.util;
 using mitevex.util.config;
 using mitevex.view;
 using UnityEngine;
+using YunvaIM;
 using Config2;
 using mitevex.sdk;
 using mitevex.res;
-using YunvaIM;
 
 namespace mitevex.game
 {

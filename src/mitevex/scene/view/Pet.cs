@@ -4,6 +4,7 @@ using mitevex.scene.model;
 using mitevex.game;
 using mitevex.game.model;
 using mitevex.res;
+using mitevex.net;
 using mitevex.util;
 
 namespace mitevex.scene.view {
