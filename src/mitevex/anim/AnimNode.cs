@@ -5,8 +5,7 @@ using mitevex.display;
 namespace mitevex.anim
 {
     /// <summary>
-    /// A node playing one action of a frame animation: ClipDataReady is called when its frames are
-    /// in, and a node marked removeOnStop leaves its parent when the action ends.
+    /// A node playing one action of a frame animation.
     /// </summary>
     public class AnimNode : GameSprite
     {
@@ -16,15 +15,9 @@ namespace mitevex.anim
         public bool pause;
         protected Rect rect;
         protected int action;
-        private Action onEnd;
 
         public AnimNode()
             : base()
-        {
-        }
-
-        public AnimNode(string name)
-            : base(name)
         {
         }
 
@@ -33,34 +26,9 @@ namespace mitevex.anim
             return rect;
         }
 
-        public void SetRect(Rect rt)
-        {
-            rect = rt;
-            if (ClipDataReady != null)
-            {
-                ClipDataReady();
-            }
-        }
-
         public void ChangeFrame(int action, Action onEnd)
         {
             this.action = action;
-            this.onEnd = onEnd;
-        }
-
-        public void Stop()
-        {
-            Action end = onEnd;
-            onEnd = null;
-            if (end != null)
-            {
-                end();
-            }
-            if (removeOnStop && parent != null)
-            {
-                parent.removeChild(this);
-                Dispose();
-            }
         }
     }
 }

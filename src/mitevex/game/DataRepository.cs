@@ -3010,11 +3010,6 @@ namespace mitevex.game
             return cmd;
         }
 
-        public void SetFentianStarInfo(stFentianStarInfoUserCmd cmd)
-        {
-            _zhangJieStar[cmd.id] = cmd;
-        }
-
         /// <summary>
         /// The last pass of that type the player has been through, by highest pass id.
         /// </summary>

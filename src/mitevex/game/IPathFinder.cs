@@ -23,7 +23,6 @@ namespace mitevex.game
 		bool canWalk(int x, int y, int walkLevel);
 		bool isTransparent(int x, int y);
 		bool hasBarriarPixel2(int fromX, int fromY, int toX, int toY, int walkLevel);
-		int getWalkLevel(int x, int y);
 		void BindHelper(IPathFinderHelper helper);
 		void UnbindHelper(IPathFinderHelper helper);
 		void ClearDynamicStopInfo();
