@@ -161,12 +161,6 @@ public class MessageBoxList
     }
 }
 
-/// <summary>
-/// Tips go to the tips view through "messagebox.showtips" (text first, then the style the caller
-/// gave). An OK/cancel box is asked for with "CS_SHOW_ALERT_TWO" (id, ok text, content, title); its
-/// answer comes back on "CALL_CS_ALERT_RESULT" with the id and whether OK was pressed (a lone id
-/// means OK).
-/// </summary>
 public class MessageBox
 {
     public enum Trigger

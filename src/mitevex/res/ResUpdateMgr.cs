@@ -23,9 +23,6 @@ namespace mitevex.res
     /// </summary>
     public class ResUpdateMgr : MonoBehaviour
     {
-        /// <summary>
-        /// The steps "require.resupdate" asks for and "resupdate.result" answers; Unpack is the progress report.
-        /// </summary>
         public enum ResCheckStatus
         {
             CheckVersion = 1,
