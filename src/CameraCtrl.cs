@@ -1,9 +1,5 @@
 using UnityEngine;
 
-/// <summary>
-/// The scene camera: follows the target from the map's angles and distance, keeps the distance
-/// within the map's limits, and plays the fixed camera moves of boss entrances and xp skills.
-/// </summary>
 public class CameraCtrl : MonoBehaviour
 {
     public Transform taget;

@@ -1,10 +1,6 @@
 using UnityEngine;
 using UnityEngine.EventSystems;
 
-/// <summary>
-/// Hands the pointer events of its object to delegates: press and release with the event data,
-/// enter and exit with the object.
-/// </summary>
 public class EventListener : MonoBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler
 {
     public delegate void VoidDelegate(GameObject go);

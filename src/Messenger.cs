@@ -1,9 +1,5 @@
 using System;
 
-/// <summary>
-/// Typed events over EventDispatcher: a Broadcast reaches both Messenger and EventDispatcher
-/// listeners of the name, with its arguments in order.
-/// </summary>
 public static class Messenger
 {
     public static void AddListener<T>(string name, Action<T> handler)

@@ -1,8 +1,5 @@
 using UnityEngine;
 
-/// <summary>
-/// Keeps a model or effect drawn in front of or behind the NGUI widget it sits on.
-/// </summary>
 public class ModelOnUI : MonoBehaviour
 {
     public enum RenderType

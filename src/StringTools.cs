@@ -19,9 +19,6 @@ public class StringTools
         return WebUtility.UrlEncode(str);
     }
 
-    /// <summary>
-    /// Text kept in the local cache files; Decrypt gives back what Encrypt was given.
-    /// </summary>
     public static string Encrypt(string str)
     {
         return Convert.ToBase64String(Encoding.UTF8.GetBytes(str));

@@ -10,12 +10,6 @@ using mitevex.util;
 
 namespace Common
 {
-    /// <summary>
-    /// One TCP connection to the login server or the gateway. A frame is a 4-byte little-endian
-    /// length (the top bit marks a zlib-compressed body), then byCmd, byParam and the protobuf body
-    /// of the class CommandFactory names for the pair. Frames are read on a background thread and
-    /// queued; OnConnected and OnClosed run on the main thread, from setTime.
-    /// </summary>
     public class GameSocket2 : IDisposable
     {
         public const uint COMPRESSED = 0x80000000;
@@ -89,11 +83,6 @@ namespace Common
             }
         }
 
-        /// <summary>
-        /// Commands the Lua lists name as C# ones are decoded, and so is every command C# can
-        /// decode when Lua gives no lists; the rest, and those named for both sides, also go to Lua
-        /// as ByteCmd.
-        /// </summary>
         void receive(uint cmd, uint param, byte[] data)
         {
             int key = ((int)cmd << 8) + (int)param;
@@ -118,9 +107,6 @@ namespace Common
             }
         }
 
-        /// <summary>
-        /// Reads one frame; false when the stream ends.
-        /// </summary>
         public static bool readFrame(Stream stream, out uint cmd, out uint param, out byte[] data)
         {
             cmd = param = 0;
@@ -162,10 +148,6 @@ namespace Common
             return true;
         }
 
-        /// <summary>
-        /// The command of the class CommandFactory names for cmd and param, or null when it names
-        /// none or the body does not decode.
-        /// </summary>
         public static BaseCmd decode(uint cmd, uint param, byte[] data)
         {
             Type tp = CommandFactory.getType(cmd, param);
@@ -269,9 +251,6 @@ namespace Common
             }
         }
 
-        /// <summary>
-        /// Queued commands counted by class name.
-        /// </summary>
         public Dictionary<string, int> getAllCmd()
         {
             Dictionary<string, int> d = new Dictionary<string, int>();
@@ -288,10 +267,6 @@ namespace Common
             return d;
         }
 
-        /// <summary>
-        /// Called every frame with the game time; stamps later commands with it and runs the
-        /// connect and close callbacks that the reading thread left.
-        /// </summary>
         public void setTime(float time)
         {
             this.time = time;
@@ -314,9 +289,6 @@ namespace Common
             }
         }
 
-        /// <summary>
-        /// Closes the connection without calling OnClosed.
-        /// </summary>
         public void Dispose()
         {
             disposed = true;

@@ -1,9 +1,5 @@
 namespace ProtoCmd
 {
-    /// <summary>
-    /// A received command left undecoded for the Lua side: the header values and the protobuf
-    /// body as it came off the wire.
-    /// </summary>
     public class ByteCmd : BaseCmd
     {
         public uint cmdVal { get; set; }

@@ -1,8 +1,5 @@
 namespace ProtoCmd
 {
-    /// <summary>
-    /// Main command types (byCmd) of the login and role selection commands.
-    /// </summary>
     public enum CS_CmdMainType
     {
         CS_CMD_SERVER = 1,

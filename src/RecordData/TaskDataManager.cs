@@ -2,9 +2,6 @@ using mitevex.game;
 
 namespace RecordData
 {
-    /// <summary>
-    /// Quest status and kind numbers shared with the server's quest data.
-    /// </summary>
     public class TaskDataManager
     {
         public const uint TASK_PROCESS = (uint)TaskInfoStatus.Accepted;

@@ -35,9 +35,6 @@ namespace Tools
             }
         }
 
-        /// <summary>
-        /// withBom writes UTF-8 with its byte order mark, as text opened by other tools wants.
-        /// </summary>
         public static void SaveFile(string path, string content, bool withBom)
         {
             try

@@ -2,9 +2,6 @@ using mitevex.game;
 
 namespace commandNumbers
 {
-    /// <summary>
-    /// Bit numbers in a map user's state array.
-    /// </summary>
     public class stateType
     {
         public const int ST_DIED = (int)UserState.USTATE_DEATH;

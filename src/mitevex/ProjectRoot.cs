@@ -5,11 +5,6 @@ using LuaFramework;
 
 namespace mitevex
 {
-    /// <summary>
-    /// Sits on the gameroot that Loader.StartGame makes. It creates the context and the runners that
-    /// tick the timers, and starts the game once the SDK is ready, at once when no SDK is used.
-    /// Coroutines that must outlive a dialog run on it.
-    /// </summary>
     public class ProjectRoot : MonoBehaviour
     {
         static ProjectRoot _instance;
@@ -77,9 +72,6 @@ namespace mitevex
             StartResCheck();
         }
 
-        /// <summary>
-        /// The resource check runs before anything reads the configs, which an update may replace.
-        /// </summary>
         void StartResCheck()
         {
             ResUpdateUI ui = new GameObject("ResUpdateUI").AddComponent<ResUpdateUI>();

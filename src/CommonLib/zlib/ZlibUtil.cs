@@ -3,9 +3,6 @@ using Ionic.Zlib;
 
 namespace CommonLib.zlib
 {
-    /// <summary>
-    /// zlib streams (the version lists, the saved settings, downloaded packed files) through DotNetZip.
-    /// </summary>
     public class ZlibUtil
     {
         public static byte[] Compress(byte[] data)
@@ -18,9 +15,6 @@ namespace CommonLib.zlib
             return ZlibStream.UncompressBuffer(data);
         }
 
-        /// <summary>
-        /// Unpacks the file src into dest, replacing dest.
-        /// </summary>
         public static bool Decompress(string src, string dest)
         {
             using (FileStream input = new FileStream(src, FileMode.Open, FileAccess.Read))

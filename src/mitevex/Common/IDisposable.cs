@@ -1,8 +1,5 @@
 namespace mitevex.Common
 {
-    /// <summary>
-    /// What a CommonPool disposes when it drops an item.
-    /// </summary>
     public interface IDisposable
     {
         void Dispose();

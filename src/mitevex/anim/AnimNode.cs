@@ -4,9 +4,6 @@ using mitevex.display;
 
 namespace mitevex.anim
 {
-    /// <summary>
-    /// A node playing one action of a frame animation.
-    /// </summary>
     public class AnimNode : GameSprite
     {
         public Action ClipDataReady;

@@ -2,9 +2,6 @@ using System;
 
 namespace mitevex.anim
 {
-    /// <summary>
-    /// An AnimNode whose actions come in directions.
-    /// </summary>
     public class DirAnimNode : AnimNode
     {
         protected int dir;

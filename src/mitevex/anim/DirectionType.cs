@@ -2,10 +2,6 @@ using UnityEngine;
 
 namespace mitevex.anim
 {
-    /// <summary>
-    /// Facing conversions. A local direction is the yaw in whole degrees around world up (0 faces
-    /// +z, 90 faces +x); the server sends and takes the same degrees.
-    /// </summary>
     public class DirectionType
     {
         public static int serverToLocal(long dir)
@@ -23,9 +19,6 @@ namespace mitevex.anim
             return serverToLocal(dir);
         }
 
-        /// <summary>
-        /// Yaw from (x1, y1) towards (x2, y2), with y taken as the forward axis.
-        /// </summary>
         public static int calcDirection(int x1, int y1, int x2, int y2)
         {
             float angle = Mathf.Atan2(x2 - x1, y2 - y1) * Mathf.Rad2Deg;

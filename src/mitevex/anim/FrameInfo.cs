@@ -2,10 +2,6 @@ using UnityEngine;
 
 namespace mitevex.anim
 {
-    /// <summary>
-    /// One frame of a movie clip: its quad (verts, uvs), its bounds, and the atlas texture it
-    /// reads, found by texIndex and kept in tex once loaded.
-    /// </summary>
     public class FrameInfo
     {
         public Rect rect;

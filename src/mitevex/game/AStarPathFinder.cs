@@ -6,11 +6,6 @@ using mitevex.util;
 
 namespace mitevex.game
 {
-	/// <summary>
-	/// A* search over the map's cells. Path data: version, origin x and z, width, height (ints),
-	/// then one int per cell row by row: the low byte is the cell's walk level (a walker passes
-	/// cells whose level is at most its own), bit 8 marks a transparent cell.
-	/// </summary>
 	public class AStarPathFinder : IPathFinder
 	{
 		private static readonly int[] DX = { 0, 1, 1, 1, 0, -1, -1, -1 };
@@ -155,8 +150,6 @@ namespace mitevex.game
 				cur.status = 2;
 				if (cur.x == toX && cur.y == toY)
 				{
-					// destination first, the start cell last (with the first move's direction):
-					// WalkHelper takes its steps from the end
 					for (Node n = cur; n != null; n = n.parent)
 					{
 						WalkStep step = new WalkStep();
@@ -175,7 +168,6 @@ namespace mitevex.game
 					{
 						continue;
 					}
-					// a diagonal step may not cut the corner of a blocked cell
 					if (DX[d] != 0 && DY[d] != 0 && (!canWalk(cur.x + DX[d], cur.y, walkLevel) || !canWalk(cur.x, cur.y + DY[d], walkLevel)))
 					{
 						continue;
@@ -263,9 +255,6 @@ namespace mitevex.game
 			return best;
 		}
 
-		/// <summary>
-		/// Pixel coordinates (a cell is 25 pixels here, 50 at the server's scale of 2).
-		/// </summary>
 		public bool hasBarriarPixel2(int fromX, int fromY, int toX, int toY, int walkLevel)
 		{
 			int steps = Math.Max(Math.Abs(toX - fromX), Math.Abs(toY - fromY)) / 10 + 1;

@@ -440,9 +440,6 @@ namespace mitevex.game
             _bossOwner[bossId] = userId;
         }
 
-        /// <summary>
-        /// bossId 0 drops every link.
-        /// </summary>
         public void removeBossOwner(uint bossId)
         {
             if (bossId == 0)
@@ -531,10 +528,6 @@ namespace mitevex.game
             set { _curSelection = value; }
         }
 
-        /// <summary>
-        /// Drops the selection when it points at the role with this id, so nothing keeps aiming at
-        /// a role that left the screen.
-        /// </summary>
         public void TryClearSelection(uint id)
         {
             if (_curSelection != null && _curSelection.id == id)
@@ -544,9 +537,6 @@ namespace mitevex.game
             }
         }
 
-        /// <summary>
-        /// After the player walks, a selection whose role is no longer known is dropped.
-        /// </summary>
         public void PlayerMoveTryClearSelection()
         {
             if (_curSelection == null)
@@ -727,10 +717,6 @@ namespace mitevex.game
         public MainPlayerSkill jumpSkill2 { get; set; }
         public MainPlayerSkill catchMonsterSkill { get; set; }
 
-        /// <summary>
-        /// A skill can be used when the player lives, has learned it, meets its level and its
-        /// cooldown has run out.
-        /// </summary>
         public bool checkSkillUse(MainPlayerSkill skill, bool showPrompt)
         {
             string reason = null;
@@ -790,10 +776,6 @@ namespace mitevex.game
             return curve;
         }
 
-        /// <summary>
-        /// Every skill that is followed by further sections gets the whole chain, root first; each
-        /// section id maps to that same chain.
-        /// </summary>
         public void Init_MultiSectionSkill()
         {
             _multiSectionSkill = new Dictionary<int, int[]>();
@@ -980,9 +962,6 @@ namespace mitevex.game
             return list;
         }
 
-        /// <summary>
-        /// Bag drugs of one kind, lowest required level first.
-        /// </summary>
         public List<ItemInfo> getDrug(int kind)
         {
             List<ItemInfo> list = new List<ItemInfo>();
@@ -1036,9 +1015,6 @@ namespace mitevex.game
             return list;
         }
 
-        /// <summary>
-        /// Worn equipment grouped by its config kind.
-        /// </summary>
         public Dictionary<int, ArrayList> getEquiptSet()
         {
             Dictionary<int, ArrayList> set = new Dictionary<int, ArrayList>();
@@ -1382,10 +1358,6 @@ namespace mitevex.game
             return checkPetLevelup(data) || checkPetStarup(data);
         }
 
-        /// <summary>
-        /// A pet can level up when it is below its cap and below the owner's level, and the bag
-        /// holds pet experience items.
-        /// </summary>
         public bool checkPetLevelup(t_PetData data)
         {
             if (data == null || _mainPlayerData == null || _mainPlayerData.userData == null)
@@ -1399,9 +1371,6 @@ namespace mitevex.game
             return getAllPetExpItems().Count > 0;
         }
 
-        /// <summary>
-        /// A pet can rise in rank when the bag holds its upgrade stones.
-        /// </summary>
         public bool checkPetStarup(t_PetData data)
         {
             if (data == null)
@@ -1463,9 +1432,6 @@ namespace mitevex.game
             _horses[(int)data.index] = data;
         }
 
-        /// <summary>
-        /// The horse in use, else the one of highest grade.
-        /// </summary>
         public int getPreferHorse()
         {
             if (_horses.ContainsKey(curHorse))
@@ -1518,9 +1484,6 @@ namespace mitevex.game
             return _fabaoSkillPanel;
         }
 
-        /// <summary>
-        /// Re-keys the fabao fight positions in slot order.
-        /// </summary>
         public void sortFabaoList()
         {
             if (fabaoStateData == null || fabaoStateData.fabaoFightPos == null)
@@ -1669,10 +1632,6 @@ namespace mitevex.game
             return _strongerInfo;
         }
 
-        /// <summary>
-        /// Stores the task and reports the change as "task.change" (new, old). Returns true when
-        /// the task was new.
-        /// </summary>
         public bool addTask(TaskInfo task)
         {
             TaskInfo old;
@@ -1782,9 +1741,6 @@ namespace mitevex.game
             return null;
         }
 
-        /// <summary>
-        /// The dungeon-finishing tasks that are accepted and not yet done, as [task, dupid].
-        /// </summary>
         public object[] getDuptoQuestFinsh(int dupid)
         {
             List<object> list = new List<object>();
@@ -2360,10 +2316,6 @@ namespace mitevex.game
         #endregion
 
         #region combat checks
-        /// <summary>
-        /// Other players are friends in peace mode, or when they share the team, family or camp
-        /// the current pk mode protects.
-        /// </summary>
         public bool isFriendUser(uint id)
         {
             if (isSelf(id))
@@ -2616,11 +2568,6 @@ namespace mitevex.game
             return buyRecord(_dupShopGlobalBuy, page);
         }
 
-        /// <summary>
-        /// Adds the bought number to the stored item of that shop, page and object and returns
-        /// [total sold, own bought, total limit, own limit], or an empty list when the item is not
-        /// in the shop.
-        /// </summary>
         public List<int> SetShopLimit(int shopType, uint itemId, uint page, uint itemNumer)
         {
             List<int> result = new List<int>();
@@ -2906,9 +2853,6 @@ namespace mitevex.game
             _wings.Remove((int)cmd.index);
         }
 
-        /// <summary>
-        /// The wing in use (state 1), else the first one held.
-        /// </summary>
         public WingInfo getNowWing()
         {
             WingInfo first = null;
@@ -3010,9 +2954,6 @@ namespace mitevex.game
             return cmd;
         }
 
-        /// <summary>
-        /// The last pass of that type the player has been through, by highest pass id.
-        /// </summary>
         public FentianPassConfig ftlastPass(int type = 1)
         {
             int last = 0;
@@ -3071,9 +3012,6 @@ namespace mitevex.game
             return _shouchong;
         }
 
-        /// <summary>
-        /// The first-charge record, once a second charge reward has been earned on it.
-        /// </summary>
         public stFirstChargeGoldStatusUserCmd getFirstRechargeTwiceReward()
         {
             return _shouchong != null && _shouchong.alreadyChargedId != null && _shouchong.alreadyChargedId.Length > 1 ? _shouchong : null;
@@ -3253,10 +3191,6 @@ namespace mitevex.game
             return _myRoom;
         }
 
-        /// <summary>
-        /// Applies a change of the room held: a member joining or leaving, a member's status, or
-        /// the room's name and state. Changes of another room are ignored.
-        /// </summary>
         public void changeMyRoom(object cmd)
         {
             if (_myRoom == null)
@@ -3530,10 +3464,6 @@ namespace mitevex.game
             return _headFeatures.Contains(id);
         }
 
-        /// <summary>
-        /// An opened function that shows in the head area is kept there; one with a right-top
-        /// position joins that list.
-        /// </summary>
         public void AddFeature(FunctionOpenConfig config)
         {
             if (config == null)
@@ -3684,9 +3614,6 @@ namespace mitevex.game
         #endregion
 
         #region reset
-        /// <summary>
-        /// Clears what belongs to the map being left and the ready flags.
-        /// </summary>
         public void resetMapData()
         {
             _preMapReady = allReady();
@@ -3705,9 +3632,6 @@ namespace mitevex.game
             _mapInfo = null;
         }
 
-        /// <summary>
-        /// Forgets everything the session held, for a return to role selection.
-        /// </summary>
         public void resetAllData()
         {
             resetMapData();

@@ -5,9 +5,6 @@ using mitevex.util;
 
 namespace mitevex.game
 {
-	/// <summary>
-	/// Path search on the logic grid of the current map.
-	/// </summary>
 	public interface IPathFinder
 	{
 		int version { get; }

@@ -2,9 +2,6 @@ using ProtoCmd;
 
 namespace mitevex.game
 {
-    /// <summary>
-    /// The pk modes as the server numbers them (PKMODE).
-    /// </summary>
     public enum Pk_Mode
     {
         enum_Peace = PKMODE.PKMODE_NORMAL,

@@ -1,8 +1,5 @@
 namespace mitevex.game
 {
-    /// <summary>
-    /// A monster's state bits, the same bits as the player's UserState.
-    /// </summary>
     public enum STATE
     {
         STATE_DEATH = UserState.USTATE_DEATH,

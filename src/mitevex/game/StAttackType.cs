@@ -1,8 +1,5 @@
 namespace mitevex.game
 {
-    /// <summary>
-    /// stAttackMagicUserCmd.byAttackType: 0 a player target, 1 a monster (as AttackHelper sends).
-    /// </summary>
     public enum StAttackType
     {
         USER = 0,

@@ -2,9 +2,6 @@ using mitevex.game.model;
 
 namespace mitevex.game
 {
-    /// <summary>
-    /// The kinds of target a selection holds (TargetSelection.type).
-    /// </summary>
     public class TargetDtype
     {
         public const int kBoss = TargetSelection.BOSS_TYPE;

@@ -1,8 +1,5 @@
 namespace mitevex.game
 {
-    /// <summary>
-    /// What a dungeon trigger does (the trigger data's targetType).
-    /// </summary>
     public enum TriggerTargetType
     {
         OpenOrClose = 1,

@@ -1,9 +1,5 @@
 namespace mitevex.game
 {
-    /// <summary>
-    /// Sub-commands of the chat and team command (byCmd 14); each value is the byParam of the
-    /// message its handler takes.
-    /// </summary>
     public enum cmdUserChat
     {
         CMD_CHANNEL = 1,

@@ -4,9 +4,6 @@ using mitevex.scene.view;
 
 namespace mitevex.manager
 {
-    /// <summary>
-    /// Effects spawned from the fx folder through a GameObjectPool.
-    /// </summary>
     public class TestFxManager : GameObjectPool, IFxManager
     {
         private const string FX_PATH = "fx";

@@ -4,10 +4,6 @@ using UnityEngine;
 
 namespace mitevex.res
 {
-    /// <summary>
-    /// Loaded prefabs by key, handing out a new instance of one on each Spawn. A prefab not spawned
-    /// for the pool's gc time (seconds) is dropped, and the next request loads it again.
-    /// </summary>
     public class CommonObjectPool
     {
         private class PrefabItem
@@ -41,9 +37,6 @@ namespace mitevex.res
             }
         }
 
-        /// <summary>
-        /// Null when no prefab is held for the key.
-        /// </summary>
         public GameObject Spawn(string key)
         {
             PrefabItem item;

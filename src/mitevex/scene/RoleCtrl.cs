@@ -3,10 +3,6 @@ using UnityEngine.Events;
 
 namespace mitevex.scene
 {
-    /// <summary>
-    /// The role model's script: its animation events, sent by method name, go on to the delegates
-    /// the role sets. A delegate left unset drops its event.
-    /// </summary>
     public class RoleCtrl : MonoBehaviour
     {
         public uint id;

@@ -1,8 +1,5 @@
 namespace mitevex.ui
 {
-    /// <summary>
-    /// Ranking list kinds carried in the cat field of an equipment ranking item.
-    /// </summary>
     public enum RankType
     {
         RANK_BATTLE = 1,

@@ -4,10 +4,6 @@ using UnityEngine;
 
 namespace mitevex.util
 {
-    /// <summary>
-    /// Asks the Android side on a phone; a standalone player answers from its own settings and
-    /// folders.
-    /// </summary>
     public class AndroidUtil
     {
         public static string GetVersionName()

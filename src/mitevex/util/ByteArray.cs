@@ -3,10 +3,6 @@ using System.Text;
 
 namespace mitevex.util
 {
-    /// <summary>
-    /// Growable byte buffer read and written from a moving position. Numbers are little-endian
-    /// unless the buffer is made big-endian; strings written by writeUTF carry a 16-bit length.
-    /// </summary>
     public class ByteArray
     {
         protected byte[] buffer;

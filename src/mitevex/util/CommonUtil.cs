@@ -18,17 +18,11 @@ namespace mitevex.util
             key = value;
         }
 
-        /// <summary>
-        /// Drops the cached name hashes.
-        /// </summary>
         public static void ClearData()
         {
             md5Dict.Clear();
         }
 
-        /// <summary>
-        /// The file name under the persistent data path a downloaded file of the version list is kept as.
-        /// </summary>
         public static string GetLocalEncryptPath(VerData data)
         {
             return data.GetSaltFileName(key);
@@ -85,9 +79,6 @@ namespace mitevex.util
             }
         }
 
-        /// <summary>
-        /// "#rrggbb", "rrggbb" or with an alpha pair after them.
-        /// </summary>
         public static Color HexToColor(string hex)
         {
             hex = hex.TrimStart('#');
@@ -98,10 +89,6 @@ namespace mitevex.util
             return new Color(r / 255f, g / 255f, b / 255f, a / 255f);
         }
 
-        /// <summary>
-        /// The list a relation stands in: friend, black list or enemy; love and teacher are bits
-        /// on top of it.
-        /// </summary>
         public static int simpleRelation(int type)
         {
             return type & (RELATION_TYPE.RELATION_TYPE_FRIEND | RELATION_TYPE.RELATION_TYPE_BAD | RELATION_TYPE.RELATION_TYPE_ENEMY);

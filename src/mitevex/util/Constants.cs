@@ -4,17 +4,10 @@ namespace mitevex.util
 {
     public class Constants
     {
-        /// <summary>
-        /// NGUI colour codes by quality: white, green, blue, purple, orange, red, from the label
-        /// colours StringUtils draws with.
-        /// </summary>
         public static string[] QualityColor = { "ffffff", "00f634", "02a1c8", "d52bff", "ee4000", "eb361d" };
 
         public static string[] itemColor = { "[ffffff]", "[00f634]", "[02a1c8]", "[d52bff]", "[ee4000]", "[eb361d]" };
 
-        /// <summary>
-        /// The states a map screen command sets or clears, as the user state bits Player reads.
-        /// </summary>
         public const int USTATE_DIE1 = (int)UserState.USTATE_DEATH;
         public const int USTATE_FROZEN = (int)UserState.USTATE_EXILE;
         public const int USTATE_MF = (int)UserState.USTATE_SLEEP;

@@ -4,16 +4,8 @@ using mitevex.game.model;
 
 namespace mitevex.util
 {
-    /// <summary>
-    /// Converts between the three coordinate spaces of a map: pixels (the server's coordinates
-    /// halved), logic cells of the path grid, and real (world) x and z. Pixel and logic y grow
-    /// downwards, real z upwards; the grid's origin and size come from the path data GameScene loads.
-    /// </summary>
     public class PathUtil
     {
-        /// <summary>
-        /// A logic cell is 25 pixels and half a real unit.
-        /// </summary>
         public const int CELL_PIXEL = 25;
         public const float CELL_REAL = 0.5f;
         const float PIXEL_PER_REAL = CELL_PIXEL / CELL_REAL;

@@ -2,9 +2,6 @@ using UnityEngine;
 
 namespace mitevex.util
 {
-    /// <summary>
-    /// Shows the device's system information once it is added.
-    /// </summary>
     public class SystemInfoUtil : MonoBehaviour
     {
         void Start()

@@ -44,9 +44,6 @@ namespace mitevex.util
             }
         }
 
-        /// <summary>
-        /// The server sends its time in seconds; GetNowTime and GetNowTimeMs follow it from then on.
-        /// </summary>
         public void SetServerTime(double serverTime)
         {
             serverOffsetMs = serverTime * 1000 - TimeHelper.GetSystemTime();
@@ -92,11 +89,6 @@ namespace mitevex.util
             timeDict.Remove(id);
         }
 
-        /// <summary>
-        /// deadLine is on the local clock in ms: the end of a count-down, or the next beat of a
-        /// repeating time. t is the unit a count-down reports its time left in, or a repeating
-        /// time's period.
-        /// </summary>
         double AddTime(int type, double ms, double t, CompleteHandler complete, EveryHandle every)
         {
             TimeCtrlData data = new TimeCtrlData();
@@ -110,11 +102,6 @@ namespace mitevex.util
             return data.id;
         }
 
-        /// <summary>
-        /// A count-down reports the time left to its every-handler each tick and calls its
-        /// complete-handler once at the end; a repeating time calls its every-handler once per
-        /// period with nothing left.
-        /// </summary>
         void Update()
         {
             if (timeDict.Count == 0)

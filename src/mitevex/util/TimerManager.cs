@@ -66,11 +66,6 @@ namespace mitevex.util
             timers.Clear();
         }
 
-        /// <summary>
-        /// Runs each timer of the list that is due, at most once per call. A timer with an
-        /// interval of 0 or less runs once and is removed; a repeating one is next due an interval
-        /// after now. Timers added while this runs wait for the next call.
-        /// </summary>
         internal static void RunDue(List<AbsTimerData> list)
         {
             if (list.Count == 0)

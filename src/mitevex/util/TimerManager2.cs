@@ -28,9 +28,6 @@ namespace mitevex.util
             return AddTimer(data, start, interval);
         }
 
-        /// <summary>
-        /// A timer is known by its handler: adding a handler that already has one replaces it.
-        /// </summary>
         static uint AddTimer(AbsTimerData data, uint start, int interval)
         {
             DelTimerByHandler(data.Action);
@@ -72,9 +69,6 @@ namespace mitevex.util
             }
         }
 
-        /// <summary>
-        /// The action runs on the next Tick; one added while a Tick runs waits for the one after.
-        /// </summary>
         public static void CallNextFrame(Action action)
         {
             nextFrameList.Add(action);

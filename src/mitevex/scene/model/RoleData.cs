@@ -2,9 +2,6 @@ using UnityEngine;
 
 namespace mitevex.scene.model
 {
-    /// <summary>
-    /// The bind points a role model carries: weapons, wing, hit, xp and flying effect positions.
-    /// </summary>
     public class RoleData : MonoBehaviour
     {
         public Transform weapon1Bind;

@@ -3,10 +3,6 @@ using CinemaDirector;
 
 namespace mitevex.scene.story
 {
-    /// <summary>
-    /// An effect a cutscene asks for: its name, where it goes (scene or a UI layout) and its local
-    /// transform.
-    /// </summary>
     public class PlayEffectEventVO
     {
         public string EffectName;

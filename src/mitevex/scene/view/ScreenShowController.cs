@@ -2,10 +2,6 @@ using System.Collections.Generic;
 
 namespace mitevex.scene.view
 {
-    /// <summary>
-    /// Limits how many other players' models are shown at once: the first maxShow claims get a
-    /// slot, later ones show no model until a slot is released.
-    /// </summary>
     public class ScreenShowController
     {
         private static ScreenShowController _instance;

@@ -1,8 +1,5 @@
 namespace mitevex.scene.view
 {
-    /// <summary>
-    /// One player's claim on a shown model. show tells whether the claim got a slot.
-    /// </summary>
     public class ScreenShowRes
     {
         public uint id;
