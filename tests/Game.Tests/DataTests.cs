@@ -11,8 +11,9 @@ namespace Game.Tests
     [Collection("data")]
     public class DataTests
     {
-        // A server command handed to ServerHandler's loopback, which runs the processor of its
-        // command number as the gateway's commands are run.
+        // A server command handed to ServerHandler's loopback (what its LOOPBACK_CMD event runs),
+        // which runs the processor of its command number as the gateway's commands are run. The
+        // method rather than the event: other tests' starts may leave a second handler listening.
         static void loopback(BaseCmd cmd)
         {
             Common.ServerHandler.Instance.onLoopBackCmd(cmd);
@@ -317,6 +318,7 @@ namespace Game.Tests
                 add.data.parentfield.parentfield.hp = 80;
                 loopback(add);
                 Assert.Equal(80u, repo.getBossStatus(5501).hp);
+                Assert.Same(repo.getBossStatus(5501), lastArgs("scene.createBoss", EventDispatcher.OnUpdate)[0]);
 
                 stNpcDeathUserCmd death = new stNpcDeathUserCmd();
                 death.dwNpcTempID = 5501;
@@ -342,7 +344,7 @@ namespace Game.Tests
                 gone.dwUserTempID = 7701;
                 loopback(gone);
                 Assert.Null(repo.getUser(7701));
-            }, "create table NpcConfig(id integer, name text, type integer, kind integer)", "insert into NpcConfig values(30, 'wolf', 0, 0)");
+            }, "create table NpcConfig(id integer, name text, type integer, kind integer)", "insert into NpcConfig values(30, 'wolf', " + (int)ParaCmd.enumNpcType.NPCTYPE_MONSTER + ", 0)");
         }
 
         [Fact]
@@ -386,6 +388,10 @@ namespace Game.Tests
             object[] single = lastArgs("supermarket.buy.single.refresh", () => loopback(buy));
             Assert.Equal(new List<int> { 9, 2, 10, 0 }, single[1]);
             Assert.DoesNotContain(601u, repo.GetVipMallList());
+
+            stStallSearchResultUserCmd stalls = new stStallSearchResultUserCmd();
+            Assert.Same(stalls, lastArgs("trace.stall.result", () => loopback(stalls))[0]);
+            Assert.Same(stalls, repo.getAllStall());
         }
 
         [Fact]

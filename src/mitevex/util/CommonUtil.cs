@@ -20,6 +20,7 @@ namespace mitevex.util
 
         public static void ClearData()
         {
+            mitevex.game.DataRepository.Instance.resetAllData();
             md5Dict.Clear();
         }
 
