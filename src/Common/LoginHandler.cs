@@ -118,9 +118,6 @@ namespace Common
         {
             stServerReturnLoginSuccessCmd data = (stServerReturnLoginSuccessCmd)arg[0];
             m_logined = true;
-            // The gateway host is the configured server; port, temporary login id, account, zone
-            // and key all come from the login server's reply.
-            ServerHandler.Instance.connectGateway(DataRepository.Instance.paramConfig.server, (ushort)data.wdPort, data.loginTempID, data.accName, data.zone, data.key);
         }
         void onLoginFailed(params object[] arg)
         {
