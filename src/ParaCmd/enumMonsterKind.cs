@@ -2,6 +2,6 @@ namespace ParaCmd
 {
     public enum enumMonsterKind
     {
-        MONSTERKIND_PET = 1,
+        MONSTERKIND_PET = 2,
     }
 }

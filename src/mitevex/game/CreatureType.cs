@@ -2,6 +2,6 @@ namespace mitevex.game
 {
     public enum CreatureType
     {
-        ITEM_MONSTER,
+        ITEM_MONSTER = 1,
     }
 }

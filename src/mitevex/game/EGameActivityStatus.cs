@@ -2,7 +2,7 @@ namespace mitevex.game
 {
     public enum EGameActivityStatus
     {
-        AGS_OPENTING = 0,
+        AGS_OPENTING = 2,
         AGS_CLOSE = 1,
     }
 }

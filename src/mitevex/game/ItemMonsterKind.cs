@@ -2,6 +2,6 @@ namespace mitevex.game
 {
     public enum ItemMonsterKind
     {
-        COLLECT_RESOURCE,
+        COLLECT_RESOURCE = 1,
     }
 }

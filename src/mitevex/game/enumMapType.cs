@@ -2,6 +2,6 @@ namespace mitevex.game
 {
     public enum enumMapType
     {
-        MAPTYPE_DUP = 1,
+        MAPTYPE_DUP = 4,
     }
 }
