@@ -2,16 +2,16 @@ namespace mitevex.game
 {
     public enum TaskType
     {
-        TalkNpc = 1,
+        TalkNpc = 4,
         OpenTreasBox = 2,
         UseSmallMap = 3,
-        LilianDay = 4,
+        LilianDay = 1,
         CommonDup = 5,
         OpenFentianBox = 6,
         OpenFentian = 7,
         TalkDupAward = 8,
-        CircleTask = 9,
-        TalkBag = 10,
+        CircleTask = 10,
+        TalkBag = 9,
         UseItem = 11,
         SpendCoin = 12,
         UseItemByType = 13,

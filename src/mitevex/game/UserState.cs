@@ -3,7 +3,7 @@ namespace mitevex.game
     public enum UserState
     {
         USTATE_INVAILD = 0,
-        USTATE_DEATH = 1,
+        USTATE_DEATH = 0,
         USTATE_CRENDING = 2,
         USTATE_FRICTION = 3,
         USTATE_HORSE = 4,

@@ -2,6 +2,6 @@ namespace mitevex.game
 {
     public enum stBossState
     {
-        STAT_DEAD = 1,
+        STAT_DEAD = 0,
     }
 }
