@@ -5,9 +5,6 @@ using mitevex.util;
 
 namespace mitevex.game
 {
-	/// <summary>
-	/// Path search on the logic grid of the current map.
-	/// </summary>
 	public interface IPathFinder
 	{
 		int version { get; }
@@ -23,7 +20,6 @@ namespace mitevex.game
 		bool canWalk(int x, int y, int walkLevel);
 		bool isTransparent(int x, int y);
 		bool hasBarriarPixel2(int fromX, int fromY, int toX, int toY, int walkLevel);
-		int getWalkLevel(int x, int y);
 		void BindHelper(IPathFinderHelper helper);
 		void UnbindHelper(IPathFinderHelper helper);
 		void ClearDynamicStopInfo();
