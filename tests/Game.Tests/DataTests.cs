@@ -11,12 +11,12 @@ namespace Game.Tests
     [Collection("data")]
     public class DataTests
     {
-        // A server command handed to ServerHandler's loopback (what its LOOPBACK_CMD event runs),
-        // which runs the processor of its command number as the gateway's commands are run. The
-        // method rather than the event: other tests' starts may leave a second handler listening.
+        // A server command handed to ServerHandler's loopback event, which runs the processor of
+        // its command number as the gateway's commands are run.
         static void loopback(BaseCmd cmd)
         {
-            Common.ServerHandler.Instance.onLoopBackCmd(cmd);
+            Common.ServerHandler handler = Common.ServerHandler.Instance;
+            EventDispatcher.DispatchEvent(Common.ServerHandler.LOOPBACK_CMD, cmd);
         }
 
         // Opens a config database of the given statements for the test's body.
