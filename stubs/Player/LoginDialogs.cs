@@ -46,6 +46,9 @@ namespace Player
             // The role creation dialog, shown while the account has no role.
             EventDispatcher.AddEventListener(SocketEventType.getCmdMsgType(24, 1), args =>
             {
+                // The login and server list dialogs give way to the role dialog.
+                EventDispatcher.DispatchEvent("ui.hide.dialog", "LoginUI");
+                EventDispatcher.DispatchEvent("ui.hide.dialog", "NServiceUI");
                 stUserInfoUserCmd info = (stUserInfoUserCmd)args[0];
                 if (info.charInfo.Count > 0)
                 {
