@@ -260,6 +260,9 @@ namespace Game.Tests
                 EventDispatcher.DispatchEvent("ui.hide.dialog", "LoginUI");
                 Assert.Null(win.GetNowPanel());
                 Assert.Null(layer.GetDialogByName("LoginUI"));
+
+                EventDispatcher.DispatchEvent("ui.show.dialog.sub", "InspectPlayerView", new mitevex.ui.ctrl.ShowDialogData());
+                Assert.True(layer.isShow("InspectPlayerView"));
             }
             finally
             {

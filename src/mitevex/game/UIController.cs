@@ -8,12 +8,16 @@ namespace mitevex.game
     {
         private static UIController _instance;
         private Dictionary<string, IUIController> ctrls = new Dictionary<string, IUIController>();
-        private double showDialogListenId;
+        private static readonly string[] showDialogEvents = { "ui.show.dialog", "ui.show.dialog.sub", "ui.show.dialog.third", "ui.show.dialog.add" };
+        private double[] showDialogListenIds = new double[showDialogEvents.Length];
         private double hideDialogListenId;
 
         public UIController()
         {
-            showDialogListenId = EventDispatcher.AddEventListener("ui.show.dialog", onShowDialog);
+            for (int i = 0; i < showDialogEvents.Length; i++)
+            {
+                showDialogListenIds[i] = EventDispatcher.AddEventListener(showDialogEvents[i], onShowDialog);
+            }
             hideDialogListenId = EventDispatcher.AddEventListener("ui.hide.dialog", onHideDialog);
         }
 
@@ -54,7 +58,10 @@ namespace mitevex.game
         {
             if (_instance != null)
             {
-                EventDispatcher.RemoveEventListener("ui.show.dialog", _instance.showDialogListenId);
+                for (int i = 0; i < showDialogEvents.Length; i++)
+                {
+                    EventDispatcher.RemoveEventListener(showDialogEvents[i], _instance.showDialogListenIds[i]);
+                }
                 EventDispatcher.RemoveEventListener("ui.hide.dialog", _instance.hideDialogListenId);
             }
             _instance = null;
