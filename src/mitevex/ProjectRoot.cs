@@ -104,6 +104,7 @@ namespace mitevex
             global::Common.ServerHandler serverHandler = global::Common.ServerHandler.Instance;
             mitevex.game.UIController uiController = mitevex.game.UIController.Instance;
             mitevex.game.GameController gameController = mitevex.game.GameController.Instance;
+            mitevex.game.MapController mapController = mitevex.game.MapController.Instance;
             Loader.CreateSingleton();
             gameObject.AddComponent<CmdRunner>();
             LoggerHelper.Debug("ProjectRoot started config, Lua, UILayer, ServerHandler, controllers");

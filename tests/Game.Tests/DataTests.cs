@@ -88,6 +88,17 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void BlessLotteryCountGoesOutAsTheBlessOrTheBoughtCount()
+        {
+            stBlessLotteryNumUserCmd cmd = new stBlessLotteryNumUserCmd();
+            cmd.reason = (uint)enumLotteryNumChangeReason.ELNCR_BLESS;
+            cmd.num = 3;
+            Assert.Equal(3u, lastArgs("KUNG_BLESS_FU_REWARD_NUM", () => loopback(cmd))[0]);
+            cmd.reason = (uint)enumLotteryNumChangeReason.ELNCR_GET_EXP;
+            Assert.Equal(3u, lastArgs("KUNG_BLESS_NEED_MONEY_FU_REWARD_NUM", () => loopback(cmd))[0]);
+        }
+
+        [Fact]
         public void OfflineAwardStatusIsKeptByTypeAndId()
         {
             stOfflineAwardStatus status = new stOfflineAwardStatus();

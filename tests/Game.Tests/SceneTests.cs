@@ -223,6 +223,62 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void MapGotoAsksTheServerForAJump()
+        {
+            EventDispatcher.DispatchEvent("map.goto", 1, new Vector2(60, 50), new PlayerAIData(PlayerAIData.kNull));
+            DataRepository.Instance.jumpToDoAI = null;
+            stUserInstantJumpMoveUserCmd jump = game.sent.OfType<stUserInstantJumpMoveUserCmd>().Single();
+            Assert.Equal(1u, jump.mapid);
+            Assert.Equal(new IntPoint(60, 50), new IntPoint((int)jump.x, (int)jump.y));
+        }
+
+        [Fact]
+        public void CatchMonsterDropsRemovedCollectNpcsAndTellsTheCatchResult()
+        {
+            // the server's catch status makes the controller
+            SceneGame.loopback(new stSendCatchPetStatusUserCmd());
+            List<object[]> effects = new List<object[]>();
+            List<object[]> tips = new List<object[]>();
+            double effectId = EventDispatcher.AddEventListener("mainui_zhuoyao_show_effect", a => effects.Add(a));
+            double tipId = EventDispatcher.AddEventListener("messagebox.showtips", a => tips.Add(a));
+            game.addMonster(110, 52, 50, 30);
+            SceneGame.frames(3);
+            stRemoveMapNpcMapScreenUserCmd gone = new stRemoveMapNpcMapScreenUserCmd();
+            gone.dwMapNpcDataPosition = 110;
+            SceneGame.loopback(gone);
+            SceneGame.frames(3);
+
+            DataRepository.Instance.catchMonsterSkill = new MainPlayerSkill { id = 9 };
+            stRTMagicUserCmd result = new stRTMagicUserCmd();
+            result.skillId = 9001;
+            EventDispatcher.DispatchEvent("skill.attack.result", result);
+            EventDispatcher.DispatchEvent("collect_skill_end", 9u);
+            DataRepository.Instance.catchMonsterSkill = null;
+            EventDispatcher.RemoveEventListener("mainui_zhuoyao_show_effect", effectId);
+            EventDispatcher.RemoveEventListener("messagebox.showtips", tipId);
+            Assert.Equal(2, effects.Count);
+            Assert.Equal("捕捉成功！", tips.Single()[0]);
+        }
+
+        [Fact]
+        public void LevelChangeIsReportedToTheSdk()
+        {
+            PlayerData player = DataRepository.Instance.mainPlayerData;
+            t_MainUserData before = player.userData;
+            before.moneys.AddRange(new uint[3]);
+            t_MainUserData up = new t_MainUserData();
+            up.level = before.level + 1;
+            up.movespeed = before.movespeed;
+            up.moneys.AddRange(new uint[3]);
+            List<string> log = new List<string>();
+            LoggerHelper.testDebugLog = (msg, level) => log.Add(msg);
+            player.userData = up;
+            LoggerHelper.testDebugLog = null;
+            player.userData = before;
+            Assert.Contains(log, m => m.StartsWith("SDK 报送：type:3"));
+        }
+
+        [Fact]
         public void StoryCutscenePlaysAndEnds()
         {
             object[] ended = null;

@@ -56,6 +56,8 @@ public class CatchMonsterController
 		EventDispatcher.AddEventListener("catch.monster.data.change", onDataChange);
 
 		EventDispatcher.AddEventListener("scene.createBoss", onCreateBoss);
+		EventDispatcher.AddEventListener("scene.remove.boss", onRemoveBoss);
+		EventDispatcher.AddEventListener("skill.attack.result", onAttackResult);
 		EventDispatcher.AddEventListener("collect_skill_end", onCollectSkillEnd);
 
 		EventDispatcher.AddEventListener("mainui_zhuoyao_clicked", onZhuoYaoClicked);

@@ -86,6 +86,7 @@ namespace mitevex.game
             this.addProcessor(128, new CmdHandler<stGiveKungFuToFrontUserCmd>(onGiveKungFuToFrontUserCmd));
             this.addProcessor(129, new CmdHandler<stKungBlessFuUserCmd>(onKungBlessFuUserCmd));
             this.addProcessor(130, new CmdHandler<stDelKungFuFrontDataUserCmd>(onDelKungFuFrontDataUserCmd));
+            this.addProcessor(131, new CmdHandler<stBlessLotteryNumUserCmd>(onBlessLotteryNumUserCmd));
 
             this.addProcessor(252, new CmdHandler<stPkStatusDataUserCmd>(OnstPkStatusDataUserCmd));//pk
 

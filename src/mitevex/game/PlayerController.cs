@@ -29,8 +29,7 @@ namespace mitevex.game
     {
         #region 常量定义
         /// <summary>
-        /// Event name that doSetExternData listens on. Its handler reads the type argument but
-        /// never forwards it to setExternData.
+        /// Event name that doSetExternData listens on.
         /// </summary>
         public const string TODOSETEXTERNDATA = "TODOSETEXTERNDATA";
         public const int EXTRNDATA_ENTER_SERVER = 1;
@@ -2597,6 +2596,7 @@ namespace mitevex.game
         private void doSetExternData(params object[] arg)
         {
             int type = (int)arg[0];
+            setExternData(type);
         }
 
 
