@@ -13,6 +13,7 @@ OUT = os.path.join(ROOT, "Assets", "StreamingAssets", "data", "data.db")
 
 ROWS = {
     "UIPreload": [{"res": "ui/prefab/LoginUI"}],
+    "MusicConfig": [{"id": 11, "fileName": "levelup"}],
     "BasicConfig": [{"id": "playerLevelCap", "val": "100"}, {"id": "FTYZOpenLevel", "val": "60"},
                     {"id": "selectrange", "val": "20"}],
     "MapConfig": [{"mapid": 1, "name": "1", "mapResId": "map1", "mapTileId": "map1"}],

@@ -223,6 +223,23 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void OwnLevelUpPlaysItsSoundAndEndsItsAnimation()
+        {
+            List<object> events = new List<object>();
+            double sound = EventDispatcher.AddEventListener("audio.play.sound", a => events.Add(a[0]));
+            double end = EventDispatcher.AddEventListener("end_event", a => events.Add(a[0]));
+            stLevelUpUserCmd up = new stLevelUpUserCmd();
+            up.dwUserTempID = 7;
+            SceneGame.loopback(up);
+            bool ended = game.run(3, () => events.Contains(GameController.ActionEventType.LEVELUP));
+            EventDispatcher.RemoveEventListener("audio.play.sound", sound);
+            EventDispatcher.RemoveEventListener("end_event", end);
+
+            Assert.True(ended);
+            Assert.Equal("levelup", events[0]);
+        }
+
+        [Fact]
         public void StoryCutscenePlaysAndEnds()
         {
             object[] ended = null;

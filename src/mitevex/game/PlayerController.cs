@@ -201,6 +201,7 @@ namespace mitevex.game
         private double clickResourceListenId = -1;
         private double addPopTextListenId = -1;
         private double jumpEndListenId = -1;
+        private double levelUpListenId = -1;
         private double addUserTimeId = -1;
         private double checkDropItemTimeId = -1;
         private double checkDrugUseTimeId = -1;
@@ -261,6 +262,7 @@ namespace mitevex.game
             clickResourceListenId = EventDispatcher.AddEventListener("player.click.resource", onClickResource);
             addPopTextListenId = EventDispatcher.AddEventListener("player.add.pop.text.queue", onAddPopText);
             jumpEndListenId = EventDispatcher.AddEventListener("player.jump.end", onJumpEnd);
+            levelUpListenId = EventDispatcher.AddEventListener("player.level.up", onPlayerLevelUp);
 
             // The 50 ms tick creates at most one queued player per tick, which spreads model
             // creation across frames.
@@ -443,6 +445,11 @@ namespace mitevex.game
             {
                 EventDispatcher.RemoveEventListener("player.jump.end", jumpEndListenId);
                 jumpEndListenId = -1;
+            }
+            if (levelUpListenId >= 0)
+            {
+                EventDispatcher.RemoveEventListener("player.level.up", levelUpListenId);
+                levelUpListenId = -1;
             }
             if (addUserTimeId >= 0)
             {
