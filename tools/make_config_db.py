@@ -25,6 +25,8 @@ ROWS = {
     "TaskConfig": [{"id": 500, "startnpcid": 20, "startNpcMapId": 1, "startNpcX": 56, "startNpcY": 45, "autoAcceptAssigment": 1}],
     "TaskBasicSetConfig": [{"id": "firstMainTaskId", "val": "1"}],
     "GuajiSetting": [{"id": 1, "skillId": 3001, "weight": 1}, {"id": 1, "skillId": 2001, "weight": 5}],
+    "MapDoorConfig": [{"id": 1, "doorid": 3, "x": 40, "y": 60, "width": 2, "height": 2}],
+    "DupConfig": [{"id": 1, "name": "cave", "cat": 1}],
 }
 
 SQL_TYPE = {"SafeGetInt": "INTEGER", "SafeGetShort": "INTEGER", "SafeGetByte": "INTEGER",

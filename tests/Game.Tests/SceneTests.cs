@@ -223,6 +223,41 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void EnteringAMapBuildsItsDoorAndTheEndOfADungeonTalkHidesItsPanel()
+        {
+            // map 1's MapDoorConfig row: door 3 at cell 40,60
+            Door door = DupTriggerController.Instance.getDoor(3);
+            Assert.NotNull(door);
+            Assert.Equal(new IntPoint(40, 60), PathUtil.Real2Logic(door.ServerPos));
+            Assert.True(door.trans.parent != null && door.gameObject.activeInHierarchy);
+
+            TriggerBoxData talk = new TriggerBoxData();
+            talk.targetType = (int)TriggerTargetType.ShowScreenTalk;
+            talk.targetParam = "9";
+            List<object> shown = new List<object>();
+            double id = EventDispatcher.AddEventListener("dup.show.screentalk", a => shown.Add(a[0]));
+            EventDispatcher.DispatchEvent("dup.trigger.event", talk);
+            EventDispatcher.DispatchEvent("task.screentalk.end", 8);
+            EventDispatcher.DispatchEvent("task.screentalk.end", 9);
+            EventDispatcher.RemoveEventListener("dup.show.screentalk", id);
+            Assert.Equal(new object[] { true, false }, shown);
+        }
+
+        [Fact]
+        public void ADungeonStatusAfterMapEntryStartsTheDungeonOnce()
+        {
+            int started = 0;
+            double id = EventDispatcher.AddEventListener("triggerbox.dup.start.event", a => started++);
+            stDupStatusUserCmd status = new stDupStatusUserCmd();
+            status.dupId = 1;
+            status.dupState = 1;
+            SceneGame.loopback(status);
+            SceneGame.loopback(status);
+            EventDispatcher.RemoveEventListener("triggerbox.dup.start.event", id);
+            Assert.Equal(1, started);
+        }
+
+        [Fact]
         public void StoryCutscenePlaysAndEnds()
         {
             object[] ended = null;
@@ -264,7 +299,8 @@ namespace Game.Tests
             start = new GameObject("Loader");
             start.AddComponent<mitevex.ui.view.InitConfig>();
             start.AddComponent<Loader>();
-            // singletons an earlier test left are the program's own restart's to drop
+            // data and singletons an earlier test left are the program's own restart's to drop
+            CommonUtil.ClearData();
             disposeSingletons();
             SceneManager.sceneLoaded += sceneGC;
             run(10, () => ProjectRoot.Instance != null && ProjectRoot.Instance.GetComponent<mitevex.view.CmdRunner>() != null);

@@ -1412,6 +1412,7 @@ namespace mitevex.game
         private void onDupStatus(stDupStatusUserCmd cmd)
         {
             DataRepository.Instance.lastDupStatus = cmd;
+            EventDispatcher.DispatchEvent("dup_status_update", cmd);
         }
 
         private void onstDupUserStatusUserCmd(stDupUserStatusUserCmd cmd)

@@ -15,6 +15,7 @@ namespace mitevex.game
     {
         private double dupScreenTalkListenId = -1.0;
         private double enterMapBeginListenId = -1.0;
+        private double dupStatusUpdateListenId = -1.0;
         private static DupStatusController _instance;
         private uint timeLeft;
         private ResourceNode resNode;
@@ -46,6 +47,7 @@ namespace mitevex.game
             this.RemoveEventListener();
             this.dupScreenTalkListenId = EventDispatcher.AddEventListener("dup.show.screentalk", new EventDispatcher.EventBack(this.onDupShowScreenTalk));
             this.enterMapBeginListenId = EventDispatcher.AddEventListener("map.enter.begin", new EventDispatcher.EventBack(this.onEnterMapBegin));
+            this.dupStatusUpdateListenId = EventDispatcher.AddEventListener("dup_status_update", new EventDispatcher.EventBack(this.onDupStatusRefresh));
             this.setArrowListenId = EventDispatcher.AddEventListener("DUP_SHOW_ARROW", new EventDispatcher.EventBack(this.SetArrow));
             this.removeArrowListenId = EventDispatcher.AddEventListener("DUP_REMOVE_ARROW", new EventDispatcher.EventBack(this.RemoveArrow));
         }
@@ -333,6 +335,11 @@ namespace mitevex.game
             {
                 EventDispatcher.RemoveEventListener("map.enter.begin", this.enterMapBeginListenId);
                 this.enterMapBeginListenId = -1.0;
+            }
+            if (this.dupStatusUpdateListenId >= 0.0)
+            {
+                EventDispatcher.RemoveEventListener("dup_status_update", this.dupStatusUpdateListenId);
+                this.dupStatusUpdateListenId = -1.0;
             }
             if (this.setArrowListenId >= 0.0)
             {

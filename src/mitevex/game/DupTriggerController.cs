@@ -20,8 +20,8 @@ namespace mitevex.game
     private static DupTriggerController _instance;
 
     /// <summary>
-    /// Created on first access. After Dispose the next access builds a fresh instance with no
-    /// listeners registered.
+    /// Created on first access, registering its listeners. After Dispose the next access builds a
+    /// fresh instance with fresh listeners.
     /// </summary>
     public static DupTriggerController Instance
     {
@@ -93,8 +93,11 @@ namespace mitevex.game
 
     private double allReadyListenId = -1;
 
+    private double taskScreenTalkEndListenId = -1;
+
     public DupTriggerController()
     {
+      AddEventListener();
     }
 
     private void AddEventListener()
@@ -110,6 +113,7 @@ namespace mitevex.game
       allReadyFirstListenId = EventDispatcher.AddEventListener("scene.all.ready.first", onEnterMap);
       enterMapBeginListenId = EventDispatcher.AddEventListener("map.enter.begin", onEnterMapBegin);
       allReadyListenId = EventDispatcher.AddEventListener("scene.all.ready", onMapAllReady);
+      taskScreenTalkEndListenId = EventDispatcher.AddEventListener("task.screentalk.end", onTaskScreenTalkEnd);
     }
 
     private void RemoveEventListener()
@@ -154,6 +158,12 @@ namespace mitevex.game
       {
         EventDispatcher.RemoveEventListener("scene.all.ready", allReadyListenId);
         allReadyListenId = -1;
+      }
+
+      if (taskScreenTalkEndListenId >= 0)
+      {
+        EventDispatcher.RemoveEventListener("task.screentalk.end", taskScreenTalkEndListenId);
+        taskScreenTalkEndListenId = -1;
       }
     }
 
