@@ -269,22 +269,13 @@ namespace Game.Tests
                 new GameObject("SceneGC").AddComponent<SceneGC>();
             }
         };
-        readonly GameObject start;
 
         public SceneGame()
         {
             Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "scene-" + System.Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Application.persistentDataPath);
-            GameObject camera = new GameObject("Main Camera");
-            camera.tag = "MainCamera";
-            camera.AddComponent<Camera>();
-            start = new GameObject("Loader");
-            start.AddComponent<mitevex.ui.view.InitConfig>();
-            start.AddComponent<Loader>();
-            // singletons an earlier test left are the program's own restart's to drop
-            disposeSingletons();
             SceneManager.sceneLoaded += sceneGC;
-            run(10, () => ProjectRoot.Instance != null && ProjectRoot.Instance.GetComponent<mitevex.view.CmdRunner>() != null);
+            GameStart.Start();
             EventDispatcher.AddEventListener("server.send.cmd", args => sent.Add((BaseCmd)args[0]));
             if (DataRepository.Instance.mainPlayerData == null)
             {
@@ -357,11 +348,6 @@ namespace Game.Tests
             cmd.data.x = (uint)(x * 50 + 25);
             cmd.data.y = (uint)(y * 50 + 25);
             loopback(cmd);
-        }
-
-        void disposeSingletons()
-        {
-            typeof(Loader).GetMethod("DisposeSingleton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(start.GetComponent<Loader>(), null);
         }
 
         public static void loopback(BaseCmd cmd)
