@@ -279,6 +279,41 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void EnteringAMapBuildsItsDoorAndTheEndOfADungeonTalkHidesItsPanel()
+        {
+            // map 1's MapDoorConfig row: door 3 at cell 40,60
+            Door door = DupTriggerController.Instance.getDoor(3);
+            Assert.NotNull(door);
+            Assert.Equal(new IntPoint(40, 60), PathUtil.Real2Logic(door.ServerPos));
+            Assert.True(door.trans.parent != null && door.gameObject.activeInHierarchy);
+
+            TriggerBoxData talk = new TriggerBoxData();
+            talk.targetType = (int)TriggerTargetType.ShowScreenTalk;
+            talk.targetParam = "9";
+            List<object> shown = new List<object>();
+            double id = EventDispatcher.AddEventListener("dup.show.screentalk", a => shown.Add(a[0]));
+            EventDispatcher.DispatchEvent("dup.trigger.event", talk);
+            EventDispatcher.DispatchEvent("task.screentalk.end", 8);
+            EventDispatcher.DispatchEvent("task.screentalk.end", 9);
+            EventDispatcher.RemoveEventListener("dup.show.screentalk", id);
+            Assert.Equal(new object[] { true, false }, shown);
+        }
+
+        [Fact]
+        public void ADungeonStatusAfterMapEntryStartsTheDungeonOnce()
+        {
+            int started = 0;
+            double id = EventDispatcher.AddEventListener("triggerbox.dup.start.event", a => started++);
+            stDupStatusUserCmd status = new stDupStatusUserCmd();
+            status.dupId = 1;
+            status.dupState = 1;
+            SceneGame.loopback(status);
+            SceneGame.loopback(status);
+            EventDispatcher.RemoveEventListener("triggerbox.dup.start.event", id);
+            Assert.Equal(1, started);
+        }
+
+        [Fact]
         public void OwnLevelUpPlaysItsSoundAndEndsItsAnimation()
         {
             List<object> events = new List<object>();
@@ -325,22 +360,15 @@ namespace Game.Tests
                 new GameObject("SceneGC").AddComponent<SceneGC>();
             }
         };
-        readonly GameObject start;
 
         public SceneGame()
         {
             Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "scene-" + System.Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Application.persistentDataPath);
-            GameObject camera = new GameObject("Main Camera");
-            camera.tag = "MainCamera";
-            camera.AddComponent<Camera>();
-            start = new GameObject("Loader");
-            start.AddComponent<mitevex.ui.view.InitConfig>();
-            start.AddComponent<Loader>();
-            // singletons an earlier test left are the program's own restart's to drop
-            disposeSingletons();
             SceneManager.sceneLoaded += sceneGC;
-            run(10, () => ProjectRoot.Instance != null && ProjectRoot.Instance.GetComponent<mitevex.view.CmdRunner>() != null);
+            // data an earlier test left is the program's own restart's to drop
+            CommonUtil.ClearData();
+            GameStart.Start();
             EventDispatcher.AddEventListener("server.send.cmd", args => sent.Add((BaseCmd)args[0]));
             if (DataRepository.Instance.mainPlayerData == null)
             {
@@ -413,11 +441,6 @@ namespace Game.Tests
             cmd.data.x = (uint)(x * 50 + 25);
             cmd.data.y = (uint)(y * 50 + 25);
             loopback(cmd);
-        }
-
-        void disposeSingletons()
-        {
-            typeof(Loader).GetMethod("DisposeSingleton", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(start.GetComponent<Loader>(), null);
         }
 
         public static void loopback(BaseCmd cmd)
