@@ -225,8 +225,8 @@ namespace Game.Tests
         [Fact]
         public void MapGotoAsksTheServerForAJump()
         {
-            EventDispatcher.DispatchEvent("map.goto", 1, new Vector2(60, 50), new PlayerAIData(PlayerAIData.kNull));
-            DataRepository.Instance.jumpToDoAI = null;
+            // as TaskAI raises it for a task that opens a map position
+            EventDispatcher.DispatchEvent("map.goto", 1, new Vector2(60, 50));
             stUserInstantJumpMoveUserCmd jump = game.sent.OfType<stUserInstantJumpMoveUserCmd>().Single();
             Assert.Equal(1u, jump.mapid);
             Assert.Equal(new IntPoint(60, 50), new IntPoint((int)jump.x, (int)jump.y));

@@ -60,13 +60,18 @@ namespace mitevex.game
         }
 
         /// <summary>
-        /// Handles "map.goto" as (int mapId, Vector2 pos, PlayerAIData ai) and jumps with quest id
-        /// 0.
+        /// Handles "map.goto" as (int mapId, Vector2 pos) or (int mapId, Vector2 pos, PlayerAIData
+        /// ai); the latter jumps with quest id 0.
         /// </summary>
         private void onGotoPos(params object[] arg)
         {
             int mapId = (int)arg[0];
             Vector2 pos = (Vector2)arg[1];
+            if (arg.Length < 3)
+            {
+                onGotoPos(mapId, pos);
+                return;
+            }
             PlayerAIData ai = (PlayerAIData)arg[2];
             onGotoPos(mapId, pos, ai, 0);
         }
