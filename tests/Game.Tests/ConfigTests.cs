@@ -149,5 +149,19 @@ namespace Game.Tests
             Assert.Same(rw, DBManager.Instance.GetDB(path, false));
             Assert.True(IsOpen(rw));
         }
+
+        [Fact]
+        public void SavedFightSettingsComeBackUnderTheirOwnNames()
+        {
+            mitevex.game.model.SystemConfig saved = new mitevex.game.model.SystemConfig();
+            saved.autoFightCfg.autoAddMp = false;
+            saved.autoFightCfg.hpPillSelect = 1;
+            mitevex.game.model.SystemConfig read = new mitevex.game.model.SystemConfig();
+
+            read.Read((System.Collections.Hashtable)MiniJSON.jsonDecode(MiniJSON.jsonEncode(saved.Write())));
+
+            Assert.False(read.autoFightCfg.autoAddMp);
+            Assert.Equal(1, read.autoFightCfg.hpPillSelect);
+        }
     }
 }

@@ -64,7 +64,7 @@ namespace mitevex.game.model
         public Hashtable Write()
         {
             return new Hashtable { 
-                { "autoAddHp", this.autoAddHp }, { "hpPillSelect", this.hpPillSelect }, { "autoAddMp", this.hpPillSelect }, { "mpPillSelect", this.mpPillSelect }, { "autoAddSp", this.autoAddSp }, { "sp", this.sp }, { "spPillSelect", this.spPillSelect }, { "pethp", this.pethp }, 
+                { "autoAddHp", this.autoAddHp }, { "hpPillSelect", this.hpPillSelect }, { "autoAddMp", this.autoAddMp }, { "mpPillSelect", this.mpPillSelect }, { "autoAddSp", this.autoAddSp }, { "sp", this.sp }, { "spPillSelect", this.spPillSelect }, { "pethp", this.pethp }, 
                 { "petsp", this.petsp }, { "autoUseDoubleExpPill", this.autoUseDoubleExpPill }, { "autoUseDoubleLingQiPill", this.autoUseDoubleLingQiPill }, { "backCitySit", this.backCitySit }, { "autoFightMaxTime", this.autoFightMaxTime }, { "autoFightMaxDist", this.autoFightMaxDist }, { "petDieCall", this.petDieCall }, 
                 { "equipProfess", this.equipProfess }, { "minEquipt", this.minEquipt }, { "pickItem", this.pickItem }, { "minItem", this.minItem }, { "autoBuy", this.autoBuy }, { "buyHpID", this.buyHpID }, { "buyMpID", this.buyMpID }, { "buyPetHpID", this.buyPetHpID }, 
                 { "buyPetMpID", this.buyPetMpID }, { "autoGroup", this.autoGroup }, { "fightSkillID", this.fightSkillID }, { "helpSkill", this.helpSkill }, { "helpSkillID", this.helpSkillID }, { "useFB", this.useFB }, { "curSkillCfg", this.curSkillCfg }, { "ignoreMask", this.ignoreMask }, 
@@ -82,7 +82,7 @@ namespace mitevex.game.model
         {
             this.autoAddHp = bool.Parse(table["autoAddHp"].ToString());
             this.hpPillSelect = int.Parse(table["hpPillSelect"].ToString());
-            this.hpPillSelect = int.Parse(table["autoAddMp"].ToString());
+            this.autoAddMp = bool.Parse(table["autoAddMp"].ToString());
             this.mpPillSelect = int.Parse(table["mpPillSelect"].ToString());
             this.autoAddSp = bool.Parse(table["autoAddSp"].ToString());
             this.sp = int.Parse(table["sp"].ToString());
