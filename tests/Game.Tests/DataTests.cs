@@ -314,6 +314,33 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void OurPetIsOursAndNoTarget()
+        {
+            DataRepository repo = DataRepository.Instance;
+            PlayerData before = repo.mainPlayerData;
+            stMainUserDataUserCmd me = new stMainUserDataUserCmd();
+            me.data = new t_MainUserData();
+            me.data.dwUserTempID = 903;
+            loopback(me);
+            BossStatus pet = new BossStatus();
+            pet.id = 6601;
+            pet.hp = 10;
+            pet.petData = new t_MapPetData();
+            pet.petData.masterID = 903;
+            repo.addBossStatus(pet, 0);
+            try
+            {
+                Assert.Same(pet, repo.petStatus);
+                Assert.False(repo.canAttackBoss(6601));
+            }
+            finally
+            {
+                repo.removeBossStatus(6601);
+                repo.mainPlayerData = before;
+            }
+        }
+
+        [Fact]
         public void MapScreenNpcsAndUsersComeAndGo()
         {
             withConfigs(() =>

@@ -330,7 +330,7 @@ namespace mitevex.game
                 }
                 foreach (BossStatus status in _bosses.Values)
                 {
-                    if (status.petData != null && status.petmasterId == _mainPlayerData.dwUserTempID)
+                    if (status.petData != null && status.petData.masterID == _mainPlayerData.dwUserTempID)
                     {
                         return status;
                     }
@@ -2383,7 +2383,7 @@ namespace mitevex.game
             }
             if (boss.petData != null)
             {
-                return isSelf(boss.petmasterId) || isFriendUser(boss.petmasterId);
+                return isSelf(boss.petData.masterID) || isFriendUser(boss.petData.masterID);
             }
             return boss.cfg != null && boss.cfg.type == (int)ParaCmd.enumNpcType.NPCTYPE_NPC;
         }
@@ -2428,11 +2428,11 @@ namespace mitevex.game
             {
                 return false;
             }
-            if (isSelf(pet.petmasterId))
+            if (isSelf(pet.petData.masterID))
             {
                 return false;
             }
-            return canAttackUser(pet.petmasterId, skill);
+            return canAttackUser(pet.petData.masterID, skill);
         }
 
         public bool canAttackTarget(TargetSelection target, SkillConfig skill)
