@@ -104,7 +104,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void DBManagerCachesReadOnlyAndReadWriteConnectionsApart()
+        public void DBManagerCachesReadOnlyAndReadWriteConnectionsApartAndCloseDBByConnectionDropsOne()
         {
             string path = MakeDb("a.db", "create table t(a)");
             SQLiteBase ro = DBManager.Instance.GetDB(path);
@@ -115,6 +115,13 @@ namespace Game.Tests
             Assert.NotSame(ro, rw);
             Assert.Throws<Exception>(() => ro.ExecuteNonQuery("insert into t values(1)"));
             rw.ExecuteNonQuery("insert into t values(1)");
+
+            DBManager.Instance.CloseDB(ro);
+
+            Assert.False(IsOpen(ro));
+            Assert.NotSame(ro, DBManager.Instance.GetDB(path));
+            Assert.Same(rw, DBManager.Instance.GetDB(path, false));
+            Assert.True(IsOpen(rw));
         }
 
         [Fact]
@@ -133,21 +140,6 @@ namespace Game.Tests
             DBManager.Instance.CloseDB(a);
             Assert.False(IsOpen(ro));
             Assert.NotSame(ro, DBManager.Instance.GetDB(a));
-        }
-
-        [Fact]
-        public void CloseDBByConnectionDropsItFromItsOwnCache()
-        {
-            string path = MakeDb("a.db", "create table t(a)");
-            SQLiteBase ro = DBManager.Instance.GetDB(path);
-            SQLiteBase rw = DBManager.Instance.GetDB(path, false);
-
-            DBManager.Instance.CloseDB(ro);
-
-            Assert.False(IsOpen(ro));
-            Assert.NotSame(ro, DBManager.Instance.GetDB(path));
-            Assert.Same(rw, DBManager.Instance.GetDB(path, false));
-            Assert.True(IsOpen(rw));
         }
     }
 }

@@ -36,13 +36,6 @@ namespace Game.Tests
             Assert.Equal(3u, back.data.qiancengta.mapLevelSpecial);
             Assert.Equal(new uint[] { 501, 502 }, back.data.cave.taskId);
             Assert.Null(back.data.xp);
-        }
-
-        [Fact]
-        public void CommandHeaderSurvivesWhenLeftAtItsDefault()
-        {
-            var back = RoundTrip(new stDupDataUserCmd());
-
             Assert.Equal((uint)stDupDataUserCmd.TYPE, back.cmdVal);
             Assert.Equal((uint)stDupDataUserCmd.SUBTYPE, back.paramVal);
         }

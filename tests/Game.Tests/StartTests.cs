@@ -143,15 +143,17 @@ namespace Game.Tests
             Assert.Equal(new[] { id }, done);
         }
             [Fact]
-        public void StartSceneBuildsGamerootWithProjectRootAndOpensTheConfigs()
+        public void StartSceneMakesAppConfigAndVerThenBuildsGamerootWithProjectRootAndOpensTheConfigs()
         {
-            string persist = Path.Combine(Path.GetTempPath(), "start-" + System.Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(persist);
-            Application.persistentDataPath = persist;
+            UsePersist();
             try
             {
                 GameStart.Start();
-                Assert.True(File.Exists(Path.Combine(persist, "config", "AppConfig.txt")));
+                Assert.Equal(Resources.Load<TextAsset>("AppConfig").text, File.ReadAllText(Path.Combine(persist, "config", "AppConfig.txt")));
+                Assert.Equal(Application.version, File.ReadAllText(Path.Combine(persist, "config", "Ver.txt")));
+                Assert.Equal(Application.version, mitevex.AppConfig.localVer);
+                Assert.True(mitevex.AppConfig.noUpdate);
+                Assert.False(mitevex.AppConfig.useInsideUI);
                 Assert.NotNull(mitevex.ProjectRoot.Instance);
                 Assert.Equal("gameroot", mitevex.ProjectRoot.Instance.gameObject.name);
                 Assert.Equal("100", Config2.configutil.BasicConfigUtil.getFuncDesc("playerLevelCap"));
@@ -204,27 +206,6 @@ namespace Game.Tests
         {
             GameStart.Clean();
             Application.QuitRequested = false;
-        }
-
-        [Fact]
-        public void FirstStartMakesAppConfigFromResourcesAndVerFromTheAppVersion()
-        {
-            UsePersist();
-            try
-            {
-                new GameObject("InitConfig").AddComponent<mitevex.ui.view.InitConfig>();
-                EngineLoop.Step(0.05f);
-                Assert.Equal(Resources.Load<TextAsset>("AppConfig").text, File.ReadAllText(Path.Combine(persist, "config", "AppConfig.txt")));
-                Assert.Equal(Application.version, File.ReadAllText(Path.Combine(persist, "config", "Ver.txt")));
-                Assert.Equal(Application.version, mitevex.AppConfig.localVer);
-                Assert.True(mitevex.AppConfig.noUpdate);
-                Assert.False(mitevex.AppConfig.useInsideUI);
-            }
-            finally
-            {
-                EngineLoop.DestroyAll();
-                EngineLoop.Step(0.1f);
-            }
         }
 
         [Fact]

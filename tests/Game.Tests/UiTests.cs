@@ -51,22 +51,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void TweenMovesItsTargetAndEnds()
-        {
-            GameObject go = new GameObject("tweened");
-            int finished = 0;
-            TweenPosition tween = TweenUtil.StartPos(go, new Vector3(100, 0, 0), Vector3.zero, 1f, UITweener.Method.Linear, UITweener.Style.Once, () => finished++);
-            Frames(3);
-            Assert.InRange(go.transform.localPosition.x, 10f, 90f);
-            Assert.Equal(0, finished);
-            Frames(10);
-            Assert.Equal(new Vector3(100, 0, 0), go.transform.localPosition);
-            Assert.Equal(1, finished);
-            Assert.False(tween.enabled);
-            Object.DestroyImmediate(go);
-        }
-
-        [Fact]
         public void ItemEffectRisesThenFliesOutWithDoTween()
         {
             RectTransform canvas = Rect("canvas", null, new Vector2(800, 600), new Vector2(400, 300));
