@@ -104,7 +104,25 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void DBManagerCachesReadOnlyAndReadWriteConnectionsApartAndCloseDBByConnectionDropsOne()
+        public void CloseDBByPathReachesReadOnlyOnlyWhenNoReadWriteIsOpen()
+        {
+            string a = MakeDb("a.db", "create table t(a)");
+            string b = MakeDb("b.db", "create table t(a)");
+            SQLiteBase ro = DBManager.Instance.GetDB(a);
+            DBManager.Instance.GetDB(b, false);
+
+            DBManager.Instance.CloseDB(a);
+            Assert.True(IsOpen(ro));
+            Assert.Same(ro, DBManager.Instance.GetDB(a));
+
+            DBManager.Instance.CloseDB(b);
+            DBManager.Instance.CloseDB(a);
+            Assert.False(IsOpen(ro));
+            Assert.NotSame(ro, DBManager.Instance.GetDB(a));
+        }
+
+        [Fact]
+        public void DBManagerCachesReadOnlyAndReadWriteApartAndCloseDBByConnectionDropsOne()
         {
             string path = MakeDb("a.db", "create table t(a)");
             SQLiteBase ro = DBManager.Instance.GetDB(path);
@@ -122,24 +140,6 @@ namespace Game.Tests
             Assert.NotSame(ro, DBManager.Instance.GetDB(path));
             Assert.Same(rw, DBManager.Instance.GetDB(path, false));
             Assert.True(IsOpen(rw));
-        }
-
-        [Fact]
-        public void CloseDBByPathReachesReadOnlyOnlyWhenNoReadWriteIsOpen()
-        {
-            string a = MakeDb("a.db", "create table t(a)");
-            string b = MakeDb("b.db", "create table t(a)");
-            SQLiteBase ro = DBManager.Instance.GetDB(a);
-            DBManager.Instance.GetDB(b, false);
-
-            DBManager.Instance.CloseDB(a);
-            Assert.True(IsOpen(ro));
-            Assert.Same(ro, DBManager.Instance.GetDB(a));
-
-            DBManager.Instance.CloseDB(b);
-            DBManager.Instance.CloseDB(a);
-            Assert.False(IsOpen(ro));
-            Assert.NotSame(ro, DBManager.Instance.GetDB(a));
         }
     }
 }
