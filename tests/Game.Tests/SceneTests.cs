@@ -297,6 +297,15 @@ namespace Game.Tests
             EventDispatcher.DispatchEvent("task.screentalk.end", 9);
             EventDispatcher.RemoveEventListener("dup.show.screentalk", id);
             Assert.Equal(new object[] { true, false }, shown);
+
+            // the next entry of a map builds its doors again
+            stMapScreenSizeDataUserCmd map = new stMapScreenSizeDataUserCmd();
+            map.mapid = 1;
+            map.width = map.height = 100;
+            map.mainRoleX = map.mainRoleY = 2500;
+            SceneGame.loopback(map);
+            game.reset();
+            Assert.True(game.run(3, () => DupTriggerController.Instance.getDoor(3) != null && DupTriggerController.Instance.getDoor(3) != door));
         }
 
         [Fact]
@@ -366,8 +375,6 @@ namespace Game.Tests
             Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "scene-" + System.Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Application.persistentDataPath);
             SceneManager.sceneLoaded += sceneGC;
-            // data an earlier test left is the program's own restart's to drop
-            CommonUtil.ClearData();
             GameStart.Start();
             EventDispatcher.AddEventListener("server.send.cmd", args => sent.Add((BaseCmd)args[0]));
             if (DataRepository.Instance.mainPlayerData == null)

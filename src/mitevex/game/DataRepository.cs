@@ -3617,6 +3617,7 @@ namespace mitevex.game
         public void resetMapData()
         {
             _preMapReady = allReady();
+            _firstReady = true;
             _mapReady = false;
             _sceneReady = false;
             _playerReady = false;
