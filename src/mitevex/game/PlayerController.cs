@@ -200,7 +200,6 @@ namespace mitevex.game
         private double clickResourceListenId = -1;
         private double addPopTextListenId = -1;
         private double jumpEndListenId = -1;
-        private double levelUpListenId = -1;
         private double addUserTimeId = -1;
         private double checkDropItemTimeId = -1;
         private double checkDrugUseTimeId = -1;
@@ -261,7 +260,7 @@ namespace mitevex.game
             clickResourceListenId = EventDispatcher.AddEventListener("player.click.resource", onClickResource);
             addPopTextListenId = EventDispatcher.AddEventListener("player.add.pop.text.queue", onAddPopText);
             jumpEndListenId = EventDispatcher.AddEventListener("player.jump.end", onJumpEnd);
-            levelUpListenId = EventDispatcher.AddEventListener("player.level.up", onPlayerLevelUp);
+            playerLevelListenId = EventDispatcher.AddEventListener("showLevelup", onPlayerLevelUp);
 
             // The 50 ms tick creates at most one queued player per tick, which spreads model
             // creation across frames.
@@ -445,11 +444,6 @@ namespace mitevex.game
                 EventDispatcher.RemoveEventListener("player.jump.end", jumpEndListenId);
                 jumpEndListenId = -1;
             }
-            if (levelUpListenId >= 0)
-            {
-                EventDispatcher.RemoveEventListener("player.level.up", levelUpListenId);
-                levelUpListenId = -1;
-            }
             if (addUserTimeId >= 0)
             {
                 TimeCtrl.Instance.RemoveTime(addUserTimeId);
@@ -512,8 +506,6 @@ namespace mitevex.game
             }
             if (playerLevelListenId >= 0)
             {
-                // playerLevelListenId is never assigned in AddEventListener, so this branch only
-                // runs if something else sets it.
                 EventDispatcher.RemoveEventListener("showLevelup", playerLevelListenId);
                 playerLevelListenId = -1;
             }
