@@ -406,7 +406,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void FamilyStatusIsStoredAndNoUnionClearsTheUnion()
+        public void FamilyStatusAndOfficerPostsAreStoredAndNoUnionClearsTheUnion()
         {
             stFamilyStatusUserCmd cmd = new stFamilyStatusUserCmd();
             cmd.status = new stFamilyStatus();
@@ -415,6 +415,17 @@ namespace Game.Tests
             loopback(cmd);
             Assert.Equal(12u, DataRepository.Instance.familyInfo.curContribution);
             Assert.False(DataRepository.Instance.unionInfo.haveUnion);
+
+            FamilyMemberInfo member = new FamilyMemberInfo();
+            member.info = new stFamilyMemberInfo();
+            member.info.usrid = 5501;
+            DataRepository.Instance.addFamilyMember(member);
+            stFamilyChangeOfficerUserCmd officer = new stFamilyChangeOfficerUserCmd();
+            officer.usrid = 5501;
+            officer.officerPosition = 2;
+            Assert.NotNull(lastArgs("family.change.officer", () => loopback(officer)));
+            Assert.Equal(2u, DataRepository.Instance.getFamilyMemberById(5501).info.officierPosition);
+            DataRepository.Instance.removeFamilyMember(5501);
         }
 
         [Fact]

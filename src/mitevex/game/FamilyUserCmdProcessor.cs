@@ -238,8 +238,14 @@ namespace mitevex.game
         }
         protected void onChangeOfficer(ProtoCmd.stFamilyChangeOfficerUserCmd cmd)
         {
-            // The looked-up member is not used; only the refresh event is raised.
+            // The member's new post is stored, as onFamilyResignUser stores post 0, before the
+            // refresh event is raised.
             FamilyMemberInfo info = DataRepository.Instance.getFamilyMemberById(cmd.usrid);
+            if (info != null)
+            {
+                info.info.officierPosition = cmd.officerPosition;
+                DataRepository.Instance.addFamilyMember(info);
+            }
             EventDispatcher.DispatchEvent("family.change.officer");
         }
 		protected void openFubenResult(ProtoCmd.stFamilyOpenFubenResultUserCmd cmd)
