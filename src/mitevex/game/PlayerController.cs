@@ -3171,9 +3171,7 @@ namespace mitevex.game
                 }
                 else
                 {
-                    // The key check uses shaderNameDic, but the lookup reads shaderXRayNameDic.
-                    // The name must be in both maps to pass the check and resolve.
-                    if (meshes[i].material.shader.name.Contains("XRay") && shaderNameDic.ContainsKey(tmpShaderName))
+                    if (meshes[i].material.shader.name.Contains("XRay") && shaderXRayNameDic.ContainsKey(tmpShaderName))
                     {
                         _tempShader = AssetLoader2.Instance.GetPreloadShader(shaderXRayNameDic[tmpShaderName]);
                         if (_tempShader == null)
