@@ -347,7 +347,12 @@ namespace Game.Tests
             Assert.False((bool)Require(5)[3]);
             served[Cdn + "/res/ver_res.info"] = Encoding.UTF8.GetBytes("y,0");
             Assert.False((bool)Require(5)[3]);
+            // A list that fails its md5 fails the step; the retry after the player's OK finds it whole.
             Publish("res", "2");
+            byte[] info = served[Cdn + "/res/ver_res.info"];
+            served[Cdn + "/res/ver_res.info"] = Encoding.UTF8.GetBytes("y,2");
+            Assert.False((bool)Require(5)[1]);
+            served[Cdn + "/res/ver_res.info"] = info;
             Assert.True((bool)Require(5)[3]);
         }
 
@@ -355,8 +360,14 @@ namespace Game.Tests
         public void MissingFileFailsTheDownloadStep()
         {
             StartUpdateServer();
-            VerMgr.Instance.UpdateVerDb(Ver("res/role/gone.unity3d", VerData.ResPos.REMOTE_RES, VerData.ResType.MODEL_INIT));
+            VerMgr.Instance.UpdateVerDb(Ver("res/role/gone.unity3d", VerData.ResPos.REMOTE_RES, VerData.ResType.MODEL_INIT, 20480));
+            // The tip shown while it downloads tells the update's size in kb.
+            Assert.Equal(20480L, (long)Require(6)[3]);
+            string tip = null;
+            double id = EventDispatcher.AddEventListener("resupdate.result", p => tip = tip ?? ((int)p[0] == 8 ? (string)p[2] : null));
             object[] result = Require(7);
+            EventDispatcher.RemoveEventListener("resupdate.result", id);
+            Assert.Contains("20kb", tip);
             Assert.False((bool)result[1]);
             Assert.Equal("资源下载失败,请检查网络", result[2]);
             Assert.Equal(VerData.ResPos.REMOTE_RES, VerMgr.Instance.GetVerData("res", "role/gone.unity3d").pos);

@@ -794,6 +794,7 @@ namespace mitevex.res
 
         IEnumerator checkVerFile()
         {
+            ErrorCode = string.Empty;
             VerMgr.Instance.PrepareDb2();
             yield return StartCoroutine(checkVerFileFun());
         }
@@ -868,8 +869,8 @@ namespace mitevex.res
                 yield return StartCoroutine(DownVerFile(GameConfig.dataBaseUrl,"ver_data", remoteDataMd5,VerData.ResPos.REMOTE_DATA));
             }
 
-            // ErrorCode is never cleared before a retry, so one failure keeps every later attempt
-            // from succeeding within this session.
+            // ErrorCode is cleared at the start of each attempt (checkVerFile), so this sees only
+            // this attempt's failures.
             if (!string.IsNullOrEmpty(ErrorCode))
             {
                 yield break;
@@ -1119,11 +1120,9 @@ namespace mitevex.res
                 {
                     size += toLoad[i].len;
                 }
-                // The divisor is 10240, not 1024, so this stores a tenth of the kilobyte count.
-                // HotUpdateSizeStr then treats the stored value as kilobytes. Example: len total
-                // 2048000 gives 200, shown as "200kb". The value is raised to 1 so it never shows
-                // as zero.
-                _HotUpdateSize = size / 10240L;
+                // Stored in kilobytes, as HotUpdateSizeStr reads it. Example: len total 2048000
+                // gives 2000, shown as "1M". The value is raised to 1 so it never shows as zero.
+                _HotUpdateSize = size / 1024L;
                 if (_HotUpdateSize == 0)
                 {
                     _HotUpdateSize = 1;
