@@ -468,6 +468,22 @@ namespace Game.Tests
     
 
         [Fact]
+        public void DailyKillTipsLabelTheConfigsMonsterSlotsFromOne()
+        {
+            withConfigs(() =>
+            {
+                TaskInfo task = new TaskInfo();
+                task.id = 77;
+                ProtoCmd.t_MainUserData user = new ProtoCmd.t_MainUserData();
+                user.level = 30;
+                string txt = mitevex.util.TaskUtil.getWordTxt(task, user);
+                Assert.Contains("77_walktodo_monster_5_10_20'>世界怪", txt);
+                Assert.Contains("77_walktodo_monster_6_30_40'>地宫怪", txt);
+            }, "create table DailyKillTipConfig(id integer, level integer, monsterPos1 text, monsterMapId1 integer, monsterPos2 text, monsterMapId2 integer, sitPos text, sitMapId integer, dupId integer)",
+               "insert into DailyKillTipConfig values(30, 30, '10,20', 5, '30,40', 6, '1,2', 7, 0)", "create table DupConfig(id integer)");
+        }
+
+        [Fact]
         public void WingsTheServerSendsAreHeldUntilDeleted()
         {
             withConfigs(() =>

@@ -287,13 +287,13 @@ namespace mitevex.util
                     cfg = cfgs[cfgs.Count - 1];
                 }
             }
-            // j runs 1 to 4 to read monsterPos slots 0 to 3. Only slots 0 and 1 get a label, so
-            // slots 2 and 3 produce links with an empty name.
+            // j runs 1 to 4 to read monsterPos slots 1 to 4. Only slots 1 and 2 get a label, so
+            // slots 3 and 4 produce links with an empty name.
             for (int j = 1; j < 5; j++)
             {
                 // Empty or missing positions are skipped so that no link points at coordinates
                 // that cannot be parsed.
-                if (cfg == null || cfg.monsterPos(j - 1) == null || cfg.monsterPos(j - 1) == string.Empty)
+                if (cfg == null || cfg.monsterPos(j) == null || cfg.monsterPos(j) == string.Empty)
                 {
                     continue;
                 }
@@ -308,8 +308,8 @@ namespace mitevex.util
                 }
                 // Positions are stored as "x,y". pos[0] and pos[1] fill placeholders {3} and {4},
                 // so a link looks like event:{taskId}_walktodo_monster_{mapId}_{x}_{y}.
-                string[] pos = cfg.monsterPos(j - 1).Split(',');
-                st += "<br/><font color='#fffc00'>" + string.Format("推荐今日杀：<a href='event:{0}_walktodo_{1}_{2}_{3}_{4}'>" + name + " </a><img src='jindouyun' link='event:{0}_jumptodo_{1}_{2}_{3}_{4}' width='28' baselineShift='-50' height='30' />", task.id, "monster", cfg.monsterMapId(j - 1), pos[0], pos[1]) + "</font>";
+                string[] pos = cfg.monsterPos(j).Split(',');
+                st += "<br/><font color='#fffc00'>" + string.Format("推荐今日杀：<a href='event:{0}_walktodo_{1}_{2}_{3}_{4}'>" + name + " </a><img src='jindouyun' link='event:{0}_jumptodo_{1}_{2}_{3}_{4}' width='28' baselineShift='-50' height='30' />", task.id, "monster", cfg.monsterMapId(j), pos[0], pos[1]) + "</font>";
             }
             if (cfg.sitPos != null)
             {
@@ -1878,10 +1878,9 @@ namespace mitevex.util
 
                 if (data.kind == (int)TaskKind.FamilyTask)
                 {
-                    // star is shown 1-based. Base exp is read at index star-1, while the money
-                    // count and object reward are read at index star.
+                    // star is shown 1-based, as the config numbers its star columns.
                     int star = (int)task.star + 1;
-                    int exp = task.circleTaskInfo.familyTaskCfg.baseStarExp(star - 1);
+                    int exp = task.circleTaskInfo.familyTaskCfg.baseStarExp(star);
                     if (exp > 0)
                     {
                         // Exp is shown with the icon of item 18010049. That item must exist, since
@@ -1890,7 +1889,7 @@ namespace mitevex.util
                         data.awardNums.Add(exp.ToString());
                     }
 
-                    int money1Type = task.circleTaskInfo.familyTaskCfg.rewardMoneyID(star - 1);
+                    int money1Type = task.circleTaskInfo.familyTaskCfg.rewardMoneyID(star);
                     if (money1Type > 0)
                     {
                         Config2.MoneyConfig money1Cfg = Config2.ConfigAsset2.Instance.GetById<Config2.MoneyConfig>(money1Type);
