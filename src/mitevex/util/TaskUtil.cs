@@ -916,9 +916,7 @@ namespace mitevex.util
                                 }
                                 break;
                             case (int)TaskFinishKind.MonsterLevel:
-                                // This format has no closing "]" after {2}, and {1} is
-                                // param1Condition here rather than param2Num.
-                                info += string.Format("击杀{3}{0}/{1}[-]只怪物[{2}", task.num, task.cfg.param1Condition, int.Parse(task.cfg.param1Condition) > 0 ? task.cfg.param1Condition + "级以上" : "等级不限", COLOR);
+                                info += string.Format("击杀{3}{0}/{1}[-]只怪物[{2}]", task.num, task.cfg.param2Num, int.Parse(task.cfg.param1Condition) > 0 ? task.cfg.param1Condition + "级以上" : "等级不限", COLOR);
                                 break;
                             case (int)TaskFinishKind.LimitOtherMonster:
                                 info += string.Format("击杀{0}/{1}只不低于自己{3}{2}[-]级的怪物", task.num, task.cfg.param2Num, task.cfg.param1Condition, COLOR);
@@ -1361,7 +1359,7 @@ namespace mitevex.util
                                                 }
                                                 break;
                                             case (int)TaskFinishKind.MonsterLevel:
-                                                info += string.Format("击杀{3}{0}/{1}[-]只怪物[{2}", task.num, task.cfg.param1Condition, int.Parse(task.cfg.param1Condition) > 0 ? task.cfg.param1Condition + "级以上" : "等级不限", COLOR);
+                                                info += string.Format("击杀{3}{0}/{1}[-]只怪物[{2}]", task.num, task.cfg.param2Num, int.Parse(task.cfg.param1Condition) > 0 ? task.cfg.param1Condition + "级以上" : "等级不限", COLOR);
                                                 break;
                                             case (int)TaskFinishKind.LimitOtherMonster:
                                                 info += string.Format("击杀{0}/{1}只不低于自己{3}{2}[-]级的怪物", task.num, task.cfg.param2Num, task.cfg.param1Condition, COLOR);
