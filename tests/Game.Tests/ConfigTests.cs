@@ -104,20 +104,6 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void DBManagerCachesReadOnlyAndReadWriteConnectionsApart()
-        {
-            string path = MakeDb("a.db", "create table t(a)");
-            SQLiteBase ro = DBManager.Instance.GetDB(path);
-            SQLiteBase rw = DBManager.Instance.GetDB(path, false);
-
-            Assert.Same(ro, DBManager.Instance.GetDB(path, true));
-            Assert.Same(rw, DBManager.Instance.GetDB(path, false));
-            Assert.NotSame(ro, rw);
-            Assert.Throws<Exception>(() => ro.ExecuteNonQuery("insert into t values(1)"));
-            rw.ExecuteNonQuery("insert into t values(1)");
-        }
-
-        [Fact]
         public void CloseDBByPathReachesReadOnlyOnlyWhenNoReadWriteIsOpen()
         {
             string a = MakeDb("a.db", "create table t(a)");
@@ -136,11 +122,17 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void CloseDBByConnectionDropsItFromItsOwnCache()
+        public void DBManagerCachesReadOnlyAndReadWriteApartAndCloseDBByConnectionDropsOne()
         {
             string path = MakeDb("a.db", "create table t(a)");
             SQLiteBase ro = DBManager.Instance.GetDB(path);
             SQLiteBase rw = DBManager.Instance.GetDB(path, false);
+
+            Assert.Same(ro, DBManager.Instance.GetDB(path, true));
+            Assert.Same(rw, DBManager.Instance.GetDB(path, false));
+            Assert.NotSame(ro, rw);
+            Assert.Throws<Exception>(() => ro.ExecuteNonQuery("insert into t values(1)"));
+            rw.ExecuteNonQuery("insert into t values(1)");
 
             DBManager.Instance.CloseDB(ro);
 

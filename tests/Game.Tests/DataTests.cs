@@ -433,7 +433,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void FamilyStatusIsStoredAndNoUnionClearsTheUnion()
+        public void FamilyStatusAndOfficerPostsAreStoredAndNoUnionClearsTheUnion()
         {
             stFamilyStatusUserCmd cmd = new stFamilyStatusUserCmd();
             cmd.status = new stFamilyStatus();
@@ -442,6 +442,17 @@ namespace Game.Tests
             loopback(cmd);
             Assert.Equal(12u, DataRepository.Instance.familyInfo.curContribution);
             Assert.False(DataRepository.Instance.unionInfo.haveUnion);
+
+            FamilyMemberInfo member = new FamilyMemberInfo();
+            member.info = new stFamilyMemberInfo();
+            member.info.usrid = 5501;
+            DataRepository.Instance.addFamilyMember(member);
+            stFamilyChangeOfficerUserCmd officer = new stFamilyChangeOfficerUserCmd();
+            officer.usrid = 5501;
+            officer.officerPosition = 2;
+            Assert.NotNull(lastArgs("family.change.officer", () => loopback(officer)));
+            Assert.Equal(2u, DataRepository.Instance.getFamilyMemberById(5501).info.officierPosition);
+            DataRepository.Instance.removeFamilyMember(5501);
         }
 
         [Fact]
@@ -482,6 +493,22 @@ namespace Game.Tests
             }, "create table ItemConfig(id integer, name text, cat integer, kind integer)", "insert into ItemConfig values(301, 'herb', 1, 1)", "create table BasicConfig(id text, val text)");
         }
     
+
+        [Fact]
+        public void DailyKillTipsLabelTheConfigsMonsterSlotsFromOne()
+        {
+            withConfigs(() =>
+            {
+                TaskInfo task = new TaskInfo();
+                task.id = 77;
+                ProtoCmd.t_MainUserData user = new ProtoCmd.t_MainUserData();
+                user.level = 30;
+                string txt = mitevex.util.TaskUtil.getWordTxt(task, user);
+                Assert.Contains("77_walktodo_monster_5_10_20'>世界怪", txt);
+                Assert.Contains("77_walktodo_monster_6_30_40'>地宫怪", txt);
+            }, "create table DailyKillTipConfig(id integer, level integer, monsterPos1 text, monsterMapId1 integer, monsterPos2 text, monsterMapId2 integer, sitPos text, sitMapId integer, dupId integer)",
+               "insert into DailyKillTipConfig values(30, 30, '10,20', 5, '30,40', 6, '1,2', 7, 0)", "create table DupConfig(id integer)");
+        }
 
         [Fact]
         public void WingsTheServerSendsAreHeldUntilDeleted()
