@@ -7,7 +7,8 @@ Assets/StreamingAssets/<h>/<h...>, h = md5 of "res/<bundle>". Each bundle is a z
 - model/hero, wolf, elder.unity3d: the models of CareerConfig 1 and NpcConfig 10 and 20, prefabs
   whose lines name their components ([child/path/]Type [field=value ...]).
 - story/intro.unity3d: a story's cutscene (a one-second timeline with one effect and a camera track).
-- ui/prefab/main/touchcontrol.unity3d: the touch controls UILayer loads, with their MoveJoystick.
+- ui/prefab/main/touchcontrol.unity3d: the touch controls UILayer loads: the player's input (RoleInput,
+  EasyTouch) and their MoveJoystick.
 Run from anywhere: python3 tools/make_scene_assets.py
 """
 import hashlib, io, os, struct, zipfile
@@ -19,7 +20,7 @@ BUNDLES = {
     "map/map1.unity3d": ("map1.bytes", struct.pack("<5i", 0, 0, 0, W, H) + struct.pack("<%di" % len(cells), *cells)),
 }
 BUNDLES["story/intro.unity3d"] = ("intro.prefab", b"CinemaDirector.Cutscene AllEffectName=flash\ncamera/CinemaDirector.TrackGroup\n")
-UI = {"prefab/main/touchcontrol.unity3d": ("TouchControl.prefab", b"MoveJoystick/EasyJoystick\n")}
+UI = {"prefab/main/touchcontrol.unity3d": ("TouchControl.prefab", b"RoleInput\nEasyTouch\nMoveJoystick/EasyJoystick\n")}
 for model in ("hero", "wolf", "elder"):
     BUNDLES["model/%s.unity3d" % model] = (model + ".prefab", b"UnityEngine.Animator\nmitevex.scene.model.RoleData\n")
 for bundle, (entry, data) in [("res/" + b, e) for b, e in BUNDLES.items()] + [("ui/" + b, e) for b, e in UI.items()]:

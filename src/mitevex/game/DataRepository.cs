@@ -1798,7 +1798,6 @@ namespace mitevex.game
         public void ResetEvent_JoystickWalk()
         {
             _joystickWalkLock = false;
-            EventDispatcher.DispatchEvent("StopMoveJoystick");
         }
 
         public bool canJump
