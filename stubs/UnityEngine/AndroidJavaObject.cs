@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.AndroidJavaObject and AndroidJavaClass: the Java bridge, which a Linux player does not have; every call fails as on a desktop player.
+// Stands in for UnityEngine.AndroidJavaObject and AndroidJavaClass: the Java bridge, which a Linux player does not have; only Unity's UnityPlayer class answers (its currentActivity), every other call fails as on a desktop player.
 using System;
 
 namespace UnityEngine
@@ -15,17 +15,17 @@ namespace UnityEngine
             return new Exception("AndroidJavaObject is only supported on Android");
         }
 
-        public void Call(string methodName, params object[] args)
+        public virtual void Call(string methodName, params object[] args)
         {
             throw Unsupported();
         }
 
-        public ReturnType Call<ReturnType>(string methodName, params object[] args)
+        public virtual ReturnType Call<ReturnType>(string methodName, params object[] args)
         {
             throw Unsupported();
         }
 
-        public FieldType GetStatic<FieldType>(string fieldName)
+        public virtual FieldType GetStatic<FieldType>(string fieldName)
         {
             throw Unsupported();
         }
@@ -39,7 +39,19 @@ namespace UnityEngine
     {
         public AndroidJavaClass(string className)
         {
-            throw Unsupported();
+            if (className != "com.unity3d.player.UnityPlayer")
+            {
+                throw Unsupported();
+            }
+        }
+
+        public override FieldType GetStatic<FieldType>(string fieldName)
+        {
+            if (fieldName != "currentActivity")
+            {
+                throw Unsupported();
+            }
+            return (FieldType)(object)UnityPlayerActivity.current;
         }
     }
 }
