@@ -325,6 +325,10 @@ namespace GameServer
             {
                 return requestLogin(s, (stUserRequestLoginCmd)c);
             }
+            if (!s.gateway && c is stMobileLoginUserCmd)
+            {
+                return mobileLogin(s, (stMobileLoginUserCmd)c);
+            }
             if (s.gateway && c is stPasswdLogonUserCmd)
             {
                 return gatewayLogon(s, (stPasswdLogonUserCmd)c);
@@ -393,6 +397,29 @@ namespace GameServer
             ok.wdPort = (uint)settings.gatePort;
             send(s, ok);
             return true;
+        }
+
+        /// <summary>
+        /// The SDK account login: its "key=value&amp;..." string names the zone and the channel's
+        /// account, logged in as 1_2 logs in an account under the player key the client makes of
+        /// it ("channel-channelUid"); the SDK signed it in, so it has no password.
+        /// </summary>
+        bool mobileLogin(Session s, stMobileLoginUserCmd c)
+        {
+            Dictionary<string, string> f = new Dictionary<string, string>();
+            foreach (string pair in Encoding.UTF8.GetString(c.str).Split('&'))
+            {
+                string[] kv = pair.Split('=', 2);
+                if (kv.Length == 2)
+                {
+                    f[kv[0]] = kv[1];
+                }
+            }
+            stUserRequestLoginCmd login = new stUserRequestLoginCmd();
+            login.pstrName = f["channel"].ToLower() + "-" + f["channelUid"];
+            login.zoneName = f["Zone"];
+            login.pstrPassword = string.Empty;
+            return requestLogin(s, login);
         }
 
         bool gatewayLogon(Session s, stPasswdLogonUserCmd c)

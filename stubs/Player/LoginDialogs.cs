@@ -11,11 +11,16 @@ namespace Player
     {
         public static void Start(string account, string password, string role)
         {
-            // The login dialog: the account typed, then its button.
+            // The login dialog: the account typed, then its button (with the SDK, its sign-in).
             EventDispatcher.AddEventListener("uilayer.show.login.end", args =>
             {
                 Debug.Log("player: login dialog, account " + account);
                 PlayerPrefs.SetString("uid", account);
+                if (mitevex.AppConfig.useSDK)
+                {
+                    EventDispatcher.DispatchEvent("sdk.login", account);
+                    return;
+                }
                 EventDispatcher.DispatchEvent("server.request_url", account);
             });
             // The server list: enter with the server it offers first (the account's last one, else the recommended one).

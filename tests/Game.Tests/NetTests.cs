@@ -115,7 +115,7 @@ namespace Game.Tests
             listener.Stop();
         }
 
-        static Server startServer(out Settings settings)
+        internal static Server startServer(out Settings settings)
         {
             settings = new Settings();
             settings.version = 2;
@@ -131,7 +131,7 @@ namespace Game.Tests
         }
 
         /// Runs the frames' part of the login (command dispatch, timers, main-thread events) until done.
-        static bool pump(Func<bool> done)
+        internal static bool pump(Func<bool> done)
         {
             for (int i = 0; i < 1500 && !done(); i++)
             {
@@ -144,7 +144,7 @@ namespace Game.Tests
         }
 
         /// What the login scripts do with the chosen server; ServerHandler asks Lua for its command lists.
-        static LuaManager startLogin(string host, int port, string password)
+        internal static LuaManager startLogin(string host, int port, string password)
         {
             LuaManager lua = new GameObject("gameroot").AddComponent<LuaManager>();
             ParamConfig param = DataRepository.Instance.paramConfig;
@@ -157,7 +157,7 @@ namespace Game.Tests
             return lua;
         }
 
-        static void endLogin(LuaManager lua)
+        internal static void endLogin(LuaManager lua)
         {
             EventDispatcher.DispatchEvent(ServerHandler.STOP_RECONNECT);
             LoginHandler.DisposeClass();

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using LuaFramework;
 using mitevex;
 using mitevex.util;
 using UnityEngine;
@@ -48,13 +49,12 @@ namespace Game.Tests
             return got;
         }
 
-        // The channel SDK as BaseHome.Start sets it up on a device, with the manifest's channel id.
+        // The channel SDK as BaseHome.Start sets it up, with the activity's manifest channel id.
         static void InitSdkHome()
         {
             AppConfig.useSDK = true;
-            typeof(BaseHome).GetField("channelID", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(BaseHome.Instance, "7");
-            BaseHome.Instance.InitEvent();
-            BaseHome.Instance.InitHome();
+            Assert.NotNull(BaseHome.Instance);
+            EngineLoop.Step(0.05f);
         }
 
         [Fact]
@@ -80,10 +80,11 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void SdkLoginOfTheTypedAccountRequestsTheServerList()
+        public void SdkSignsInTheTypedAccountAndTheGameLogsInWithIt()
         {
             List<object[]> ready = Listen("sdk.init.ready");
             List<object[]> request = Listen("server.request_url");
+            List<object[]> roles = Listen("recv_cmd_24_1");
             InitSdkHome();
             Assert.Equal(true, Assert.Single(ready)[0]);
 
@@ -94,8 +95,18 @@ namespace Game.Tests
 
             EventDispatcher.DispatchEvent("sdk.login", " alice ");
             Assert.Equal("local-alice", request[0][0]);
-            Assert.Equal("local-alice", LoginMgr.Instance.PlayIDName);
-            Assert.Equal("alice", BaseHome.Instance.loginInfo.callbackData.uid);
+            GameServer.Settings settings;
+            GameServer.Server server = NetTests.startServer(out settings);
+            LuaManager lua = NetTests.startLogin(settings.host, settings.loginPort, null);
+            try
+            {
+                Assert.True(NetTests.pump(() => roles.Count > 0));
+            }
+            finally
+            {
+                NetTests.endLogin(lua);
+                server.Stop();
+            }
         }
 
         [Fact]
