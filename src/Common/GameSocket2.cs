@@ -275,7 +275,7 @@ namespace Common
                 bool up;
                 lock (stateQueue)
                 {
-                    if (stateQueue.Count == 0)
+                    if (stateQueue.Count == 0 || (!stateQueue.Peek() && getCmdCount() > 0))
                     {
                         break;
                     }

@@ -196,19 +196,27 @@ namespace Game.Tests
                 endLogin(lua);
             }
 
+            // a refused login is not retried: no second refusal after the retry delay
+            bool noUpdate = mitevex.AppConfig.noUpdate;
+            mitevex.AppConfig.noUpdate = true;
             object code = null;
-            double failed = EventDispatcher.AddEventListener(ServerHandler.LOGIN_FAIL, args => code = args[0]);
+            int fails = 0;
+            double failed = EventDispatcher.AddEventListener(ServerHandler.LOGIN_FAIL, args => { code = args[0]; fails++; });
             lua = startLogin(settings.host, settings.loginPort, "bad");
             try
             {
                 Assert.True(pump(() => code != null));
                 Assert.Equal(Server.PASSWORD_ERROR, code);
+                DateTime until = DateTime.Now.AddSeconds(2);
+                pump(() => fails > 1 || DateTime.Now > until);
+                Assert.Equal(1, fails);
             }
             finally
             {
                 EventDispatcher.RemoveEventListener(ServerHandler.LOGIN_FAIL, failed);
                 endLogin(lua);
                 server.Stop();
+                mitevex.AppConfig.noUpdate = noUpdate;
             }
         }
 
