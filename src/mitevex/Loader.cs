@@ -292,6 +292,7 @@ namespace mitevex {
             LoginHandler.DisposeClass();
 
             mitevex.game.MapController.Dispose();
+            mitevex.game.TaskController.Dispose();
             ResUpdateMgr.DisposeClass();
             AssetsWeakMgr.DisposeClass();
             BaseHome.Dispose();

@@ -105,6 +105,7 @@ namespace mitevex
             mitevex.game.UIController uiController = mitevex.game.UIController.Instance;
             mitevex.game.GameController gameController = mitevex.game.GameController.Instance;
             mitevex.game.MapController mapController = mitevex.game.MapController.Instance;
+            mitevex.game.TaskController taskController = mitevex.game.TaskController.Instance;
             Loader.CreateSingleton();
             gameObject.AddComponent<CmdRunner>();
             LoggerHelper.Debug("ProjectRoot started config, Lua, UILayer, ServerHandler, controllers");

@@ -233,6 +233,23 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TaskAcceptAsksTheServerForTheTask()
+        {
+            // as the NPC talk dialog's Lua raises it
+            NpcTalkData talk = new NpcTalkData();
+            talk.task = new TaskInfo();
+            talk.task.id = 501;
+            talk.task.insurance = 2;
+            talk.npcTempId = 20;
+            EventDispatcher.DispatchEvent("task.accept", talk);
+            stAcceptQuestUserCmd accept = game.sent.OfType<stAcceptQuestUserCmd>().Single();
+            Assert.Equal(501u, accept.id);
+            Assert.Equal(20u, accept.dwNpcTempID);
+            Assert.Equal(2u, accept.insuranceLevel);
+            Assert.Equal(501, DataRepository.Instance.curTask);
+        }
+
+        [Fact]
         public void CatchMonsterDropsRemovedCollectNpcsAndTellsTheCatchResult()
         {
             // the server's catch status makes the controller
