@@ -197,6 +197,33 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AFriendAddedIsStoredAndGoingOfflineKeepsItsVipLevel()
+        {
+            DataRepository repo = DataRepository.Instance;
+            stRelationStatusCmd added = new stRelationStatusCmd();
+            added.data = new stRelation();
+            added.data.zone = "1";
+            added.data.name = "bob";
+            added.data.online = 1;
+            added.data.vipLevel = 5;
+            loopback(added);
+            Assert.Same(added.data, repo.getRelation("bob", "1"));
+
+            stRelationStatusCmd offline = new stRelationStatusCmd();
+            offline.byState = 3;
+            offline.data = new stRelation();
+            offline.data.zone = "1";
+            offline.data.name = "bob";
+            offline.data.online = 1;
+            loopback(offline);
+            stRelation stored = repo.getRelation("bob", "1");
+            Assert.Same(offline.data, stored);
+            Assert.Equal(0u, stored.online);
+            Assert.Equal(5u, stored.vipLevel);
+            repo.removeRelation(stored);
+        }
+
+        [Fact]
         public void ArenaDataIsSavedBeforeItsUpdateEvent()
         {
             stCSUserDataCrossBattleUserCmd cmd = new stCSUserDataCrossBattleUserCmd();

@@ -26,7 +26,7 @@ namespace mitevex.game.cmd
 
         public static stRelation createRelation(stRelationStatusCmd cmd)
         {
-            return null;
+            return cmd.data;
         }
 
         private void onGetCombatGainsResultUserCmd(stGetCombatGainsResultUserCmd cmd)
