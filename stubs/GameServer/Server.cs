@@ -474,6 +474,7 @@ namespace GameServer
             main.data.country = role.country;
             main.data.hp = main.data.maxhp = 100;
             main.data.mp = main.data.maxmp = 100;
+            main.data.movespeed = 100;
             main.data.shentong.AddRange(new uint[17]);
             send(s, main);
             stMapScreenSizeDataUserCmd map = new stMapScreenSizeDataUserCmd();
