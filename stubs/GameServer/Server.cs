@@ -8,7 +8,10 @@ using System.Text;
 using System.Text.Json;
 using System.Threading;
 using Common;
+using Config2;
 using ProtoCmd;
+using SQLiteWrapper;
+using mitevex.game.model;
 using mitevex.util;
 
 namespace GameServer
@@ -39,6 +42,7 @@ namespace GameServer
             public bool verified;
             public Stream stream;
             public Account account;
+            public SelectUserInfo role;
         }
 
         readonly Settings settings;
@@ -337,6 +341,10 @@ namespace GameServer
             {
                 selectRole(s, (stLoginSelectUserCmd)c);
             }
+            else if (s.role != null && c is stUserInstantJumpMoveUserCmd)
+            {
+                jump(s, (stUserInstantJumpMoveUserCmd)c);
+            }
             return true;
         }
 
@@ -476,15 +484,55 @@ namespace GameServer
             main.data.mp = main.data.maxmp = 100;
             main.data.movespeed = 100;
             main.data.shentong.AddRange(new uint[17]);
+            main.data.moneys.AddRange(new uint[MoneyType.JINGHUN]);
             send(s, main);
+            foreach (uint id in careerSkills(role.type))
+            {
+                stAddUserSkillPropertyUserCmd skill = new stAddUserSkillPropertyUserCmd();
+                skill.dwSkillID = id;
+                skill.wdLevel = 1;
+                send(s, skill);
+            }
+            s.role = role;
+            enterMap(s, mapSettings(role.mapid), settings.roleX, settings.roleY);
+        }
+
+        /// <summary>
+        /// A jump is answered as a map entry, at the target cell; a map without settings is not
+        /// entered.
+        /// </summary>
+        void jump(Session s, stUserInstantJumpMoveUserCmd c)
+        {
+            MapSettings target = mapSettings(c.mapid);
+            if (target == null)
+            {
+                log("gateway no map " + c.mapid);
+                return;
+            }
+            enterMap(s, target, c.x, c.y);
+        }
+
+        MapSettings mapSettings(uint id)
+        {
+            return id == settings.mapId ? settings : Array.Find(settings.maps, m => m.mapId == id);
+        }
+
+        /// <summary>
+        /// The map's size, the role's own entry at a cell, the map's NPCs (held by the client
+        /// until its map is ready) and the end of the init data.
+        /// </summary>
+        void enterMap(Session s, MapSettings m, uint x, uint y)
+        {
+            SelectUserInfo role = s.role;
             stMapScreenSizeDataUserCmd map = new stMapScreenSizeDataUserCmd();
-            map.mapid = role.mapid;
+            map.mapid = m.mapId;
             map.lineid = role.lineid;
-            map.width = settings.mapWidth;
-            map.height = settings.mapHeight;
-            map.pstrFilename = settings.mapFile;
-            map.mainRoleX = settings.roleX * 50;
-            map.mainRoleY = settings.roleY * 50;
+            map.width = m.mapWidth;
+            map.height = m.mapHeight;
+            map.pstrFilename = m.mapFile;
+            map.mapSetting = m.mapSetting;
+            map.mainRoleX = x * 50;
+            map.mainRoleY = y * 50;
             send(s, map);
             stAddUserAndPosMapScreenStateUserCmd self = new stAddUserAndPosMapScreenStateUserCmd();
             self.data = new t_MapUserDataPos();
@@ -500,8 +548,7 @@ namespace GameServer
             self.data.x = map.mainRoleX;
             self.data.y = map.mainRoleY;
             send(s, self);
-            // the map's NPCs (held by the client until its map is ready)
-            for (int i = 0; i + 2 < settings.npcs.Length; i += 3)
+            for (int i = 0; i + 2 < m.npcs.Length; i += 3)
             {
                 stAddMapNpcAndPosMapScreenStateUserCmd npc = new stAddMapNpcAndPosMapScreenStateUserCmd();
                 npc.data = new t_MapNpcDataPos();
@@ -509,13 +556,69 @@ namespace GameServer
                 npc.data.parentfield.byState = new byte[8];
                 npc.data.parentfield.parentfield = new t_NpcData();
                 npc.data.parentfield.parentfield.dwMapNpcTempID = (uint)(1000 + i / 3);
-                npc.data.parentfield.parentfield.dwNpcDataID = settings.npcs[i];
+                npc.data.parentfield.parentfield.dwNpcDataID = m.npcs[i];
                 npc.data.parentfield.parentfield.hp = npc.data.parentfield.parentfield.maxhp = 100;
-                npc.data.x = settings.npcs[i + 1] * 50 + 25;
-                npc.data.y = settings.npcs[i + 2] * 50 + 25;
+                npc.data.x = m.npcs[i + 1] * 50 + 25;
+                npc.data.y = m.npcs[i + 2] * 50 + 25;
                 send(s, npc);
             }
             send(s, new stEndOfInitDataDataUserCmd());
+        }
+
+        /// <summary>
+        /// The skills the career's CareerConfig row names (its common attacks, then its collect,
+        /// fury, dash, special, catch and start dash skills) that SkillConfig holds.
+        /// </summary>
+        List<uint> careerSkills(uint career)
+        {
+            List<uint> ids = new List<uint>();
+            if (SQLiteBase.sqliteInterface == null)
+            {
+                SQLiteBase.sqliteInterface = new SqliteInterface();
+            }
+            SQLiteBase db = new SQLiteBase(settings.configDb, true);
+            try
+            {
+                CareerConfig cfg = readAll<CareerConfig>(db).Find(c => c.id == career);
+                if (cfg == null)
+                {
+                    return ids;
+                }
+                List<int> named = new List<int>();
+                foreach (string id in cfg.skillCommonAtkId.Split(',', StringSplitOptions.RemoveEmptyEntries))
+                {
+                    named.Add(int.Parse(id));
+                }
+                named.AddRange(new int[] { cfg.skillCollectId, cfg.skillNuqiId, cfg.skillShandunId, cfg.skillBishaId, cfg.zhuoyaoSkill, cfg.startskillShandunId });
+                List<SkillConfig> skills = readAll<SkillConfig>(db);
+                foreach (int id in named)
+                {
+                    if (id != 0 && skills.Exists(k => k.skillid == id))
+                    {
+                        ids.Add((uint)id);
+                    }
+                }
+            }
+            finally
+            {
+                db.CloseDatabase();
+            }
+            return ids;
+        }
+
+        static List<T> readAll<T>(SQLiteBase db) where T : IConfigObj, new()
+        {
+            List<T> rows = new List<T>();
+            using (SQliteDataReader reader = db.ExecuteQuery("select * from " + typeof(T).Name))
+            {
+                while (reader.Step())
+                {
+                    T row = new T();
+                    row.Read(reader);
+                    rows.Add(row);
+                }
+            }
+            return rows;
         }
         #endregion
     }
