@@ -115,7 +115,7 @@ namespace Game.Tests
             listener.Stop();
         }
 
-        static Server startServer(out Settings settings)
+        internal static Server startServer(out Settings settings)
         {
             settings = new Settings();
             settings.version = 2;
@@ -131,7 +131,7 @@ namespace Game.Tests
         }
 
         /// Runs the frames' part of the login (command dispatch, timers, main-thread events) until done.
-        static bool pump(Func<bool> done)
+        internal static bool pump(Func<bool> done)
         {
             for (int i = 0; i < 1500 && !done(); i++)
             {
@@ -144,7 +144,7 @@ namespace Game.Tests
         }
 
         /// What the login scripts do with the chosen server; ServerHandler asks Lua for its command lists.
-        static LuaManager startLogin(string host, int port, string password)
+        internal static LuaManager startLogin(string host, int port, string password)
         {
             LuaManager lua = new GameObject("gameroot").AddComponent<LuaManager>();
             ParamConfig param = DataRepository.Instance.paramConfig;
@@ -157,7 +157,7 @@ namespace Game.Tests
             return lua;
         }
 
-        static void endLogin(LuaManager lua)
+        internal static void endLogin(LuaManager lua)
         {
             EventDispatcher.DispatchEvent(ServerHandler.STOP_RECONNECT);
             LoginHandler.DisposeClass();
@@ -196,19 +196,27 @@ namespace Game.Tests
                 endLogin(lua);
             }
 
+            // a refused login is not retried: no second refusal after the retry delay
+            bool noUpdate = mitevex.AppConfig.noUpdate;
+            mitevex.AppConfig.noUpdate = true;
             object code = null;
-            double failed = EventDispatcher.AddEventListener(ServerHandler.LOGIN_FAIL, args => code = args[0]);
+            int fails = 0;
+            double failed = EventDispatcher.AddEventListener(ServerHandler.LOGIN_FAIL, args => { code = args[0]; fails++; });
             lua = startLogin(settings.host, settings.loginPort, "bad");
             try
             {
                 Assert.True(pump(() => code != null));
                 Assert.Equal(Server.PASSWORD_ERROR, code);
+                DateTime until = DateTime.Now.AddSeconds(2);
+                pump(() => fails > 1 || DateTime.Now > until);
+                Assert.Equal(1, fails);
             }
             finally
             {
                 EventDispatcher.RemoveEventListener(ServerHandler.LOGIN_FAIL, failed);
                 endLogin(lua);
                 server.Stop();
+                mitevex.AppConfig.noUpdate = noUpdate;
             }
         }
 
