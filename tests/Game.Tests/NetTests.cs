@@ -121,6 +121,7 @@ namespace Game.Tests
             settings.version = 2;
             settings.zoneId = "1";
             settings.mapId = 7;
+            settings.configDb = System.IO.Path.Combine(Application.streamingAssetsPath, "data", "data.db");
             TcpListener free = new TcpListener(IPAddress.Loopback, 0);
             free.Start();
             settings.httpPort = ((IPEndPoint)free.LocalEndpoint).Port;
@@ -217,6 +218,68 @@ namespace Game.Tests
                 endLogin(lua);
                 server.Stop();
                 mitevex.AppConfig.noUpdate = noUpdate;
+            }
+        }
+
+        [Fact]
+        public void SelectedRoleGetsSpeedMoneySlotsAndCareerSkillsAndAJumpEntersTheTargetMap()
+        {
+            Settings settings;
+            Server server = startServer(out settings);
+            MapSettings two = new MapSettings();
+            two.mapId = 2;
+            two.mapWidth = two.mapHeight = 60;
+            settings.maps = new MapSettings[] { two };
+            // the role creation dialog: a role of career 1
+            double created = EventDispatcher.AddEventListener("recv_cmd_24_1", args =>
+            {
+                if (((stUserInfoUserCmd)args[0]).charInfo.Count == 0)
+                {
+                    DataRepository.Instance.createRole = new SelectUserInfo();
+                    DataRepository.Instance.createRole.name = "role";
+                    stCreateSelectUserCmd create = new stCreateSelectUserCmd();
+                    create.strUserName = "role";
+                    create.charType = 1;
+                    EventDispatcher.DispatchEvent(ServerHandler.SEND_CMD, create);
+                }
+            });
+            t_MainUserData main = null;
+            List<uint> skills = new List<uint>();
+            List<stMapScreenSizeDataUserCmd> maps = new List<stMapScreenSizeDataUserCmd>();
+            List<t_MapUserDataPos> selves = new List<t_MapUserDataPos>();
+            double gotMain = EventDispatcher.AddEventListener("recv_cmd_3_1", args => main = ((stMainUserDataUserCmd)args[0]).data);
+            double gotSkill = EventDispatcher.AddEventListener("recv_cmd_4_40", args => skills.Add(((stAddUserSkillPropertyUserCmd)args[0]).dwSkillID));
+            double entered = EventDispatcher.AddEventListener("recv_cmd_3_3", args => maps.Add((stMapScreenSizeDataUserCmd)args[0]));
+            double placed = EventDispatcher.AddEventListener("recv_cmd_5_19", args => selves.Add(((stAddUserAndPosMapScreenStateUserCmd)args[0]).data));
+            LuaManager lua = startLogin(settings.host, settings.loginPort, "pw");
+            try
+            {
+                Assert.True(pump(() => selves.Count == 1));
+                Assert.True(main.movespeed > 0);
+                Assert.True(main.moneys.Count >= MoneyType.JINGHUN);
+                // CareerConfig 1: common attack 1001, collect 4001
+                Assert.Equal(new uint[] { 1001, 4001 }, skills);
+
+                // as map.goto asks
+                stUserInstantJumpMoveUserCmd jump = new stUserInstantJumpMoveUserCmd();
+                jump.mapid = 2;
+                jump.x = 30;
+                jump.y = 25;
+                EventDispatcher.DispatchEvent(ServerHandler.SEND_CMD, jump);
+                Assert.True(pump(() => selves.Count == 2));
+                Assert.Equal(2u, maps[1].mapid);
+                Assert.Equal(60u, maps[1].width);
+                Assert.Equal(new uint[] { 30 * 50, 25 * 50 }, new uint[] { selves[1].x, selves[1].y });
+            }
+            finally
+            {
+                EventDispatcher.RemoveEventListener("recv_cmd_24_1", created);
+                EventDispatcher.RemoveEventListener("recv_cmd_3_1", gotMain);
+                EventDispatcher.RemoveEventListener("recv_cmd_4_40", gotSkill);
+                EventDispatcher.RemoveEventListener("recv_cmd_3_3", entered);
+                EventDispatcher.RemoveEventListener("recv_cmd_5_19", placed);
+                endLogin(lua);
+                server.Stop();
             }
         }
 
