@@ -124,6 +124,21 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AnotherUserTheServerAddsStandsAtItsCellUntilRemoved()
+        {
+            SceneGame.addUser(8, 52 * 50 + 25, 48 * 50 + 25);
+            Assert.True(game.run(2, () => GameScene.Instance.getPlayer(8) != null));
+            Assert.Equal(new IntPoint(52, 48), PathUtil.Real2Logic(GameScene.Instance.getPlayer(8).ServerPos));
+
+            stRemoveUserMapScreenUserCmd gone = new stRemoveUserMapScreenUserCmd();
+            gone.dwUserTempID = 8;
+            SceneGame.loopback(gone);
+            SceneGame.frames(3);
+            Assert.Null(GameScene.Instance.getPlayer(8));
+            Assert.Null(DataRepository.Instance.getUser(8));
+        }
+
+        [Fact]
         public void MonsterTheServerReportsIsSelectedAttackedWithASkillAndRemovedOnDeath()
         {
             game.addMonster(100, 52, 50);
@@ -417,21 +432,28 @@ namespace Game.Tests
                 loopback(gone);
             }
             CDManager.Instance.ClearAll();
-            stAddUserAndPosMapScreenStateUserCmd self = new stAddUserAndPosMapScreenStateUserCmd();
-            self.data = new t_MapUserDataPos();
-            self.data.parentfield = new t_MapUserData();
-            self.data.parentfield.parentfield = new t_UserData();
-            self.data.parentfield.state = new byte[8];
-            self.data.parentfield.parentfield.sculpt = new t_MapUserSculpt();
-            self.data.parentfield.parentfield.type = 1;
-            self.data.parentfield.parentfield.dwUserTempID = 7;
-            self.data.x = self.data.y = 2500;
-            loopback(self);
+            addUser(7, 2500, 2500);
             frames(5);
             // an attack waits for its clip's end (art, not in the repository)
             PlayerController.Instance.isAtking = false;
             GameScene.Instance.getMainPlayer().ready = true;
             sent.Clear();
+        }
+
+        // the server reports a user (7 is the main player) at server units x, y (50 a cell)
+        public static void addUser(uint id, uint x, uint y)
+        {
+            stAddUserAndPosMapScreenStateUserCmd cmd = new stAddUserAndPosMapScreenStateUserCmd();
+            cmd.data = new t_MapUserDataPos();
+            cmd.data.parentfield = new t_MapUserData();
+            cmd.data.parentfield.parentfield = new t_UserData();
+            cmd.data.parentfield.state = new byte[8];
+            cmd.data.parentfield.parentfield.sculpt = new t_MapUserSculpt();
+            cmd.data.parentfield.parentfield.type = 1;
+            cmd.data.parentfield.parentfield.dwUserTempID = id;
+            cmd.data.x = x;
+            cmd.data.y = y;
+            loopback(cmd);
         }
 
         // the server reports NPC data 10 (a monster) or 20 (an NPC) at a cell

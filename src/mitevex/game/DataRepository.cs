@@ -341,7 +341,7 @@ namespace mitevex.game
 
         public void addUser(PlayerData data)
         {
-            _users[data.dwUserTempID] = data;
+            _users[data.mapData.parentfield.dwUserTempID] = data;
         }
 
         public PlayerData getUser(uint id)
