@@ -207,9 +207,9 @@ namespace mitevex.game
 			IntPoint last = IntPoint.zero;
 			for (int i = 1; i <= maxStep; i++)
 			{
-				int nx = x + Mathf.RoundToInt(dir.x * i);
-				int ny = y - Mathf.RoundToInt(dir.y * i);
-				if (!canWalk(nx, ny, walkLevel))
+				int nx = x + Mathf.RoundToInt(dir.x * i * 50);
+				int ny = y + Mathf.RoundToInt(dir.y * i * 50);
+				if (!canWalk(Mathf.FloorToInt(nx / 50f), Mathf.FloorToInt(ny / 50f), walkLevel))
 				{
 					break;
 				}
