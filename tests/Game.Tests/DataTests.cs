@@ -402,8 +402,7 @@ namespace Game.Tests
                 user.data.parentfield.parentfield.dwUserTempID = 7701;
                 Assert.Same(user.data, lastArgs("player.add", () => loopback(user))[0]);
                 PlayerData other = new PlayerData();
-                other.userData = new t_MainUserData();
-                other.userData.dwUserTempID = 7701;
+                other.mapData = user.data.parentfield;
                 repo.addUser(other);
                 stRemoveUserMapScreenUserCmd gone = new stRemoveUserMapScreenUserCmd();
                 gone.dwUserTempID = 7701;
@@ -662,10 +661,9 @@ namespace Game.Tests
         {
             DataRepository repo = DataRepository.Instance;
             PlayerData other = new PlayerData();
-            other.userData = new t_MainUserData();
-            other.userData.dwUserTempID = 7801;
             other.mapData = new t_MapUserData();
             other.mapData.parentfield = new t_UserData();
+            other.mapData.parentfield.dwUserTempID = 7801;
             repo.addUser(other);
             stUserMoveMoveUserCmd move = new stUserMoveMoveUserCmd();
             move.dwUserTempID = 7801;
