@@ -185,6 +185,23 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ASkillPressedOnAMonsterWhileTheLastClipEndsAttacksOnlyTheMonster()
+        {
+            EventDispatcher.DispatchEvent("cancel.currect.target");
+            EventDispatcher.DispatchEvent("skill.use.skill", 1001u);
+            // with nothing selected the clip plays at nothing; its attack end comes before its stand
+            GameScene.Instance.getMainPlayer().body.SendMessage("OnAtkEnd", "1");
+            game.addMonster(100, 52, 50);
+            Assert.True(game.run(2, () => GameScene.Instance.getBoss(100) != null));
+            EventDispatcher.DispatchEvent("change.currect.target", (double)TargetDtype.kBoss, 100d);
+            EventDispatcher.DispatchEvent("skill.use.skill", 1001u);
+            SceneGame.frames(3);
+            GameScene.Instance.getMainPlayer().body.SendMessage("OnPlayFx", "1");
+            stAttackMagicUserCmd attack = game.sent.OfType<stAttackMagicUserCmd>().Single();
+            Assert.Equal(100u, attack.dwDefenceTempID);
+        }
+
+        [Fact]
         public void AutoFightTakesTheNearestEnemyAndItsFirstSkillByPriority()
         {
             game.addMonster(101, 58, 50);
