@@ -141,15 +141,13 @@ namespace Game.Tests
         [Fact]
         public void HeldKeyWalksThatWayAndStopsAtTheWall()
         {
-            // RoleInput, the game's input, steers the joystick walk from W, A, S and D
-            GameObject input = new GameObject("RoleInput");
-            input.AddComponent<RoleInput>();
+            // RoleInput, the game's input on the touch controls UILayer loads on entering the map,
+            // steers the joystick walk from W, A, S and D
             Input.SetKey(KeyCode.W, true);
             game.run(1, () => false);
             Input.SetKey(KeyCode.W, false);
             SceneGame.frames(2);
             Input.ClearFrameState();
-            Object.Destroy(input);
             // the camera looks along map +x +y; the wall stands at x 55, y 40..60
             Assert.Equal(new IntPoint(54, 54), GameScene.Instance.getMainUserLogicPos());
         }
