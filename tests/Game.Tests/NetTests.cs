@@ -170,67 +170,11 @@ namespace Game.Tests
         {
             Settings settings;
             Server server = startServer(out settings);
-            // the role creation dialog, while the account has no role
-            double created = EventDispatcher.AddEventListener("recv_cmd_24_1", args =>
-            {
-                if (((stUserInfoUserCmd)args[0]).charInfo.Count == 0)
-                {
-                    DataRepository.Instance.createRole = new SelectUserInfo();
-                    DataRepository.Instance.createRole.name = "role";
-                    stCreateSelectUserCmd create = new stCreateSelectUserCmd();
-                    create.strUserName = "role";
-                    EventDispatcher.DispatchEvent(ServerHandler.SEND_CMD, create);
-                }
-            });
-            stMapScreenSizeDataUserCmd map = null;
-            double entered = EventDispatcher.AddEventListener("recv_cmd_3_3", args => map = (stMapScreenSizeDataUserCmd)args[0]);
-            LuaManager lua = startLogin(settings.host, settings.loginPort, "pw");
-            try
-            {
-                Assert.True(pump(() => map != null));
-                Assert.Equal(7u, map.mapid);
-            }
-            finally
-            {
-                EventDispatcher.RemoveEventListener("recv_cmd_24_1", created);
-                EventDispatcher.RemoveEventListener("recv_cmd_3_3", entered);
-                endLogin(lua);
-            }
-
-            // a refused login is not retried: no second refusal after the retry delay
-            bool noUpdate = mitevex.AppConfig.noUpdate;
-            mitevex.AppConfig.noUpdate = true;
-            object code = null;
-            int fails = 0;
-            double failed = EventDispatcher.AddEventListener(ServerHandler.LOGIN_FAIL, args => { code = args[0]; fails++; });
-            lua = startLogin(settings.host, settings.loginPort, "bad");
-            try
-            {
-                Assert.True(pump(() => code != null));
-                Assert.Equal(Server.PASSWORD_ERROR, code);
-                DateTime until = DateTime.Now.AddSeconds(2);
-                pump(() => fails > 1 || DateTime.Now > until);
-                Assert.Equal(1, fails);
-            }
-            finally
-            {
-                EventDispatcher.RemoveEventListener(ServerHandler.LOGIN_FAIL, failed);
-                endLogin(lua);
-                server.Stop();
-                mitevex.AppConfig.noUpdate = noUpdate;
-            }
-        }
-
-        [Fact]
-        public void SelectedRoleGetsSpeedMoneySlotsAndCareerSkillsAndAJumpEntersTheTargetMap()
-        {
-            Settings settings;
-            Server server = startServer(out settings);
             MapSettings two = new MapSettings();
             two.mapId = 2;
             two.mapWidth = two.mapHeight = 60;
             settings.maps = new MapSettings[] { two };
-            // the role creation dialog: a role of career 1
+            // the role creation dialog, while the account has no role: a role of career 1
             double created = EventDispatcher.AddEventListener("recv_cmd_24_1", args =>
             {
                 if (((stUserInfoUserCmd)args[0]).charInfo.Count == 0)
@@ -255,12 +199,13 @@ namespace Game.Tests
             try
             {
                 Assert.True(pump(() => selves.Count == 1));
+                Assert.Equal(7u, maps[0].mapid);
+                // the selected role's speed, money slots and career skills (CareerConfig 1: common attack 1001, collect 4001)
                 Assert.True(main.movespeed > 0);
                 Assert.True(main.moneys.Count >= MoneyType.JINGHUN);
-                // CareerConfig 1: common attack 1001, collect 4001
                 Assert.Equal(new uint[] { 1001, 4001 }, skills);
 
-                // as map.goto asks
+                // a jump, as map.goto asks
                 stUserInstantJumpMoveUserCmd jump = new stUserInstantJumpMoveUserCmd();
                 jump.mapid = 2;
                 jump.x = 30;
@@ -279,7 +224,29 @@ namespace Game.Tests
                 EventDispatcher.RemoveEventListener("recv_cmd_3_3", entered);
                 EventDispatcher.RemoveEventListener("recv_cmd_5_19", placed);
                 endLogin(lua);
+            }
+
+            // a refused login is not retried: no second refusal after the retry delay
+            bool noUpdate = mitevex.AppConfig.noUpdate;
+            mitevex.AppConfig.noUpdate = true;
+            object code = null;
+            int fails = 0;
+            double failed = EventDispatcher.AddEventListener(ServerHandler.LOGIN_FAIL, args => { code = args[0]; fails++; });
+            lua = startLogin(settings.host, settings.loginPort, "bad");
+            try
+            {
+                Assert.True(pump(() => code != null));
+                Assert.Equal(Server.PASSWORD_ERROR, code);
+                DateTime until = DateTime.Now.AddSeconds(2);
+                pump(() => fails > 1 || DateTime.Now > until);
+                Assert.Equal(1, fails);
+            }
+            finally
+            {
+                EventDispatcher.RemoveEventListener(ServerHandler.LOGIN_FAIL, failed);
+                endLogin(lua);
                 server.Stop();
+                mitevex.AppConfig.noUpdate = noUpdate;
             }
         }
 
