@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -211,9 +212,23 @@ namespace UnityEngine
             }
         }
 
+        static readonly Dictionary<Type, int> s_Order = new Dictionary<Type, int>();
+
+        static int Order(MonoBehaviour mb)
+        {
+            int order;
+            if (!s_Order.TryGetValue(mb.GetType(), out order))
+            {
+                DefaultExecutionOrder attr = (DefaultExecutionOrder)Attribute.GetCustomAttribute(mb.GetType(), typeof(DefaultExecutionOrder));
+                s_Order[mb.GetType()] = order = attr == null ? 0 : attr.order;
+            }
+            return order;
+        }
+
+        // Scripts run in their execution order, then in the order they were added.
         static void CallAll(string message)
         {
-            foreach (MonoBehaviour mb in Snap(s_Behaviours))
+            foreach (MonoBehaviour mb in Snap(s_Behaviours).OrderBy(Order))
             {
                 if (mb.m_Started && mb.isActiveAndEnabled && Messages.Find(mb.GetType(), message) != null)
                     Messages.Call(mb, message);

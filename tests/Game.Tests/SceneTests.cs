@@ -105,12 +105,18 @@ namespace Game.Tests
         public void WalkGoesRoundTheWallSendingItsMovesAndTheCameraFollows()
         {
             Vector3 camera = Camera.main.transform.position;
-            Vector3 from = GameScene.Instance.getMainPlayer().trans.position;
+            Player player = GameScene.Instance.getMainPlayer();
+            Vector3 from = player.trans.position;
+            // the game's timers, which send the walk's moves and stop it, find the player drawn where it is
+            float gap = 0;
+            double timer = TimeCtrl.Instance.SetEveryMsByTime((t, l) => gap = Mathf.Max(gap, Vector2.Distance(player.ServerPos, new Vector2(player.trans.position.x, player.trans.position.z))), 10);
             PlayerAIData walk = new PlayerAIData(PlayerAIData.kMove);
             walk.targetMapId = 1;
             walk.logicPt = walk.targetPt = new Vector2(60, 50);
             EventDispatcher.DispatchEvent("player.change.ai", walk);
             Assert.True(game.run(5, () => GameScene.Instance.getMainUserLogicPos() == new IntPoint(60, 50) && !WalkHelper.Instance.moving));
+            TimeCtrl.Instance.RemoveTime(timer);
+            Assert.True(gap < 0.1f, "drawn " + gap + " from the server position");
 
             List<stUserMoveMoveUserCmd> moves = game.sent.OfType<stUserMoveMoveUserCmd>().ToList();
             Assert.NotEmpty(moves);
@@ -118,7 +124,7 @@ namespace Game.Tests
             Assert.DoesNotContain(moves, m => m.toX / 50 == 55 && m.toY / 50 >= 40 && m.toY / 50 <= 60);
             Assert.Contains(moves, m => m.toY / 50 < 40 || m.toY / 50 > 60);
             Assert.Equal(new IntPoint(60, 50), new IntPoint((int)moves[moves.Count - 1].toX / 50, (int)moves[moves.Count - 1].toY / 50));
-            Vector3 moved = GameScene.Instance.getMainPlayer().trans.position - from;
+            Vector3 moved = player.trans.position - from;
             Assert.True(moved.x > 4.9f);
             Assert.True(Vector3.Distance(camera + moved, Camera.main.transform.position) < 0.01f);
         }

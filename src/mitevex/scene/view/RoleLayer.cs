@@ -11,6 +11,9 @@ namespace mitevex.scene.view
 	/// Scene layer that parents roles under per-kind child transforms and steps queued movement
 	/// each frame, capping the work at MAX_MOVE_CNT entries per frame.
 	/// </summary>
+	// Roles are drawn before the game's timers run (TimeCtrlRunner), so a walk a timer stops ends
+	// where the frame drew the player.
+	[DefaultExecutionOrder(-1)]
 	public class RoleLayer : MonoBehaviour
 	{
 		private Transform trans;
