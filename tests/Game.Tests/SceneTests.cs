@@ -424,6 +424,23 @@ namespace Game.Tests
             Assert.False(StoryController.Instance.Playing);
             Assert.True(cutscene.RunningTime >= cutscene.Duration);
         }
+
+        [Fact]
+        public void AStoryWithoutABundleIsAnsweredOnceAndLaterLoadsGoOn()
+        {
+            List<string> failed = new List<string>();
+            Application.LogCallback log = (condition, stack, type) => { if (condition.StartsWith("load res/story/nosuch.unity3d failed")) failed.Add(condition); };
+            Application.logMessageReceived += log;
+            EventDispatcher.DispatchEvent("start.story", "nosuch", false);
+            SceneGame.frames(10);
+            UnityEngine.Object wolf = null;
+            mitevex.res.AssetLoader2.Instance.LoadAsset("model/wolf.unity3d", "wolf", typeof(GameObject), (obj, param) => wolf = obj);
+            bool loaded = game.run(2, () => wolf != null);
+            Application.logMessageReceived -= log;
+            StoryController.Instance.Playing = false;
+            Assert.True(loaded);
+            Assert.Single(failed);
+        }
     }
 
     // The program from its start scene to a map the server enters it in: the start's singletons,
