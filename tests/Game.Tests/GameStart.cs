@@ -18,6 +18,8 @@ namespace Game.Tests
             GameObject camera = new GameObject("Main Camera");
             camera.tag = "MainCamera";
             camera.AddComponent<Camera>();
+            // UGUI's EventSystem, which the game's input reads (EventSystem.current), for the whole game
+            Object.DontDestroyOnLoad(new GameObject("EventSystem", typeof(UnityEngine.EventSystems.EventSystem)));
             GameObject start = new GameObject("Loader", typeof(mitevex.ui.view.InitConfig), typeof(mitevex.Loader));
             System.Diagnostics.Stopwatch clock = System.Diagnostics.Stopwatch.StartNew();
             while (!Started && clock.Elapsed.TotalSeconds < seconds)

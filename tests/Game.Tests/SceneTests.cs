@@ -159,6 +159,34 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TapOnTheGroundWalksThereAndAHeldJoystickWalks()
+        {
+            void mouse(bool held)
+            {
+                Input.SetKey(KeyCode.Mouse0, held);
+                SceneGame.frames(1);
+                Input.ClearFrameState();
+            }
+            // the map scene's ground (art, not here), which the player stand-in places on the Terrain layer
+            GameObject ground = new GameObject("ground");
+            ground.layer = LayerUtil.TerrainLayer;
+            ground.AddComponent<BoxCollider>().size = new Vector3(100, 0, 100);
+            // EasyTouch's tap on the ground at cell 52,56
+            Vector2 to = PathUtil.LogicCenter2Real(new IntPoint(52, 56));
+            Input.mousePosition = CameraManager.MainCamera.WorldToScreenPoint(new Vector3(to.x, 0, to.y));
+            mouse(true);
+            mouse(false);
+            Assert.True(game.run(5, () => GameScene.Instance.getMainUserLogicPos() == new IntPoint(52, 56) && !WalkHelper.Instance.moving));
+            // the MoveJoystick (its zone round 100,100) pressed and held pushed up walks as W does
+            Input.mousePosition = new Vector3(100, 100, 0);
+            mouse(true);
+            Input.mousePosition = new Vector3(100, 180, 0);
+            Assert.True(game.run(3, () => GameScene.Instance.getMainUserLogicPos() == new IntPoint(54, 58)));
+            mouse(false);
+            Object.Destroy(ground);
+        }
+
+        [Fact]
         public void MonsterTheServerReportsIsSelectedAttackedWithASkillAndRemovedOnDeath()
         {
             game.addMonster(100, 52, 50);
