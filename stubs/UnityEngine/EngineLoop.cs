@@ -3,7 +3,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Linq;
 
 namespace UnityEngine
 {
@@ -62,9 +61,16 @@ namespace UnityEngine
             Remove(s_GameObjects, go);
         }
 
+        // Scripts run in their execution order, then in the order they were added.
         internal static void Register(MonoBehaviour mb)
         {
-            Add(s_Behaviours, mb);
+            lock (s_Sync)
+            {
+                int i = s_Behaviours.Count;
+                while (i > 0 && Order(s_Behaviours[i - 1]) > Order(mb))
+                    i--;
+                s_Behaviours.Insert(i, mb);
+            }
         }
 
         internal static void Unregister(MonoBehaviour mb)
@@ -225,10 +231,9 @@ namespace UnityEngine
             return order;
         }
 
-        // Scripts run in their execution order, then in the order they were added.
         static void CallAll(string message)
         {
-            foreach (MonoBehaviour mb in Snap(s_Behaviours).OrderBy(Order))
+            foreach (MonoBehaviour mb in Snap(s_Behaviours))
             {
                 if (mb.m_Started && mb.isActiveAndEnabled && Messages.Find(mb.GetType(), message) != null)
                     Messages.Call(mb, message);
