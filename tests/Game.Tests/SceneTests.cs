@@ -107,16 +107,19 @@ namespace Game.Tests
             Vector3 camera = Camera.main.transform.position;
             Player player = GameScene.Instance.getMainPlayer();
             Vector3 from = player.trans.position;
-            // the game's timers, which send the walk's moves and stop it, find the player drawn where it is
+            // the game's timers, which send the walk's moves and stop it, find the player drawn in this frame:
+            // no farther from where it is than it has moved since the frame began
             float gap = 0;
-            double timer = TimeCtrl.Instance.SetEveryMsByTime((t, l) => gap = Mathf.Max(gap, Vector2.Distance(player.ServerPos, new Vector2(player.trans.position.x, player.trans.position.z))), 10);
+            FrameStart start = new GameObject("frame start").AddComponent<FrameStart>();
+            double timer = TimeCtrl.Instance.SetEveryMsByTime((t, l) => gap = Mathf.Max(gap, Vector2.Distance(player.ServerPos, new Vector2(player.trans.position.x, player.trans.position.z)) - Vector2.Distance(player.ServerPos, FrameStart.pos)), 10);
             PlayerAIData walk = new PlayerAIData(PlayerAIData.kMove);
             walk.targetMapId = 1;
             walk.logicPt = walk.targetPt = new Vector2(60, 50);
             EventDispatcher.DispatchEvent("player.change.ai", walk);
             Assert.True(game.run(5, () => GameScene.Instance.getMainUserLogicPos() == new IntPoint(60, 50) && !WalkHelper.Instance.moving));
             TimeCtrl.Instance.RemoveTime(timer);
-            Assert.True(gap < 0.1f, "drawn " + gap + " from the server position");
+            Object.Destroy(start.gameObject);
+            Assert.True(gap < 0.05f, "drawn " + gap + " behind this frame");
 
             List<stUserMoveMoveUserCmd> moves = game.sent.OfType<stUserMoveMoveUserCmd>().ToList();
             Assert.NotEmpty(moves);
@@ -473,6 +476,17 @@ namespace Game.Tests
 
     // The program from its start scene to a map the server enters it in: the start's singletons,
     // the commands the server sends on map entry, then the main player's own entry.
+    [DefaultExecutionOrder(-100)]
+    public class FrameStart : MonoBehaviour
+    {
+        public static Vector2 pos;
+
+        void Update()
+        {
+            pos = GameScene.Instance.getMainPlayer().ServerPos;
+        }
+    }
+
     public class SceneGame : System.IDisposable
     {
         public readonly List<BaseCmd> sent = new List<BaseCmd>();
