@@ -474,8 +474,7 @@ namespace Game.Tests
         }
     }
 
-    // The program from its start scene to a map the server enters it in: the start's singletons,
-    // the commands the server sends on map entry, then the main player's own entry.
+    // The main player's server position as each frame begins, before any other script runs.
     [DefaultExecutionOrder(-100)]
     public class FrameStart : MonoBehaviour
     {
@@ -487,6 +486,8 @@ namespace Game.Tests
         }
     }
 
+    // The program from its start scene to a map the server enters it in: the start's singletons,
+    // the commands the server sends on map entry, then the main player's own entry.
     public class SceneGame : System.IDisposable
     {
         public readonly List<BaseCmd> sent = new List<BaseCmd>();
