@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using mitevex.res;
 using mitevex.util;
@@ -101,7 +102,7 @@ public class AudioManager
         Config2.BasicConfig basic_config = Config2.ConfigAsset2.Instance.GetById<Config2.BasicConfig>("bgMusicVolume");
         if (basic_config != null)
         {
-            m_musicNum = float.Parse(basic_config.val);
+            m_musicNum = float.Parse(basic_config.val, CultureInfo.InvariantCulture);
         }
         else
         {
@@ -110,22 +111,22 @@ public class AudioManager
         basic_config = Config2.ConfigAsset2.Instance.GetById<Config2.BasicConfig>("dialogBgMusicVolume");
         if (basic_config != null)
         {
-            m_dialogMusicNum = float.Parse(basic_config.val);
+            m_dialogMusicNum = float.Parse(basic_config.val, CultureInfo.InvariantCulture);
         }
         basic_config = Config2.ConfigAsset2.Instance.GetById<Config2.BasicConfig>("recordBgMusicVolume");
         if (basic_config != null)
         {
-            m_recordBgMusicVolume = float.Parse(basic_config.val);
+            m_recordBgMusicVolume = float.Parse(basic_config.val, CultureInfo.InvariantCulture);
         }
         basic_config = Config2.ConfigAsset2.Instance.GetById<Config2.BasicConfig>("skillSoundVolum");
         if (basic_config != null)
         {
-            m_soundNum = float.Parse(basic_config.val);
+            m_soundNum = float.Parse(basic_config.val, CultureInfo.InvariantCulture);
         }
         basic_config = Config2.ConfigAsset2.Instance.GetById<Config2.BasicConfig>("dialogVolum");
         if (basic_config != null)
         {
-            m_dialogNum = float.Parse(basic_config.val);
+            m_dialogNum = float.Parse(basic_config.val, CultureInfo.InvariantCulture);
         }
 
         isInit = true;
@@ -370,6 +371,7 @@ public class AudioManager
     public void StopBG()
     {
         m_BGMusic.Stop();
+        curBgMusic = null;
     }
 
 

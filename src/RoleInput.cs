@@ -7,6 +7,7 @@ using mitevex.ui.ctrl;
 using mitevex.game;
 using mitevex.game.ai;
 using System;
+using System.Globalization;
 using mitevex.net;
 using mitevex.res;
 using mitevex.util;
@@ -309,8 +310,8 @@ public class RoleInput : MonoBehaviour
 	/// </summary>
 	private void onNewGameYaoGanMove(params object[] arg){
 		string[] xy = (string[])arg[0];
-		float _x = float.Parse(xy[0]);
-		float _y = float.Parse(xy[1]);
+		float _x = float.Parse(xy[0], CultureInfo.InvariantCulture);
+		float _y = float.Parse(xy[1], CultureInfo.InvariantCulture);
 
 		float xx = (float)Math.Round(_x,1);
 		float yy = (float)Math.Round(_y,1);

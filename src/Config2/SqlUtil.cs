@@ -1,6 +1,7 @@
 namespace Config2
 {
 using System;
+using System.Globalization;
 
 /// <summary>
 /// Converts raw column values from the SQLite reader into typed values, falling back to parsing the
@@ -76,7 +77,7 @@ public static class SqlUtil
 		}
 
 		float rv = 0;
-		float.TryParse(val.ToString(), out rv);
+		float.TryParse(val.ToString(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out rv);
 		return rv;
 	}
 
@@ -88,7 +89,7 @@ public static class SqlUtil
 		}
 
 		double rv = 0;
-		double.TryParse(val.ToString(), out rv);
+		double.TryParse(val.ToString(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out rv);
 		return rv;
 	}
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using Config2;
 using mitevex.net;
@@ -430,9 +431,9 @@ namespace mitevex.game
       var ss = val.Split(',');
       if (ss.Length >= 3)
       {
-        ca.x = float.Parse(ss[0]);
-        ca.y = float.Parse(ss[1]);
-        ca.z = float.Parse(ss[2]);
+        ca.x = float.Parse(ss[0], CultureInfo.InvariantCulture);
+        ca.y = float.Parse(ss[1], CultureInfo.InvariantCulture);
+        ca.z = float.Parse(ss[2], CultureInfo.InvariantCulture);
       }
 
       return ca;

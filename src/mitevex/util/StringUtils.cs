@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Text;
 using System;
+using System.Globalization;
 using UnityEngine;
 
 namespace mitevex.util
@@ -379,7 +380,7 @@ namespace mitevex.util
         {
 
             ulong compara = ulong.Parse(ratio1);
-            double comparb = double.Parse(ratio2);
+            double comparb = double.Parse(ratio2, CultureInfo.InvariantCulture);
             double result = compara / comparb;
 
             return result;

@@ -1,6 +1,7 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using mitevex.game;
 using mitevex.game.model;
 using Config2;
@@ -639,7 +640,7 @@ namespace mitevex.game.ai
 				case 2://地图位置
 					string[] datas= ((string)task.cfg.openWindowParam).Split(',');
 
-					Vector2 pos= new Vector2(float.Parse(datas[1]),float.Parse(datas[2]));
+					Vector2 pos= new Vector2(float.Parse(datas[1], CultureInfo.InvariantCulture),float.Parse(datas[2], CultureInfo.InvariantCulture));
 					EventDispatcher.DispatchEvent ("map.goto",int.Parse(datas[0]),pos);
 					break;
 				case 3://地图区域

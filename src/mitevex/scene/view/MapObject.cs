@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Collections.Generic;
 using Config2;
@@ -42,9 +43,9 @@ namespace mitevex.scene.view
             string[] arr = val.Split(new char[] { ',' });
             if (arr.Length >= 3)
             {
-                vector.x = float.Parse(arr[0]);
-                vector.y = float.Parse(arr[1]);
-                vector.z = float.Parse(arr[2]);
+                vector.x = float.Parse(arr[0], CultureInfo.InvariantCulture);
+                vector.y = float.Parse(arr[1], CultureInfo.InvariantCulture);
+                vector.z = float.Parse(arr[2], CultureInfo.InvariantCulture);
             }
             eulerangles = vector;
 		}

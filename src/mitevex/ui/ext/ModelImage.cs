@@ -4,6 +4,7 @@ using mitevex.res;
 using mitevex.util;
 using mitevex.ui.component;
 using System.Collections.Generic;
+using System.Globalization;
 using uiext;
 using LuaInterface;
 
@@ -138,7 +139,7 @@ namespace mitevex.ui.ext
         public void SetCameraFieldofView(string distance)
         {
             // The string is parsed with float.Parse, which throws if the text is not a number.
-            mr.camera.fieldOfView = float.Parse(distance);
+            mr.camera.fieldOfView = float.Parse(distance, CultureInfo.InvariantCulture);
         }
         public void SetAnimator(string bo)
         {
