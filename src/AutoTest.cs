@@ -41,6 +41,7 @@ public class AutoTest : MonoBehaviour
         {
             record = true;
             recordText = new StringBuilder();
+            temptime = 0;
             // Reset before Start makes the recorded times count from the F5 press.
             sw.Reset();
             sw.Start();
