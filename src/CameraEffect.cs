@@ -69,6 +69,7 @@ public class CameraEffect : MonoBehaviour
     /// </summary>
     public void setMateria(float percent, float radios = 0.27f)
     {
+        m_percent = percent;
         mat.SetFloat("_FloatPer", percent);
         mat.SetFloat("_Radios", radios);
     }
@@ -107,8 +108,8 @@ public class CameraEffect : MonoBehaviour
         {
             mat.shader = shaderLight;
         }
-        // The component stays enabled only while both dying and light are set.
-        this.enabled = m_bDying && m_bLight;
+        // The component stays enabled only while dying or light is set.
+        this.enabled = m_bDying || m_bLight;
     }
 
 }
