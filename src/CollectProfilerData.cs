@@ -232,7 +232,7 @@ class CollectProfilerData : MonoBehaviour
         string dirname = dataDir;
 
         List<string> fl = new List<string>();
-        string[] pathFiles = Directory.GetDirectories(dataDir);
+        string[] pathFiles = Directory.Exists(dataDir) ? Directory.GetDirectories(dataDir) : new string[0];
         foreach (string str in pathFiles)
         {
             fl.Add(str);
