@@ -171,8 +171,8 @@ namespace Common
                 extend += "&Uin=" + BaseHome.Instance.loginInfo.callbackData.uid;
                 extend += "&SessionId=" + BaseHome.Instance.loginInfo.callbackData.accessToken;
                 extend += "&productId=" + BaseHome.Instance.loginInfo.callbackData.productId;
-                cmd.size = (uint)extend.Length;
-                // The string goes out as UTF-8 bytes in str, while size is set from its character
+                cmd.size = (uint)System.Text.Encoding.UTF8.GetByteCount(extend);
+                // The string goes out as UTF-8 bytes in str, and size is set from its UTF-8 byte
                 // count.
                 cmd.str = System.Text.Encoding.UTF8.GetBytes(extend);
                 ServerHandler.Instance.onSendCmd2(cmd);
