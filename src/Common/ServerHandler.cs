@@ -66,6 +66,8 @@ namespace Common {
         Dictionary<int, int> csCmdDict;
         Dictionary<int, int> csAndLuaCmdDict;
 
+        List<KeyValuePair<string, double>> m_eventListenIds = new List<KeyValuePair<string, double>>();
+
         #region 每帧派发阻塞协议
         bool mapSwitching = false;//切换地图
         System.Diagnostics.Stopwatch stopWatch = new System.Diagnostics.Stopwatch();
@@ -114,25 +116,30 @@ namespace Common {
         /// </summary>
         void InitEvent()
         {
-            EventDispatcher.AddEventListener(SEND_CMD, onSendCmd);			//发送指令
-            EventDispatcher.AddEventListener(LOOPBACK_CMD, onLoopBackCmd);	//直接执行
-            EventDispatcher.AddEventListener(SEND_CMD2, onSendCmd2);			//发送指令
-            EventDispatcher.AddEventListener(LOOPBACK_CMD2, onLoopBackCmd2);	//直接执行
-            EventDispatcher.AddEventListener(DO_RECONNECT, DoReconnect);//重连
-            EventDispatcher.AddEventListener("map.enter", onEnterMap);
-            EventDispatcher.AddEventListener("enter.map.same.model", onEnterMap);
-            EventDispatcher.AddEventListener("scene.map.clear.ready", onMapClearEnd);
-            EventDispatcher.AddEventListener("scene.close.socket", onCloseSocket);
-            EventDispatcher.AddEventListener("socket.server.connect.success", onEnterSuccess);
-            EventDispatcher.AddEventListener("socket.kickout", onKickOut);
-            EventDispatcher.AddEventListener(DISPOSE, onDispose);
+            TrackListen(SEND_CMD, EventDispatcher.AddEventListener(SEND_CMD, onSendCmd));			//发送指令
+            TrackListen(LOOPBACK_CMD, EventDispatcher.AddEventListener(LOOPBACK_CMD, onLoopBackCmd));	//直接执行
+            TrackListen(SEND_CMD2, EventDispatcher.AddEventListener(SEND_CMD2, onSendCmd2));			//发送指令
+            TrackListen(LOOPBACK_CMD2, EventDispatcher.AddEventListener(LOOPBACK_CMD2, onLoopBackCmd2));	//直接执行
+            TrackListen(DO_RECONNECT, EventDispatcher.AddEventListener(DO_RECONNECT, DoReconnect));//重连
+            TrackListen("map.enter", EventDispatcher.AddEventListener("map.enter", onEnterMap));
+            TrackListen("enter.map.same.model", EventDispatcher.AddEventListener("enter.map.same.model", onEnterMap));
+            TrackListen("scene.map.clear.ready", EventDispatcher.AddEventListener("scene.map.clear.ready", onMapClearEnd));
+            TrackListen("scene.close.socket", EventDispatcher.AddEventListener("scene.close.socket", onCloseSocket));
+            TrackListen("socket.server.connect.success", EventDispatcher.AddEventListener("socket.server.connect.success", onEnterSuccess));
+            TrackListen("socket.kickout", EventDispatcher.AddEventListener("socket.kickout", onKickOut));
+            TrackListen(DISPOSE, EventDispatcher.AddEventListener(DISPOSE, onDispose));
             
             // The same listener is added twice here, so one "showcmdall" dispatch runs
             // onshowcmdall twice.
-            EventDispatcher.AddEventListener("showcmdall", onshowcmdall);
-            EventDispatcher.AddEventListener("showcmdall", onshowcmdall);
-            EventDispatcher.AddEventListener(RESUME_RECONNECT, ResumeReconnect);
-            EventDispatcher.AddEventListener(STOP_RECONNECT, StopReconnect);
+            TrackListen("showcmdall", EventDispatcher.AddEventListener("showcmdall", onshowcmdall));
+            TrackListen("showcmdall", EventDispatcher.AddEventListener("showcmdall", onshowcmdall));
+            TrackListen(RESUME_RECONNECT, EventDispatcher.AddEventListener(RESUME_RECONNECT, ResumeReconnect));
+            TrackListen(STOP_RECONNECT, EventDispatcher.AddEventListener(STOP_RECONNECT, StopReconnect));
+        }
+
+        private void TrackListen(string evt, double id)
+        {
+            m_eventListenIds.Add(new KeyValuePair<string, double>(evt, id));
         }
 
         void InitProcessor()
@@ -898,6 +905,20 @@ namespace Common {
                 m_gatewaySocket.Dispose();
             }
             m_gatewaySocket = null;
+            foreach (KeyValuePair<string, double> kv in m_eventListenIds)
+            {
+                EventDispatcher.RemoveEventListener(kv.Key, kv.Value);
+            }
+            m_eventListenIds.Clear();
+            RemoveGetUrlListen();
+            RemoveCheckHotAlertListen();
+            RemoveCheckHotListen();
+            TimerManager2.DelTimer(onEnterTimeout);
+            TimerManager2.DelTimer(ReconnectMinTimeCount);
+            if (_instance == this)
+            {
+                _instance = null;
+            }
         }
 
         public static void DisposeClass()
