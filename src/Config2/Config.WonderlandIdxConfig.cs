@@ -62,7 +62,7 @@ namespace Config2 {
             // A missing slot returns string.Empty. A column that is present but null may still
             // yield null, depending on SafeGetStr.
             string ret = string.Empty;
-            _moneyId.TryGetValue(i, out ret);
+            if (!_moneyId.TryGetValue(i, out ret)) ret = string.Empty;
             return ret;
         }
 
@@ -115,7 +115,7 @@ namespace Config2 {
         public string name(int i) {
             // The same missing-slot behaviour applies as in moneyId: empty for an absent key.
             string ret = string.Empty;
-            _name.TryGetValue(i, out ret);
+            if (!_name.TryGetValue(i, out ret)) ret = string.Empty;
             return ret;
         }
 
@@ -128,7 +128,7 @@ namespace Config2 {
         /// </summary>
         public string intro(int i) {
             string ret = string.Empty;
-            _intro.TryGetValue(i, out ret);
+            if (!_intro.TryGetValue(i, out ret)) ret = string.Empty;
             return ret;
         }
 
