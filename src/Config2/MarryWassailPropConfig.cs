@@ -451,8 +451,7 @@ public int getAwardObjNum(int i)
             case "interactiveProName2": _interactiveProName[2] = SqlUtil.SafeGetStr(val, type); break;
             case "interactiveProName3": _interactiveProName[3] = SqlUtil.SafeGetStr(val, type); break;
             case "interactiveProName4": _interactiveProName[4] = SqlUtil.SafeGetStr(val, type); break;
-            // Key is group times ten plus slot. Only groups 1 and 2 have cases, so
-            // interactiveParam3x columns are not stored.
+            // Key is group times ten plus slot. Groups 1 to 3 have cases.
             case "interactiveParam11": _interactiveParam[11] = SqlUtil.SafeGetInt(val, type); break;
             case "interactiveParam12": _interactiveParam[12] = SqlUtil.SafeGetInt(val, type); break;
             case "interactiveParam13": _interactiveParam[13] = SqlUtil.SafeGetInt(val, type); break;
@@ -461,6 +460,10 @@ public int getAwardObjNum(int i)
             case "interactiveParam22": _interactiveParam[22] = SqlUtil.SafeGetInt(val, type); break;
             case "interactiveParam23": _interactiveParam[23] = SqlUtil.SafeGetInt(val, type); break;
             case "interactiveParam24": _interactiveParam[24] = SqlUtil.SafeGetInt(val, type); break;
+            case "interactiveParam31": _interactiveParam[31] = SqlUtil.SafeGetInt(val, type); break;
+            case "interactiveParam32": _interactiveParam[32] = SqlUtil.SafeGetInt(val, type); break;
+            case "interactiveParam33": _interactiveParam[33] = SqlUtil.SafeGetInt(val, type); break;
+            case "interactiveParam34": _interactiveParam[34] = SqlUtil.SafeGetInt(val, type); break;
             case "userItem1": _userItem[1] = SqlUtil.SafeGetInt(val, type); break;
             case "userItem2": _userItem[2] = SqlUtil.SafeGetInt(val, type); break;
             case "userItem3": _userItem[3] = SqlUtil.SafeGetInt(val, type); break;
