@@ -420,6 +420,9 @@ public class SkillConfig : IConfigObj {
 		case "styselfTm":
 		_styselfTm = SqlUtil.SafeGetInt(val, type);
 			break;
+		case "levelLmt":
+		_levelLmt = SqlUtil.SafeGetInt(val, type);
+			break;
 		case "injuredPrejudge":
 		_injuredPrejudge = SqlUtil.SafeGetInt(val, type);
 			break;
@@ -442,6 +445,7 @@ public class SkillConfig : IConfigObj {
 		config._rangeDesc = _rangeDesc;
 		config._useobjtype = _useobjtype;
 		config._styselfTm = _styselfTm;
+		config._levelLmt = _levelLmt;
 		config._showSkillName = _showSkillName;
 		config._moveStyle = _moveStyle;
 		config._useobjectnum = _useobjectnum;
