@@ -31,14 +31,18 @@ public class EffectLoader2 : MonoBehaviour
 			int index = num;
 			fxManager.LoadFx(fxName, delegate(GameObject go, object[] param)
 			{
-				// The load can finish after this object is destroyed. That result is then ignored.
-				if (!(go == null) && !(base.gameObject == null))
+				// The load can finish after this object is destroyed. That result is then discarded.
+				if (!(go == null) && !(this == null))
 				{
 					go.transform.parent = base.transform;
 					go.transform.localPosition = Vector3.zero;
 					go.transform.localScale = Vector3.one;
 					go.transform.localEulerAngles = Vector3.zero;
 					objects[index] = go;
+				}
+				else if (!(go == null))
+				{
+					Destroy(go);
 				}
 			});
 			num++;
