@@ -14,6 +14,12 @@ public class EffectLoadpoint : MonoBehaviour {
 		if (obj == null) {
 			return;
 		}
+		if (this == null) {
+			if (obj.GetComponent<mitevex.res.PoolGameObject> ()!=null) {
+				obj.GetComponent<mitevex.res.PoolGameObject> ().Dispose();
+			}
+			return;
+		}
 		effect=obj;
 		// The effect becomes a sibling rather than a child, so it is not destroyed with this
 		// object.
