@@ -69,9 +69,9 @@ public abstract class FingerEvent : MonoBehaviour {
                 }
 
                 try {
-                    // Only an exact MonoBehaviour type matches, so subclasses fall to the else
-                    // branch; a static callback has a null Target and throws, which removes it.
-                    if (for_callBack_temp.Target.GetType() == typeof(MonoBehaviour)) {
+                    // Any MonoBehaviour target, subclasses included, is checked for destruction;
+                    // a static callback has a null Target and runs through the else branch.
+                    if (for_callBack_temp.Target is MonoBehaviour) {
                         MonoBehaviour tempMonoBehaviour = for_callBack_temp.Target as MonoBehaviour;
                         if (tempMonoBehaviour != null) {
                             if (tempMonoBehaviour.transform != null) {
