@@ -25,11 +25,12 @@ public class FingerSingleTap : FingerEvent {
             // accepts release inside 100..300 on both axes.
             if (!new Rect(startPos.x - clickArea, startPos.y - clickArea, 2 * clickArea, 2 * clickArea).Contains(Input.mousePosition))
             {
-				// isStart is left set only on the tap path; a new press resets startPos anyway.
+				// isStart is cleared on both paths; a new press resets startPos anyway.
 				Reset();
 			} else {
 				raycaster.Raycast(Input.mousePosition, out hit);
 				CallBack();
+				isStart = false;
 			}
 		}
 	}
