@@ -56,8 +56,8 @@ public class FingerSlip : FingerEvent {
 				// 过滤短暂的操作
 				pressTime += Time.deltaTime;
 				// Only 0.002 s is allowed, so on most frames the check above fires or the press is
-				// dropped; the reset also cancels a Move set just above.
-				if (pressTime > clickDelay) {
+				// dropped; a Move set just above is kept.
+				if (state == State.Start && pressTime > clickDelay) {
 					Reset();
 				}
 				break;
