@@ -12,8 +12,9 @@ private  Quaternion rot;
 	trans = transform;
 }
 	public void Reset(){
-		// Requires a parent and must run after Awake has set trans.
-		rot=trans.parent.rotation;
+		// Captures the parent's rotation when a parent exists.
+		if (trans == null) trans = transform;
+		if (trans.parent != null) rot=trans.parent.rotation;
 	}
 
 void  LateUpdate ()
