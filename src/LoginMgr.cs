@@ -518,7 +518,10 @@ public class LoginMgr
                 mTuiJianSer[n].ip = item["ip"].ToString();
                 mTuiJianSer[n].port = int.Parse(item["port"].ToString());
                 mTuiJianSer[n].state = int.Parse(item["state"].ToString());
-                mTuiJianSer[n].open_time = int.Parse((string)item["open_time"]);
+                if (item["open_time"] != null)
+                {
+                    mTuiJianSer[n].open_time = int.Parse((string)item["open_time"]);
+                }
                 mTuiJianSer[n].maintain_starttime = int.Parse((string)item["maintain_starttime"]);
                 mTuiJianSer[n].maintain_endtime = int.Parse((string)item["maintain_endtime"]);
                 mTuiJianSer[n].isShield = int.Parse((string)item["isShield"]);
@@ -604,7 +607,7 @@ public class LoginMgr
         else if (serListWWW != null && serListWWW.isDone)
         {
             yield return new WaitForSeconds(2);
-            RequestSerList();
+            yield return RequestSerList();
         }
     }
 
@@ -675,11 +678,11 @@ public class LoginMgr
             }
             else
             {
-                mNowSelectSer.ip = mTuiJianSer[1].ip;
-                mNowSelectSer.port = mTuiJianSer[1].port;
-                mNowSelectSer.zid = mTuiJianSer[1].zid;
-                mNowSelectSer.state = mTuiJianSer[1].state;
-                mNowSelectSer.zname = mTuiJianSer[1].zname;
+                mNowSelectSer.ip = mTuiJianSer[0].ip;
+                mNowSelectSer.port = mTuiJianSer[0].port;
+                mNowSelectSer.zid = mTuiJianSer[0].zid;
+                mNowSelectSer.state = mTuiJianSer[0].state;
+                mNowSelectSer.zname = mTuiJianSer[0].zname;
             }
         }
         if (mNowSelectSer.state == 3)

@@ -278,6 +278,30 @@ namespace Game.Tests
             }
         }
 
+        [Fact]
+        public void ServerListWithOneRecommendedServerWithoutOpenTimeEntersIt()
+        {
+            string oldPersist = Application.persistentDataPath;
+            Application.persistentDataPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "net-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Application.persistentDataPath, "config"));
+            System.IO.File.WriteAllText(System.IO.Path.Combine(Application.persistentDataPath, "config", "selectzone.txt"),
+                "{\"tj\":[{\"zid\":\"3\",\"zname\":\"three\",\"ip\":\"127.0.0.1\",\"port\":\"8000\",\"state\":\"2\",\"maintain_starttime\":\"0\",\"maintain_endtime\":\"0\",\"isShield\":\"0\"}],\"mine\":[],\"total\":\"1\"}");
+            object chosen = null;
+            double started = EventDispatcher.AddEventListener("ui.start.login", args => chosen = args[1]);
+            try
+            {
+                LoginMgr.Instance.RequestSerListLocal();
+                LoginMgr.Instance.OnEnterGame();
+                Assert.Equal("three", ((LoginMsg)chosen).zname);
+            }
+            finally
+            {
+                EventDispatcher.RemoveEventListener("ui.start.login", started);
+                System.IO.Directory.Delete(Application.persistentDataPath, true);
+                Application.persistentDataPath = oldPersist;
+            }
+        }
+
         class VerifyProcessor : BaseCmdProcessor
         {
             public uint version;
