@@ -29,8 +29,8 @@ public class qtRect
     public bool IsPointIn(Vector2 point)
     {
         // y is the top edge, so the rectangle spans x to x+width and y-height to y; a point on an
-        // edge counts as outside.
-        if (point.x > x && point.x < x + width && point.y < y && point.y > y - height)
+        // edge counts as inside.
+        if (point.x >= x && point.x <= x + width && point.y <= y && point.y >= y - height)
         {
             return true;
         }

@@ -142,8 +142,7 @@ public class QuadTree //四叉树
 			}
 		}
 
-        // This is reached when the point is inside the parent but inside none of the children, for
-        // example on a boundary the child test excludes.
+        // This is reached when the point is inside the parent but inside none of the children.
         Debug.LogError("Dont fuck me-=-pos:" + pos);
         return null;
 	}
