@@ -34,7 +34,7 @@ public class QuadTree //四叉树
 	{
 		gridSize = _gridSize;
 
-		exploreSize = new int[5];
+		exploreSize = null != _exploreSize ? _exploreSize : new int[5];
 		allList = new List<qtNode>();
 		whiteListArray = new List<qtNode>[5];
 		for (int i = 0; i < 5; i++)
