@@ -295,13 +295,16 @@ public class RoleInput : MonoBehaviour
 	}
 	#endregion
 	
+	private double _NewGameYaoGanMoveIndex;
+	private double _NewGameYaoGanUpIndex;
+
 	private void RegisteEvent()
 	{
 		if (Finger.Instance != null) {
 			Finger.Instance.RegisteEvent (FINGER_EVENT.FingerSingleTap, OnSingleTap);
 		}
-		EventDispatcher.AddEventListener ("newgame_yaogan_move", onNewGameYaoGanMove);
-		EventDispatcher.AddEventListener ("newgame_yaogan_move_up", NewGameUp);
+		_NewGameYaoGanMoveIndex = EventDispatcher.AddEventListener ("newgame_yaogan_move", onNewGameYaoGanMove);
+		_NewGameYaoGanUpIndex = EventDispatcher.AddEventListener ("newgame_yaogan_move_up", NewGameUp);
 	}
 
 	/// <summary>
@@ -384,6 +387,8 @@ public class RoleInput : MonoBehaviour
 		if (Finger.Instance != null) {
 			Finger.Instance.UnRegisteEvent (FINGER_EVENT.FingerSingleTap, OnSingleTap);
 		}
+		EventDispatcher.RemoveEventListener ("newgame_yaogan_move", _NewGameYaoGanMoveIndex);
+		EventDispatcher.RemoveEventListener ("newgame_yaogan_move_up", _NewGameYaoGanUpIndex);
 	}
 	
 	public uint SkillAssist
