@@ -43,6 +43,7 @@ public class RoleSelectMapLight : MonoBehaviour
         {
             // 增加CamRoot
             GameObject rootObj = new GameObject("CamRoot");
+            rootObj.transform.SetParent(sceneCam.transform.parent, false);
             rootObj.transform.position = sceneCam.transform.position;
             rootObj.transform.rotation = sceneCam.transform.rotation;
             rootObj.transform.localScale = sceneCam.transform.localScale;
