@@ -18,6 +18,7 @@ public class ShadowCtrl : MonoBehaviour
     float pz;
     Matrix4x4 camProjectionMatrix;
     bool isInitMatrix;
+    double camChangeListenId = -1;
 	/// <summary>
 	/// The 999 values never match real input, so the first CheckCamPos always positions the camera.
 	/// </summary>
@@ -111,7 +112,12 @@ public class ShadowCtrl : MonoBehaviour
 
 	void AddListener()
 	{
-		EventDispatcher.AddEventListener("mapcam.change", MainCamChange);
+		camChangeListenId = EventDispatcher.AddEventListener("mapcam.change", MainCamChange);
+	}
+
+	void OnDestroy()
+	{
+		EventDispatcher.RemoveEventListener("mapcam.change", camChangeListenId);
 	}
 
     void InitCamParam()
