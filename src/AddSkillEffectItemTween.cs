@@ -77,6 +77,7 @@ public class AddSkillEffectItemTween : MonoBehaviour
         currectStageTime = TimeCtrl.Instance.GetNowTime() - currentTimeCount;
         if (currectStageTime >= stage2Time)
         {
+            skill_img.position = stage2TargetPos;
             currentTimeCount = TimeCtrl.Instance.GetNowTime();
             currentStage = AddSkillEffectItemStage.End;
             return;

@@ -96,10 +96,9 @@ public class SceneDropItemTween : MonoBehaviour {
         // Elapsed time comes from TimeCtrl, not Time.deltaTime.
         currectStageTime = TimeCtrl.Instance.GetNowTime() - flyTimeCount;
 
-        // On the final frame the model is not snapped to endWorldPos; it stays at the last lerped
-        // point.
         if(currectStageTime >= flyAllTime)
         {
+            TargetModel.position = endWorldPos;
             if(endFunc != null)
             {
                 endFunc();

@@ -87,6 +87,7 @@ public class ShenBingItemTween : MonoBehaviour {
 
         if (currectStageTime >= stage2Time)
         {
+            TargetModel.position = endWorldPos;
             currentTimeCount = TimeCtrl.Instance.GetNowTime();
             currentStage = TweenStage.End;
             if (endFunc != null)
@@ -96,12 +97,10 @@ public class ShenBingItemTween : MonoBehaviour {
             return;
         }
 
-        // Moves by a constant velocity each frame instead of lerping, so the total travel depends
-        // on frame timing and the item is not snapped to endWorldPos.
-        var speedPos = (endWorldPos - startWorldPos) / stage2Time* UnityEngine.Time.deltaTime;
-        // Moves localPosition by a world-position difference, so the two only match when the
-        // parent is unscaled and at the origin.
-        TargetModel.localPosition += speedPos;
+        // Interpolates the world position by elapsed stage time; the end position is set exactly
+        // when the stage completes.
+        var t = (float)(currectStageTime / stage2Time);
+        TargetModel.position = Vector3.Lerp(startWorldPos, endWorldPos, t);
     }
 
     /// <summary>
