@@ -73,11 +73,10 @@ public class UITabList{
     {
         GameObject obj = UITools.Instance.GetLanguagePre(style.pathName);
         obj.name = id;
-        // When groupid is -1, the current static tabNum is used, which is not necessarily this
-        // list's own group.
+        // When groupid is -1, this list's own group is used.
         if (groupid == -1)
         {
-            groupid = tabNum;
+            groupid = group;
         }
         obj.GetComponent<UIToggle>().group = groupid;
         obj.transform.parent = parent.gameObject.transform;
@@ -182,10 +181,10 @@ public class UITabList{
 	/// <param name="enable">设置是否可点击.</param>
 	public void Add(string name = "",string id = "",bool select = false,GameObject panel=null,object data=null,bool enable = true)
 	{
-		// Same as Add1, except the toggle group is always the current static tabNum.
+		// Same as Add1, except the toggle group is always this list's own group.
 		GameObject obj = UITools.Instance.GetLanguagePre(style.pathName);
 		obj.name = id;
-		obj.GetComponent<UIToggle>().group = tabNum;
+		obj.GetComponent<UIToggle>().group = group;
 		obj.transform.parent = parent.gameObject.transform;
 		obj.transform.transform.localScale = new Vector3(1, 1, 1);
 		if(mDir == Dir.Horizontal)
