@@ -55,7 +55,10 @@ public class TweenUtil
 	/// </summary>
 	public static TweenPosition StartPos(GameObject go)
 	{
-		return StartPos(go, Vector3.zero, UICamera.currentCamera.WorldToScreenPoint (Input.mousePosition), 0.3f, UITweener.Method.EaseOut, UITweener.Style.Once, null);
+		Vector3 from = UICamera.currentCamera.ScreenToWorldPoint (Input.mousePosition);
+		if(go != null && go.transform.parent != null)
+			from = go.transform.parent.InverseTransformPoint (from);
+		return StartPos(go, Vector3.zero, from, 0.3f, UITweener.Method.EaseOut, UITweener.Style.Once, null);
 	}
 
 	public static TweenPosition StartPos(GameObject go, Vector3 to, Vector3 from, float duration, UITweener.Method method, UITweener.Style style, EventDelegate.Callback OnFinished)
