@@ -33,11 +33,11 @@ public class UIPolygon : Image
 	
 	/// <summary>
 	/// Only points inside the collider's polygon count as hits, not the whole rect. An event camera
-	/// is needed to convert the screen point.
+	/// converts the screen point when present; without one the screen point is used as the world point.
 	/// </summary>
 	public override bool IsRaycastLocationValid(Vector2 screenPoint, Camera eventCamera)
 	{
-		return polygon.OverlapPoint(eventCamera.ScreenToWorldPoint(screenPoint));
+		return polygon.OverlapPoint(eventCamera != null ? (Vector2)eventCamera.ScreenToWorldPoint(screenPoint) : screenPoint);
 	}
 
 }

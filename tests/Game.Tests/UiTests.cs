@@ -199,6 +199,24 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ClickOnOverlayPolygonReachesClickListenerOnlyInsideThePolygon()
+        {
+            RectTransform canvas = Canvas();
+            RectTransform button = Rect("polygon", canvas, new Vector2(100, 40), Vector2.zero);
+            button.gameObject.AddComponent<UIPolygon>();
+            GameObject clicked = null;
+            button.gameObject.AddComponent<uiext.ClickListener>().onClick = go => clicked = go;
+
+            Press(new Vector2(440, 300), true);
+            Press(new Vector2(440, 300), false);
+            Assert.Null(clicked);
+            Press(new Vector2(400, 300), true);
+            Press(new Vector2(400, 300), false);
+            Assert.Same(button.gameObject, clicked);
+            Object.DestroyImmediate(canvas.gameObject);
+        }
+
+        [Fact]
         public void DragReachesDragListenerAndIsNoClick()
         {
             RectTransform canvas = Canvas();
