@@ -52,7 +52,7 @@ public class UISubBase
 	
 	private void OnFinished(){
 		if(dialog_tf.localScale.x ==0){
-			dialog.SetActive(true);
+			dialog.SetActive(false);
 		}
 		// This runs after both the forward (show) and reverse (hide) plays.
 		Finished();
