@@ -97,7 +97,7 @@ namespace mitevex
         }
 
         /// <summary>
-        /// The read-only map is only searched when the read-write map is null or empty. Paths that
+        /// Both maps are searched, so a path open in both modes is closed in both. Paths that
         /// are not found are ignored.
         /// </summary>
         public void CloseDB(string path)
@@ -110,7 +110,7 @@ namespace mitevex
                     dbs.Remove(path);
                 }
             }
-            else if (null != readdbs && readdbs.Count > 0)
+            if (null != readdbs && readdbs.Count > 0)
             {
                 if (readdbs.ContainsKey(path))
                 {

@@ -104,21 +104,18 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void CloseDBByPathReachesReadOnlyOnlyWhenNoReadWriteIsOpen()
+        public void CloseDBByPathReachesReadOnlyAlsoWhileReadWriteIsOpen()
         {
             string a = MakeDb("a.db", "create table t(a)");
             string b = MakeDb("b.db", "create table t(a)");
             SQLiteBase ro = DBManager.Instance.GetDB(a);
-            DBManager.Instance.GetDB(b, false);
+            SQLiteBase rw = DBManager.Instance.GetDB(b, false);
 
-            DBManager.Instance.CloseDB(a);
-            Assert.True(IsOpen(ro));
-            Assert.Same(ro, DBManager.Instance.GetDB(a));
-
-            DBManager.Instance.CloseDB(b);
             DBManager.Instance.CloseDB(a);
             Assert.False(IsOpen(ro));
             Assert.NotSame(ro, DBManager.Instance.GetDB(a));
+            Assert.True(IsOpen(rw));
+            Assert.Same(rw, DBManager.Instance.GetDB(b, false));
         }
 
         [Fact]
