@@ -145,12 +145,12 @@ namespace mitevex
                 public const string CATCH_MONSTER_DATA_CHANGE = "catch.monster.data.change";
           
                 /// <summary>
-                /// FENTIANSAODANG_10 has the value "FENTIANSAODANG_1", the same as
-                /// FENTIANSAODANG_1. A dispatcher keyed by string sees these two as one event.
+                /// FENTIANSAODANG_10 has the value "FENTIANSAODANG_10", distinct from
+                /// FENTIANSAODANG_1. A dispatcher keyed by string sees these two as separate events.
                 /// </summary>
                 public const string FENTIANSAODANG = "FENTIANSAODANG";
                 public const string FENTIANSAODANG_1 = "FENTIANSAODANG_1";
-                public const string FENTIANSAODANG_10 = "FENTIANSAODANG_1";
+                public const string FENTIANSAODANG_10 = "FENTIANSAODANG_10";
                 public const string END_GAME_RED_DO = "END_GAME_RED_DO";
                 public const string VIPCARD_GET_TOTLEEXP = "VIPCARD_GET_TOTLEEXP";
 
