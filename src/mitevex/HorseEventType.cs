@@ -73,10 +73,10 @@ namespace mitevex
                 public const string DO_HORSE_SHAPE_HUANHUA = "horse.do.shape.huanhua";
                 public const string DO_HORSE_FASHION_HUANHUA = "horse.do.fashion.huanhua";
                 /// <summary>
-                /// This has the same value as DO_HORSE_FASHION_HUANHUA, so a dispatcher keyed by
-                /// string delivers both as one event.
+                /// This has its own value, separate from DO_HORSE_FASHION_HUANHUA, so a dispatcher
+                /// keyed by string delivers them as different events.
                 /// </summary>
-                public const string DO_HORSE_PANEL_CLOSE = "horse.do.fashion.huanhua";
+                public const string DO_HORSE_PANEL_CLOSE = "horse.do.panel.close";
                 public const string AUTO_DO_HORSE_QUALITYUP = "auto.do.horse.qualityUp";
 
 				//坐騎訓練
