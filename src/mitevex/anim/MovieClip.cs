@@ -161,6 +161,7 @@ namespace mitevex.anim
             interval = 0;
             prevInterval = 0;
             tp = 0;
+            paused = false;
 
             _isFlip = false;
         }
