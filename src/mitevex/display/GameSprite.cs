@@ -160,8 +160,16 @@ namespace mitevex.display
             {
                 return;
             }
-            semiTrans = false;
+            semiTransparent = false;
             disposed = true;
+            if (_parent != null)
+            {
+                _parent.childrens.Remove(this);
+                if (obj != null)
+                {
+                    _parent.childrenMap.Remove(obj.GetInstanceID());
+                }
+            }
             _parent = null;
             if (trans != null)
             {
@@ -312,7 +320,7 @@ namespace mitevex.display
         bool semiTrans;
         /// <summary>
         /// Sets _Alpha to 0.6 or 1 on every renderer under this object, children included.
-        /// Repeating the same value does nothing. Dispose resets the flag without touching the
+        /// Repeating the same value does nothing. Dispose sets it back to false, restoring the
         /// materials.
         /// </summary>
         public bool semiTransparent
