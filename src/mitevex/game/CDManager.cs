@@ -90,15 +90,15 @@ public class CDManager {
 		
 		int comCD = 0;
 		
-		// The shared group cooldown starts from now, not from lastUseT, because only its length is
-		// known here.
+		// The shared group cooldown is measured from lastUseT and is only recorded while it is still
+		// running.
 		if(skill.cdId > 0)
 		{
 			comCD = this.GetCommonCD(skill.cdId);
 			
-			if(comCD > 0)
+			if(comCD > 0 && lastUseT + comCD > nowTime)
 			{
-				this.SetCommonCD(skill.cdId, nowTime + comCD);
+				this.SetCommonCD(skill.cdId, lastUseT + comCD);
 			}
 		}
 		
