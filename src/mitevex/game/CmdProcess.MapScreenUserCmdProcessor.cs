@@ -450,10 +450,10 @@ namespace mitevex.game
                 mitevex.game.model.PlayerData data = DataRepository.Instance.mainPlayerData;
                 CommandUtil.setUState((int)cmd.wdState, data.mapData.state, false);
                 DataRepository.Instance.mainPlayerData = data;
-                if (cmd.wdState == Constants.USTATE_FROZEN
+                if (player != null && (cmd.wdState == Constants.USTATE_FROZEN
                     || cmd.wdState == Constants.USTATE_DIZZY
                     || cmd.wdState == Constants.USTATE_MF
-                    || cmd.wdState == Constants.USTATE_SWIMMING)
+                    || cmd.wdState == Constants.USTATE_SWIMMING))
                 {
                     if (cmd.wdState == Constants.USTATE_FROZEN)
                     {
@@ -479,8 +479,8 @@ namespace mitevex.game
                     EventDispatcher.DispatchEvent("player.resume.ai");
                 }
 
-                if (cmd.wdState == Constants.USTATE_CREATING_1 || cmd.wdState == Constants.USTATE_CREATING_2
-                || cmd.wdState == Constants.USTATE_CREATED_1 || cmd.wdState == Constants.USTATE_CREATED_2)
+                if (player != null && (cmd.wdState == Constants.USTATE_CREATING_1 || cmd.wdState == Constants.USTATE_CREATING_2
+                || cmd.wdState == Constants.USTATE_CREATED_1 || cmd.wdState == Constants.USTATE_CREATED_2))
                 {
                     if (cmd.wdState == Constants.USTATE_CREATING_1)
                     {
@@ -514,7 +514,7 @@ namespace mitevex.game
                 }
 
                 var cfg = ConfigAsset2.Instance.GetById<SkillStateIdConfig>((int)cmd.wdState);
-                if (cfg != null)
+                if (player != null && cfg != null)
                 {
                     if (!string.IsNullOrEmpty(cfg.selfEffectId))
                     {
