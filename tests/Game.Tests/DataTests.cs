@@ -657,6 +657,24 @@ namespace Game.Tests
     
 
         [Fact]
+        public void ASubGoalOfAStageFromTheStageListIsStored()
+        {
+            stGoalItemListUserCmd stages = new stGoalItemListUserCmd();
+            stages.GoalItemType = (uint)GoalItemType.UI_GOAL_STAGE;
+            stGoalStatus stage = new stGoalStatus();
+            stage.id = 9101;
+            stages._goalItemStatus.Add(stage);
+            loopback(stages);
+            stGoalStatusChangeUserCmd change = new stGoalStatusChangeUserCmd();
+            change.goalItemType = 2;
+            change.parentId = 9101;
+            change.id = 3;
+            change.progress = 1;
+            loopback(change);
+            Assert.Equal(1u, DataRepository.Instance.getGoal(9101).goalItem[3].progress);
+        }
+
+        [Fact]
         public void AnotherUsersMoveIsKeptUntilTheSceneShowsThem()
         {
             DataRepository repo = DataRepository.Instance;

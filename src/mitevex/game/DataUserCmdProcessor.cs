@@ -768,6 +768,10 @@ namespace mitevex.game
                         stageInfo1.id = (int)cmd.parentId;
                         stageInfo1.goalItem = new Dictionary<int, stGoalStatus>();
                     }
+                    if (stageInfo1.goalItem == null)
+                    {
+                        stageInfo1.goalItem = new Dictionary<int, stGoalStatus>();
+                    }
                     if (stageInfo1.goalItem.ContainsKey((int)cmd.id))
                     {
                         goalStatus = stageInfo1.goalItem[(int)cmd.id];
