@@ -113,8 +113,9 @@ namespace mitevex.game
                 if (zoneCfg != null)
                 {
                     // The centre uses integer halves. For example, x=10 and width=5 give 12.
-                    Vector2 vector2 = mitevex.util.PathUtil.logicCenter2Real(zoneCfg.x + (zoneCfg.width / 2), zoneCfg.y + (zoneCfg.height / 2));
+                    Vector2 vector2 = new Vector2(zoneCfg.x + (zoneCfg.width / 2), zoneCfg.y + (zoneCfg.height / 2));
                     this.targetpos = vector2;
+                    this.isshowarrow = true;
                     TimerManager2.AddTimer(0, 10, new Action(this.OnUpDateArrowTimer));
                     PlayerAIData data = new PlayerAIData();
                     data.tp = 5;
@@ -198,10 +199,10 @@ namespace mitevex.game
         private void onEnterQCTNextLevel()
         {
             Dictionary<int, t_WayPoint> allWayPoint = DataRepository.Instance.getAllWayPoint();
-            // Only the first entry the dictionary yields is examined.
+            // Every entry is examined until an active waypoint is found.
             Dictionary<int, t_WayPoint>.Enumerator enumerator = allWayPoint.GetEnumerator();
             DupConfig config = ConfigAsset2.Instance.GetById<DupConfig>((int) this._lastDupStatusCmd.dupId);
-            if (enumerator.MoveNext())
+            while (enumerator.MoveNext())
             {
                 KeyValuePair<int, t_WayPoint> current = enumerator.Current;
                 t_WayPoint waypoint = current.Value;
@@ -213,14 +214,12 @@ namespace mitevex.game
                     this.actwp.targetId = waypoint.index;
                     this.actwp.targetType = 7;
                     EventDispatcher.DispatchEvent("player.change.ai", new object[] { this.actwp });
-                }
-                else
-                {
-                    // A new delegate for the same instance and method compares equal, so this
-                    // removes the timer that was registered earlier.
-                    TimerManager2.DelTimer(new Action(this.onEnterQCTNextLevel));
+                    return;
                 }
             }
+            // A new delegate for the same instance and method compares equal, so this
+            // removes the timer that was registered earlier.
+            TimerManager2.DelTimer(new Action(this.onEnterQCTNextLevel));
         }
 
         private void onEndWithAutoFight()
@@ -375,7 +374,7 @@ namespace mitevex.game
         public void sortZoneList(List<stDupFentianZone> zoneLst)
         {
             int num = zoneLst.Count - 1;
-            for (int i = zoneLst.Count - 1; i > 0; i--)
+            for (int i = zoneLst.Count - 1; i >= 0; i--)
             {
                 if (zoneLst[i].maxWave == 0)
                 {
@@ -387,7 +386,7 @@ namespace mitevex.game
             }
             for (int j = num; j > 0; j--)
             {
-                for (int k = j; k > 0; k--)
+                for (int k = num; k > num - j; k--)
                 {
                     // Both configs are looked up for every comparison, so the cost grows with the
                     // square of the number of zones.
@@ -406,7 +405,7 @@ namespace mitevex.game
         public void sortZoneList(List<stDupZuduiZone> zoneLst)
         {
             int num = zoneLst.Count - 1;
-            for (int i = zoneLst.Count - 1; i > 0; i--)
+            for (int i = zoneLst.Count - 1; i >= 0; i--)
             {
                 if (zoneLst[i].maxWave == 0)
                 {
@@ -418,7 +417,7 @@ namespace mitevex.game
             }
             for (int j = num; j > 0; j--)
             {
-                for (int k = j; k > 0; k--)
+                for (int k = num; k > num - j; k--)
                 {
                     MapZoneConfig config = Config2.ConfigAsset2.Instance.GetById<MapZoneConfig>(this._curDupMapCfg.mapId, (int) zoneLst[k].zoneId);
                     MapZoneConfig config2 = Config2.ConfigAsset2.Instance.GetById<MapZoneConfig>(this._curDupMapCfg.mapId, (int) zoneLst[k - 1].zoneId);
