@@ -406,6 +406,8 @@ namespace Game.Tests
             SceneGame.loopback(map);
             game.reset();
             Assert.True(game.run(3, () => DupTriggerController.Instance.getDoor(3) != null && DupTriggerController.Instance.getDoor(3) != door));
+            // and the door of the last entry is gone
+            Assert.True(door == null);
         }
 
         [Fact]

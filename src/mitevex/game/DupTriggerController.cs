@@ -469,6 +469,11 @@ namespace mitevex.game
 
     private void cleannode()
     {
+      foreach (Role dor in mDoors.Values)
+      {
+        doDestroy(dor);
+      }
+
       foreach (Role dor in mBarrierGateDoors.Values)
       {
         doDestroy(dor);
