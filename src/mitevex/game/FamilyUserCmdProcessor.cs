@@ -172,14 +172,14 @@ namespace mitevex.game
 			}
 			
 
-			// Position 4 marks the chief; also runs after a removal, when newInfo holds no server
+			// Position 4 marks the chief; skipped after a removal, when newInfo holds no server
 			// data.
-			if (newInfo.info.officierPosition == 4)
+			if (newInfo.info != null && familydata != null && newInfo.info.officierPosition == 4)
 			{
 				familydata.chiefInfo = newInfo;
 			}
 			// Keeps the impeached member's details current whenever that member is updated.
-			if(newInfo.info.usrid == familydata.impeachID)
+			if(newInfo.info != null && familydata != null && newInfo.info.usrid == familydata.impeachID)
 			{
 				familydata.impeachInfo = newInfo;
 			}
@@ -257,9 +257,9 @@ namespace mitevex.game
 			data.status.shenshouStatus = cmd.shenshouState;
             // Sets the open state directly, matching the value 2 that onFamilyData checks.
             data.status.shenshouDupState = 2;
-            // The status time is set to the seconds left here, unlike onFamilyData, which stores
-            // the current time.
-            data.statusTm = (int)cmd.timeLeft;
+            // The status time is stamped on arrival, as in onFamilyData, so the time left counts
+            // down from this moment.
+            data.statusTm = mitevex.util.TimerManager.getCurrentTime();
 			DataRepository.Instance.familyInfo = data;
 			EventDispatcher.DispatchEvent("family.fuben.open", cmd);
             EventDispatcher.DispatchEvent("activity.btn.add", (int)data.status.id, (int)data.status.dupTimeLeft, "family");
@@ -311,7 +311,7 @@ namespace mitevex.game
                 DataRepository.Instance.removeFamilyMember(cmd.usrid);
                 // An operator id of 0 means the member left on their own, which is the only case
                 // that posts a notice.
-                if (cmd.opUsrID == 0)
+                if (cmd.opUsrID == 0 && info != null)
                 {
                     addFamilyMsg(info.info.name + "离开了家族!");
                 }
