@@ -99,8 +99,19 @@ namespace mitevex.game
         public void stop()
         {
             this.checking = false;
+            this._waitmsg = null;
             this._nextCheckTm = int.MaxValue;
             TimerManager2.DelTimer(checkStep);
+            removeListeners();
+        }
+
+        private void removeListeners()
+        {
+            if (targetButton)
+            {
+                EventDelegate.Remove(targetButton.onClick, onClick);
+            }
+            EventDispatcher.RemoveEventListener("player.jump.end", _jumpEndIndex);
         }
 
         /// <summary>
@@ -169,6 +180,7 @@ namespace mitevex.game
 				// Timed from when runStep last returned true.
 				if (currtm - _checkStartTm > MAX_CHECK_TIME && this.curCfgs[_curStep].desc != "wait")
                 {
+					removeListeners();
 					TimerManager2.DelTimer(checkStep);
 					EventDispatcher.DispatchEvent("functionguide.end", this.stageId);
                 }
@@ -213,10 +225,8 @@ namespace mitevex.game
                
                 this.checking = false;
                 AddStep();
-                // Runs the following step in the same tick; its result is ignored and this call
-                // reports true.
-                this.runStep();
-                return true;
+                // Runs the following step in the same tick and reports its result.
+                return this.runStep();
             }
 
             if (func[0] == "ui")
