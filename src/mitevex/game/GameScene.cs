@@ -91,14 +91,14 @@ namespace mitevex.game
 		public void OnSwitchSceneEnded()
 		{
 			initScene();
-            //设置地图完成，可以下一步了。
-            mapResLoaded = true;
 
 			LoadPathData();
 			SetMapCamParams();
 			
 			mitevex.res.AssetLoader2.Instance.ReplaceSceneShader();
 			EventDispatcher.DispatchEventMainThread("quad.tree.build");
+            //设置地图完成，可以下一步了。
+            mapResLoaded = true;
 			checkMapReady();
 		}
 		
