@@ -489,9 +489,12 @@ namespace mitevex.game
                 GameScene.Instance.addNpcNode2(node, new Vector3(data.pt.x, 0, data.pt.y));
                 node.setName(data);
             }
-            // Dictionary.Add throws when this id is already tracked, for example when the same NPC
-            // event arrives twice on one map.
-            allNodeId.Add(data.id, 2);
+            // Guarded because the same NPC event may arrive twice on one map, or a boss may have
+            // added the same id.
+            if (!allNodeId.ContainsKey(data.id))
+            {
+                allNodeId.Add(data.id, 2);
+            }
         }
         /// <summary>
         /// npc 节点
