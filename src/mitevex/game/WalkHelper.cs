@@ -331,9 +331,9 @@ namespace mitevex.game
             
 
 			// The first dequeued step is the start cell and the second is the first cell to walk
-			// to; at least one step is assumed, since _curStep is dereferenced right after.
+			// to; with a single step, the start cell is also the cell to walk to.
 			this._prevStep = DequeueStep ();
-			this._curStep = DequeueStep ();
+			this._curStep = DequeueStep () ?? this._prevStep;
 
 			var toPos = PathUtil.logicCenter2Pixel2 (_curStep.pt.x, _curStep.pt.y);
             // If the straight pixel line from the exact server position to the first cell is
@@ -819,7 +819,11 @@ namespace mitevex.game
 			// cut off.
 			pathMapDict [curMap.mapid] = 1;
 			var mapWayPoints = GetMapWayPoints (curMap.mapid);
-            // mapWayPoints may be null for a map with no portal config; this loop assumes a list.
+            // mapWayPoints may be null for a map with no portal config; such a map has no route.
+            if (mapWayPoints == null)
+            {
+                return false;
+            }
             foreach (var point in mapWayPoints)
             {
                 // The portal is added before recursing and removed at the end of the loop body if
@@ -914,7 +918,7 @@ namespace mitevex.game
 
         public void stopTimer_gotoPtNow()
         {
-            if (this.preTimeID != 0) {
+            if (this.gotoListenId >= 0) {
                 this.RemoveGotoListen();
                 this.preTimeID = 0;
             }
