@@ -618,11 +618,12 @@ namespace mitevex.game.ai
 
             //角色处于攻击动作，就不进行任何操作
             if (PlayerController.Instance.isAtking) return;
-            // If the player selects something else, stop runs but the tick goes on. The timer
+            // If the player selects something else, the attack stops and this tick ends. The timer
             // listener has been removed by then, so this is the last tick.
             if (DataRepository.Instance.curSelection != null && _action.targetId != DataRepository.Instance.curSelection.id)
             {
                 stop(false);
+                return;
             }
                 
 
@@ -925,8 +926,9 @@ namespace mitevex.game.ai
                     //非普通怪物不选
                     if (status.cfg != null)
                     {
-                        // Only type 1, kind 0 entries get past this filter when cfg exists.
-                        if(status.cfg.type != 1 || status.cfg.kind != 0)
+                        // Only type 1 entries get past this filter when cfg exists; outside resource
+                        // mode they must also be kind 0.
+                        if(status.cfg.type != 1 || (status.cfg.kind != 0 && _skillStrategy != RESOURCE_CHOOSE_STRATEGY))
                         {
                             return;
                         }
