@@ -17,6 +17,8 @@ namespace mitevex.game.ai
         
         bool _attacking;
 
+        bool _running;
+
         IntPoint _startPos;
 
         int _startTm;
@@ -63,6 +65,7 @@ namespace mitevex.game.ai
             _changeFightPoint = false;
             _attackResource = false;
             _curAct = act;
+            _running = true;
             _startPos = GameScene.Instance.getMainUserLogicPos();
 
            checkPetRelive();
@@ -128,6 +131,11 @@ namespace mitevex.game.ai
         /// </summary>
         void onWalkEnd()
         {
+            if (!_running)
+            {
+                return;
+            }
+
             _startPos = GameScene.Instance.getMainUserLogicPos();
 
             if (_fightPtIdx >= 0)
@@ -473,6 +481,7 @@ namespace mitevex.game.ai
         public void stop(bool resetScene)
         {
             _attacking = false;
+            _running = false;
 
             AttackHelper.Instance.stop(resetScene);
 
