@@ -63,16 +63,18 @@ namespace mitevex.game.ai
         }
 
         /// <summary>
-        /// Pause ends the walk and clears the action, and resume starts it again from the start.
+        /// Pause ends the walk and keeps the action, and resume starts it again from the start.
         /// </summary>
         public void pause()
         {
+            PlayerAIData act = _curAct;
             stop(false);
+            _curAct = act;
         }
 
         public void resume()
         {
-            // Runs after pause, which cleared _curAct, so start receives null and returns early.
+            // Runs after pause, which kept _curAct, so start walks to the same spot again.
             start(_curAct);
         }
 
