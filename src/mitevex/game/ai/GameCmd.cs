@@ -247,7 +247,6 @@ namespace mitevex.game.cmd
                 {
                     item.agree = (int)cmd.agree;
                 }
-                item.agree = (int)cmd.agree;
             }
             EventDispatcher.DispatchEvent("team.dup.invite.answer", cmd);
         }
