@@ -214,6 +214,7 @@ namespace mitevex.game.ai
 
             if (to == IntPoint.zero)
             {
+                oldDir = Vector3.zero;
                 return;
             }
 
