@@ -133,6 +133,29 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AWalkPausedByADizzySpellGoesOnWhenTheSpellEnds()
+        {
+            PlayerAIData walk = new PlayerAIData(PlayerAIData.kMove);
+            walk.targetMapId = 1;
+            walk.logicPt = walk.targetPt = new Vector2(60, 50);
+            EventDispatcher.DispatchEvent("player.change.ai", walk);
+            Assert.True(game.run(2, () => GameScene.Instance.getMainUserLogicPos() != new IntPoint(50, 50)));
+            // the server's dizzy state on the main player pauses its AI, the state's end resumes it
+            stSetStateMapScreenUserCmd dizzy = new stSetStateMapScreenUserCmd();
+            dizzy.type = (uint)ParaCmd.ENUM_USERORNPC.USERORNPC_USER;
+            dizzy.dwTempID = 7;
+            dizzy.wdState = (uint)Constants.USTATE_DIZZY;
+            SceneGame.loopback(dizzy);
+            SceneGame.frames(2);
+            stClearStateMapScreenUserCmd clear = new stClearStateMapScreenUserCmd();
+            clear.type = dizzy.type;
+            clear.dwTempID = 7;
+            clear.wdState = dizzy.wdState;
+            SceneGame.loopback(clear);
+            Assert.True(game.run(5, () => GameScene.Instance.getMainUserLogicPos() == new IntPoint(60, 50) && !WalkHelper.Instance.moving));
+        }
+
+        [Fact]
         public void AnotherUserTheServerAddsStandsAtItsCellUntilRemoved()
         {
             SceneGame.addUser(8, 52 * 50 + 25, 48 * 50 + 25);

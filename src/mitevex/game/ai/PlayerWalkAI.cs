@@ -141,12 +141,13 @@ namespace mitevex.game.ai
 
         public void pause()
         {
+            var act = _curAct;
             stop(false);
+            _curAct = act;
         }
 
         /// <summary>
-        /// This restarts from _curAct, but pause has already cleared it to null through stop, so
-        /// start returns without walking.
+        /// This restarts from _curAct, which pause keeps after stopping the walk.
         /// </summary>
         public void resume()
         {
