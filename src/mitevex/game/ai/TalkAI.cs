@@ -43,7 +43,7 @@ namespace mitevex.game.ai
 		private void doWarp(Config2.NpcConfig npcCfg)
 		{
 
-			if(_curWayPoint.type != 2)
+			if(_curWayPoint != null && _curWayPoint.type != 2)
 			{//传送点马上进入副本
 				stEnterDupUserCmd cmd = new stEnterDupUserCmd();
 
