@@ -930,6 +930,7 @@ namespace mitevex.game.ai
 						{
 							EventDispatcher.DispatchEvent("player.change.ai", new PlayerAIData());
 							DataRepository.Instance.curScreenTalkTaskId = (int)task.id;
+							EventDispatcher.DispatchEvent("task.show.screentalk", id2);
 							DataRepository.Instance.guideBlock = true;
 							return true;
 						}
@@ -1326,7 +1327,7 @@ namespace mitevex.game.ai
 					{
 						uint oldId= (uint)DataRepository.Instance.curTask;
 						DataRepository.Instance.curTask= (int)task.id;
-						onTaskChange(DataRepository.Instance.getTask(oldId),task);
+						onTaskChange(task,DataRepository.Instance.getTask(oldId));
 					}
 					else
 					{
