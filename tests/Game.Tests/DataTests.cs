@@ -657,6 +657,27 @@ namespace Game.Tests
     
 
         [Fact]
+        public void ATidyGoesPastAnItemNotHeldAndEnds()
+        {
+            DataRepository repo = DataRepository.Instance;
+            repo.addItem(bagItem(63101, 300, (uint)eBagType.Bag, 3, 1));
+            stAutoArrangeResultUserCmd tidy = new stAutoArrangeResultUserCmd();
+            stAutoArrangeOperation gone = new stAutoArrangeOperation();
+            gone.opType = (uint)enAutoArrangeOp.op_remove;
+            gone.qwThisID = 63199;
+            tidy.items.Add(gone);
+            stAutoArrangeOperation update = new stAutoArrangeOperation();
+            update.opType = (uint)enAutoArrangeOp.op_update;
+            update.qwThisID = 63101;
+            update.data = new PosData();
+            update.data.dwNum = 5;
+            tidy.items.Add(update);
+            Assert.NotNull(lastArgs("PACKAGE_ITEM_TIDY_END", () => loopback(tidy)));
+            Assert.Equal(5u, repo.getItem(63101).obj.dwNum);
+            repo.removeItem(63101);
+        }
+
+        [Fact]
         public void ASubGoalOfAStageFromTheStageListIsStored()
         {
             stGoalItemListUserCmd stages = new stGoalItemListUserCmd();

@@ -1234,6 +1234,10 @@ namespace mitevex.game.cmd
                     {
                         case (uint)enAutoArrangeOp.op_update:
                             ItemInfo updateItem = dr.getItem(operation.qwThisID);
+                            if (updateItem == null)
+                            {
+                                break;
+                            }
                             // Each update sets the stack count and clears the new-item flag.
                             // Arranging never leaves items marked as new.
                             updateItem.obj.dwNum = operation.data.dwNum;
@@ -1245,7 +1249,7 @@ namespace mitevex.game.cmd
                             ItemInfo removeItem = dr.getItem(operation.qwThisID);
                             if (removeItem == null)
                             {
-                                return;
+                                break;
                             }
                             removeItem.newItem = false;
                             dr.removeItem(operation.qwThisID);
@@ -1256,7 +1260,7 @@ namespace mitevex.game.cmd
                             ItemInfo setItem = dr.getItem(operation.qwThisID);
                             if (setItem == null)
                             {
-                                return;
+                                break;
                             }
                             // The op_set case follows the same swap steps as swapObj. The occupant
                             // takes the old slot first, and the set item is moved afterwards.
