@@ -51,8 +51,8 @@ namespace mitevex.game.model
         public List<FentianPassConfig> getLvDic(int type)
         {
             // The condition string is built by concatenation, for example diffCorr=5 and type 2
-            // gives "diffCorr=5 and passType 2".
-            return ConfigAsset2.Instance.getByCond<FentianPassConfig>("diffCorr=" + this.diffCorr + " and passType " + type);
+            // gives "diffCorr=5 and passType=2".
+            return ConfigAsset2.Instance.getByCond<FentianPassConfig>("diffCorr=" + this.diffCorr + " and passType=" + type);
         }
 
         public void add(FentianPassConfig cfg)
