@@ -1,6 +1,7 @@
 namespace mitevex.game.model
 {
     using Config2;
+    using System.Linq;
 
     /// <summary>
     /// A skill the main player has learned. Setting id also loads cfg, so the two stay in step.
@@ -55,8 +56,7 @@ namespace mitevex.game.model
         }
 
         /// <summary>
-        /// Uses index level, one past the current entry, so at the top level the list indexer
-        /// throws instead of returning null.
+        /// Uses index level, one past the current entry, and returns null at the top level.
         /// </summary>
         public SkillLevelConfig nextLevel
         {
@@ -64,7 +64,7 @@ namespace mitevex.game.model
             {
                 if (this.cfg != null)
                 {
-                    return ConfigAsset2.Instance.getAll<SkillLevelConfig>(this.cfg.skillid)[this.level];
+                    return ConfigAsset2.Instance.getAll<SkillLevelConfig>(this.cfg.skillid).ElementAtOrDefault(this.level);
                 }
                 return null;
             }
