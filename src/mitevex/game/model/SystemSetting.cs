@@ -27,8 +27,8 @@ namespace mitevex.game.model
 				encoding = System.Text.Encoding.UTF8;
 			}
 			// A null or empty payload falls through to the defaults branch, which also pushes the
-			// defaults to the server. In that branch _setting is null, so writeData depends on it
-			// being set.
+			// defaults to the server. In that branch _setting may be null, so it is created before
+			// writeData runs.
 			if(_setting != null && _setting.size > 0)
 			{
 				try{
@@ -71,6 +71,10 @@ namespace mitevex.game.model
 			else
 			{
 				_systemConfig = new SystemConfig();
+				if(_setting == null)
+				{
+					_setting = new stSystemSettingsUserCmd();
+				}
 				EventDispatcher.DispatchEvent("server.send.cmd",writeData());
 			}
 			EventDispatcher.DispatchEvent("setting.data.change",this);
