@@ -68,7 +68,7 @@ namespace mitevex.game.skill
 		{
 			// Turns the caster to face the attack direction and marks it as attacking; the flight
 			// starts after selfTm.
-			this._nextTm = tm + this.showConfig.selfTm;
+			this._nextTm = tm + (this.showConfig != null ? this.showConfig.selfTm : 0);
 			this._nextFun = new Action<int> (this.startFly);
 			DataRepository instance = DataRepository.Instance;
 			switch (this._attack.byAttackType) {
@@ -186,9 +186,9 @@ namespace mitevex.game.skill
 					// arrival.
 					if (Math.Abs (targetPos.y - vector.y) >= 5f || Math.Abs (targetPos.x - vector.x) >= 5f) {
 						float num = (float)Math.Atan2 ((double)(targetPos.y - vector.y), (double)(targetPos.x - vector.x));
-						float num2 = this._flyNode.rotation.eulerAngles.z / 180f;
+						float num2 = this._flyNode.rotation.eulerAngles.z * Mathf.Deg2Rad;
 						if (Math.Abs (num2 - num) > MIN_ROTATION && Math.Abs (num2 - num) < MAX_ROTATION) {
-							this._flyNode.rotation = Quaternion.Euler (Constants.XRotation, 0f, num * 180f);
+							this._flyNode.rotation = Quaternion.Euler (Constants.XRotation, 0f, num * Mathf.Rad2Deg);
 						}
 					}
 					this._lastFlyTm = tm;
