@@ -79,7 +79,7 @@ namespace mitevex.game.skill
                     // MIN_ROTATION.
                     if (Math.Abs(_lastRotation - r) > MIN_ROTATION)
                     {
-                        _flyNode.rotation = Quaternion.Euler(util.Constants.XRotation, 0, r * 180);
+                        _flyNode.rotation = Quaternion.Euler(util.Constants.XRotation, 0, r * Mathf.Rad2Deg);
                     }
                 }
 
@@ -269,6 +269,8 @@ namespace mitevex.game.skill
             Vector2 posDes = getTargetPos();
             Vector2 posSrc = getSrcPos();
             _flyDir = new Vector2(posDes.x - posSrc.x, posDes.y - posSrc.y);
+            _lastFlyPos = posSrc;
+            _lastFlyTm = tm;
             // Flight lasts at least MIN_FLY_TIME ms; speed is then recomputed so the projectile
             // arrives exactly at _endFlyTm, e.g. distance 100 at speed 1 gives 200 ms and speed
             // 0.5.
