@@ -336,7 +336,12 @@ namespace mitevex.manager
                 return;
             }
             // The entry is removed as it plays, so each spawn id plays once.
-            var data = fxDict[id];
+            SceneFxData data;
+            if (!fxDict.TryGetValue(id, out data))
+            {
+                SceneObjectPool.Instance.Despawn(go);
+                return;
+            }
             fxDict.Remove(id);
             PlayFx(data,go);
 
