@@ -78,6 +78,14 @@ namespace mitevex.plugin.scripts
                     // World point to main-camera viewport, then into UI-camera world space, then
                     // into the parent's local space, where localPosition lives.
                     Vector3 pos = mainCamera.WorldToViewportPoint(target.position);
+                    if (pos.z < 0f)
+                    {
+                        if (transform.localScale != Vector3.zero)
+                        {
+                            transform.localScale = Vector3.zero;
+                        }
+                        return;
+                    }
                     pos = uiCamera.ViewportToWorldPoint(pos);
                     if (trans.parent != null) pos = trans.parent.InverseTransformPoint(pos);
                     // Floor comes after the offset: x 12.7 with offx 3 gives 15.
