@@ -89,6 +89,14 @@ namespace mitevex.res
             {
 
                 LoadedAssetBundle bundle = loader.GetLoadedAssetBundle(m_AssetBundleName, out m_DownloadingError);
+                if (bundle == null && !string.IsNullOrEmpty(m_DownloadingError))
+                {
+                    if (callback != null)
+                    {
+                        callback(false, param);
+                    }
+                    return false;
+                }
                 // This only resets the timer every 5 seconds and has no other effect.
                 if (Time.time-lastTime>5)
                 {
@@ -154,6 +162,7 @@ namespace mitevex.res
         }
         private Dictionary<double, CallbackItem> callbacks;
         private List<CallbackItem> delayAddList;
+        private List<double> delayRemoveList;
 
         /// <summary>
         /// The counter is static, so callback ids are unique across every operation. The delay list
@@ -190,7 +199,17 @@ namespace mitevex.res
         public override void RemoveCallBack(double index)
         {
             if (index > 0 && callbacks != null)
-                callbacks.Remove(index);
+            {
+                // While callbacks is being enumerated, removals wait until the pass ends.
+                if (isUpdating)
+                {
+                    if (delayRemoveList == null)
+                        delayRemoveList = new List<double>();
+                    delayRemoveList.Add(index);
+                }
+                else
+                    callbacks.Remove(index);
+            }
         }
 
         public override T GetAsset<T>()
@@ -294,6 +313,7 @@ namespace mitevex.res
                 // Deferred callbacks are merged only after enumeration, and they start their
                 // requests on the next frame.
                 CheckDelayAddList();
+                CheckDelayRemoveList();
                 idx = null;
                 isUpdating = false;
                 return true;
@@ -337,6 +357,7 @@ namespace mitevex.res
                     isUpdating = true;
                     syncLoadAllAsset(bundle);
                     CheckDelayAddList();
+                    CheckDelayRemoveList();
                     isUpdating = false;
                     // callbacks was just cleared, so it only holds entries merged from the delay
                     // list. The operation stays alive only to serve those entries.
@@ -367,6 +388,7 @@ namespace mitevex.res
                                     e.Current.Value.m_Request = isLoadingRequest[e.Current.Value.assetName];
                             }
                             CheckDelayAddList();
+                            CheckDelayRemoveList();
                             isUpdating = false;
                         }
                         return true;
@@ -374,7 +396,8 @@ namespace mitevex.res
                     else
                     {
                         // A bundle entry without an AssetBundle fails every pending callback with
-                        // null, and the operation ends.
+                        // null, and the operation ends unless a callback queued a new request.
+                        isUpdating = true;
                         var e = callbacks.GetEnumerator();
 
                         while (e.MoveNext())
@@ -385,8 +408,11 @@ namespace mitevex.res
                         }
 
                         LoggerHelper.Error("failed to get assetbundle :" + m_AssetBundleName);
+                        callbacks.Clear();
+                        CheckDelayAddList();
+                        CheckDelayRemoveList();
                         isUpdating = false;
-                        return false;
+                        return callbacks.Count > 0;
                     }
                 }
             }
@@ -431,6 +457,16 @@ namespace mitevex.res
             }
             // A fresh list replaces the old one, so the merged entries are never added twice.
             delayAddList = new List<CallbackItem>();
+        }
+        private void CheckDelayRemoveList()
+        {
+            if (delayRemoveList == null || delayRemoveList.Count == 0)
+                return;
+            for (int i = 0; i < delayRemoveList.Count; i++)
+            {
+                callbacks.Remove(delayRemoveList[i]);
+            }
+            delayRemoveList.Clear();
         }
     }
 }
