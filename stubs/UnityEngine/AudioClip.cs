@@ -51,6 +51,8 @@ namespace UnityEngine
 
     public enum AudioType
     {
-        MPEG = 13
+        MPEG = 13,
+        OGGVORBIS = 14,
+        WAV = 20
     }
 }

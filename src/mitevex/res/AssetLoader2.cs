@@ -891,6 +891,19 @@ namespace mitevex.res
             {
                 resLoader.Update();
             }
+            LinkedListNode<LoadMsg> node = loadQueue.First;
+            while (node != null)
+            {
+                LinkedListNode<LoadMsg> next = node.Next;
+                LoadMsg msg = node.Value;
+                if (msg.CheckDone() == LoadStatus.END)
+                {
+                    loadQueue.Remove(node);
+                    msg.NotifyEnd();
+                    msg.Dispose();
+                }
+                node = next;
+            }
             float t = Time.time;
             if (clearResTm < t)
             {
@@ -1033,7 +1046,9 @@ namespace mitevex.res
                         LoggerHelper.Warning("load audio error:" + w.error, true);
                         return LoadStatus.END;
                     }
-                    result = w.GetAudioClipCompressed(false, AudioType.MPEG);
+                    string ext = Path.GetExtension(path).ToLower();
+                    AudioType audioType = ext == ".wav" ? AudioType.WAV : (ext == ".ogg" ? AudioType.OGGVORBIS : AudioType.MPEG);
+                    result = w.GetAudioClipCompressed(false, audioType);
                     return LoadStatus.END;
                 }
                 return LoadStatus.RUNNING;
