@@ -289,10 +289,11 @@ public class GameObjectPool
         if (nextlist.Count == 0)
             return;
         NextModel model = nextlist[0];
+        //提取之后删除
+        nextlist.RemoveAt(0);
         // A null prefab means the load failed. The callback still fires, with a null object.
-        if (model.prefab == null)
+        if (model.prefab == null || model.prefab.prefab == null)
         {
-            nextlist.RemoveAt(0);
             model.loaditem.cb(null, model.loaditem.param);
             return;
         }
@@ -304,8 +305,6 @@ public class GameObjectPool
         PoolGameObject pgo = go.AddComponent<PoolGameObject>();
         pgo.disposeHandler = onDispose;
         model.loaditem.cb(go, model.loaditem.param);
-        //提取之后删除
-        nextlist.RemoveAt(0);
     }
     void onDispose(PoolGameObject go, bool destroy)
     {
