@@ -457,6 +457,15 @@ namespace Game.Tests
             GameObject again = null;
             Assert.Equal(-1d, SceneObjectPool.Instance.Spawn("model/shadow.unity3d", "shadow", (go, p) => again = go));
             Assert.Same(first, again);
+
+            // A spawn of the same model asked for from a spawn callback is answered too.
+            GameObject nested = null;
+            SceneObjectPool.Instance.Spawn("model/shadow.unity3d", "shadow", (go, p) => SceneObjectPool.Instance.Spawn("model/shadow.unity3d", "shadow", (go2, p2) => nested = go2));
+            for (int i = 0; i < 20 && nested == null; i++)
+            {
+                EngineLoop.Step(0.02f);
+            }
+            Assert.NotNull(nested);
             SceneObjectPool.Dispose();
         }
     }

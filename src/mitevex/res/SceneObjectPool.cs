@@ -688,6 +688,9 @@ namespace mitevex.res
             UsedPrefabData prefabData = new UsedPrefabData();
             prefabData.prefab = obj;
             prefabData.AssetBundleName = assetBundleName;
+            // The entry is taken out before the callbacks run, so a callback that requests the
+            // same bundle again starts a new pending list.
+            loadingDict.Remove(assetBundleName);
             //构建模型
             foreach (KeyValuePair<double, LoadingItem> itm in str2List)
             {
@@ -697,7 +700,6 @@ namespace mitevex.res
                 Add2GuidDict(guid, assetBundleName);
                 itm.Value.cb(go, assetName, itm.Key);
             }
-            loadingDict.Remove(assetBundleName);
         }
 
         //获取唯一ID
@@ -1121,6 +1123,7 @@ namespace mitevex.res
         //销毁时回调，场景结束也走
         private void OnDestroy()
         {
+            RemoveOwnerDeadListen();
             // This is skipped once the game is ending, so that the singleton is not recreated
             // during shutdown.
             if (!SceneObjectPool.isEnd)
