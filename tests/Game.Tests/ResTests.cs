@@ -378,7 +378,8 @@ namespace Game.Tests
         {
             StartUpdateServer();
             byte[] boss = Bundle("boss", "boss");
-            string id = Publish("res", "2", "res/role/boss.unity3d", boss, VerData.ResType.MODEL_DOWN);
+            byte[] wolf = Bundle("wolf", "wolf");
+            string id = Publish("res", "2", "res/role/boss.unity3d", boss, VerData.ResType.MODEL_DOWN, "res/role/wolf.unity3d", wolf, VerData.ResType.MODEL_DOWN);
             VerMgr.Instance.UpdateVerDb(new VerData { id = id, ck = CommonUtil.Md5Sum(boss), len = boss.Length, pos = VerData.ResPos.REMOTE_RES, tp = VerData.ResType.MODEL_DOWN });
             Assert.False(AssetLoader2.Instance.CheckAssetInLocal("role/boss.unity3d"));
             SilentDownloadMgr.Instance.Init();
@@ -387,6 +388,11 @@ namespace Game.Tests
             Wait(() => AssetLoader2.Instance.CheckAssetInLocal("role/boss.unity3d"));
             Assert.True(SilentWorker().Join(5000));
             Assert.Equal(boss, File.ReadAllBytes(Path.Combine(dir, CommonUtil.GetLocalEncryptPath(VerMgr.Instance.GetVerDataById(id)))));
+
+            // A model asked for after the worker has ended starts a new one.
+            VerMgr.Instance.UpdateVerDb(new VerData { id = CommonUtil.Md5Sum("res/role/wolf.unity3d"), ck = CommonUtil.Md5Sum(wolf), len = wolf.Length, pos = VerData.ResPos.REMOTE_RES, tp = VerData.ResType.MODEL_DOWN });
+            EventDispatcher.DispatchEvent("res.add.to.first.load", "role/wolf.unity3d");
+            Wait(() => AssetLoader2.Instance.CheckAssetInLocal("role/wolf.unity3d"));
         }
 
         static Thread SilentWorker()

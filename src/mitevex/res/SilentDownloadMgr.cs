@@ -240,15 +240,18 @@ namespace mitevex.res
 
         private void Add2NormalFirstLoadDict(FirstLoadData data)
         {
-            if (firstNormalLoadDict == null)
-                firstNormalLoadDict = new Dictionary<string, FirstLoadData>();
-            if (firstNormalLoadDict.ContainsKey(data.assetBundleName))
+            lock (lockobj)
             {
-                firstNormalLoadDict[data.assetBundleName] = data;
-            }
-            else
-            {
-                firstNormalLoadDict.Add(data.assetBundleName, data);
+                if (firstNormalLoadDict == null)
+                    firstNormalLoadDict = new Dictionary<string, FirstLoadData>();
+                if (firstNormalLoadDict.ContainsKey(data.assetBundleName))
+                {
+                    firstNormalLoadDict[data.assetBundleName] = data;
+                }
+                else
+                {
+                    firstNormalLoadDict.Add(data.assetBundleName, data);
+                }
             }
         }
 
@@ -293,8 +296,12 @@ namespace mitevex.res
 
         public void AddToNormalFirstListData(VerData data)
         {
-            if (firstNormalDownLoadList == null) firstNormalDownLoadList = new List<VerData>();
-            firstNormalDownLoadList.Add(data);
+            lock (lockobj)
+            {
+                if (firstNormalDownLoadList == null) firstNormalDownLoadList = new List<VerData>();
+                firstNormalDownLoadList.Add(data);
+                RestartThread();
+            }
         }
 
         public void Add2FirstUIListFun(params object[] parms)
@@ -370,15 +377,18 @@ namespace mitevex.res
 
         private void Add2FirstUILoadDict(FirstLoadData data)
         {
-            if (forceUILoadDict == null)
-                forceUILoadDict = new Dictionary<string, FirstLoadData>();
-            if (forceUILoadDict.ContainsKey(data.assetBundleName))
+            lock (lockobj)
             {
-                forceUILoadDict[data.assetBundleName] = data;
-            }
-            else
-            {
-                forceUILoadDict.Add(data.assetBundleName, data);
+                if (forceUILoadDict == null)
+                    forceUILoadDict = new Dictionary<string, FirstLoadData>();
+                if (forceUILoadDict.ContainsKey(data.assetBundleName))
+                {
+                    forceUILoadDict[data.assetBundleName] = data;
+                }
+                else
+                {
+                    forceUILoadDict.Add(data.assetBundleName, data);
+                }
             }
         }
 
@@ -422,8 +432,12 @@ namespace mitevex.res
 
         public void AddToFirstUIListData(VerData data)
         {
-            if (forceUIDownloadList == null) forceUIDownloadList = new List<VerData>();
-            forceUIDownloadList.Add(data);
+            lock (lockobj)
+            {
+                if (forceUIDownloadList == null) forceUIDownloadList = new List<VerData>();
+                forceUIDownloadList.Add(data);
+                RestartThread();
+            }
         }
 
         public void Add2FirstListFun(params object[] parms)
@@ -495,15 +509,18 @@ namespace mitevex.res
 
         private void Add2FirstLoadDict(FirstLoadData data)
         {
-            if (firstLoadDict == null)
-                firstLoadDict = new Dictionary<string, FirstLoadData>();
-            if (firstLoadDict.ContainsKey(data.assetBundleName))
+            lock (lockobj)
             {
-                firstLoadDict[data.assetBundleName] = data;
-            }
-            else
-            {
-                firstLoadDict.Add(data.assetBundleName, data);
+                if (firstLoadDict == null)
+                    firstLoadDict = new Dictionary<string, FirstLoadData>();
+                if (firstLoadDict.ContainsKey(data.assetBundleName))
+                {
+                    firstLoadDict[data.assetBundleName] = data;
+                }
+                else
+                {
+                    firstLoadDict.Add(data.assetBundleName, data);
+                }
             }
         }
 
@@ -547,8 +564,12 @@ namespace mitevex.res
 
         public void AddToFirstListData(VerData data)
         {
-            if (firstDownLoadList == null) firstDownLoadList = new List<VerData>();
-            firstDownLoadList.Add(data);
+            lock (lockobj)
+            {
+                if (firstDownLoadList == null) firstDownLoadList = new List<VerData>();
+                firstDownLoadList.Add(data);
+                RestartThread();
+            }
         }
 
         private void AddToNormalListData(VerData data)
@@ -626,15 +647,18 @@ namespace mitevex.res
 
         private void Add2ForceFirstLoadDict(FirstLoadData data)
         {
-            if (forceFirstLoadDict == null)
-                forceFirstLoadDict = new Dictionary<string, FirstLoadData>();
-            if (forceFirstLoadDict.ContainsKey(data.assetBundleName))
+            lock (lockobj)
             {
-                forceFirstLoadDict[data.assetBundleName] = data;
-            }
-            else
-            {
-                forceFirstLoadDict.Add(data.assetBundleName, data);
+                if (forceFirstLoadDict == null)
+                    forceFirstLoadDict = new Dictionary<string, FirstLoadData>();
+                if (forceFirstLoadDict.ContainsKey(data.assetBundleName))
+                {
+                    forceFirstLoadDict[data.assetBundleName] = data;
+                }
+                else
+                {
+                    forceFirstLoadDict.Add(data.assetBundleName, data);
+                }
             }
         }
 
@@ -687,8 +711,12 @@ namespace mitevex.res
 
         public void AddToForceFirstListData(VerData data)
         {
-            if (forceFirstDownLoadList == null) forceFirstDownLoadList = new List<VerData>();
-            forceFirstDownLoadList.Add(data);
+            lock (lockobj)
+            {
+                if (forceFirstDownLoadList == null) forceFirstDownLoadList = new List<VerData>();
+                forceFirstDownLoadList.Add(data);
+                RestartThread();
+            }
         }
 
         /// <summary>
@@ -707,14 +735,14 @@ namespace mitevex.res
         }
 
         /// <summary>
-        /// The background and first-UI lists are replaced from the version data, and the force list
-        /// and error list are cleared. Items queued by the Add2* methods into other lists are kept.
+        /// The background and first-UI lists are replaced from the version data, and the error list
+        /// is cleared. Items queued by the Add2* methods are kept.
         /// </summary>
         private void InitData()
         {
             silentDownLoadList = VerMgr.Instance.GetSilentDownloadList();
             firstUIDownLoadList = VerMgr.Instance.GetUIFirstDownloadList();
-            forceFirstDownLoadList = new List<VerData>();
+            if (forceFirstDownLoadList == null) forceFirstDownLoadList = new List<VerData>();
             errorDownLoadList = new List<VerData>();
             isDownloading = false;
             isDisposed = false;
@@ -723,11 +751,24 @@ namespace mitevex.res
         //检测是否已经下载完成
         private bool CheckDownLoadComplete()
         {
-            if (silentDownLoadList == null || silentDownLoadList.Count == 0)
+            List<VerData>[] lists = { silentDownLoadList, forceFirstDownLoadList, forceUIDownloadList, firstDownLoadList, firstUIDownLoadList, firstNormalDownLoadList };
+            for (int i = 0; i < lists.Length; i++)
             {
-                return true;
+                if (lists[i] != null && lists[i].Count > 0)
+                {
+                    return false;
+                }
             }
-            return false;
+            return true;
+        }
+
+        private void RestartThread()
+        {
+            if (isDownloadComplete && !isDisposed)
+            {
+                isDownloadComplete = false;
+                CreateThread();
+            }
         }
 
         //开启后台加载的线程
@@ -740,22 +781,22 @@ namespace mitevex.res
         //下载
         private void DoDownload()
         {
-            // The loop only stops once the background list is empty. While it still has items but
-            // downloading is paused, it polls every 2 seconds instead of exiting.
+            // The loop stops once every queue is empty; an item queued after that starts a new
+            // worker. While items wait but downloading is paused, it polls every 2 seconds.
             while (!isDisposed && !isDownloadComplete)
             {
                 if (!isDownloading)
                 {
-                    // Completion is judged only by the background list. Higher-priority queues can
-                    // still hold items after this returns true, and those are then never
-                    // processed.
-                    isDownloadComplete = CheckDownLoadComplete();
-                    if (isDownloadComplete)
+                    VerData data;
+                    lock (lockobj)
                     {
-                        break;
+                        isDownloadComplete = CheckDownLoadComplete();
+                        if (isDownloadComplete)
+                        {
+                            break;
+                        }
+                        data = GetNextItem();
                     }
-
-                    VerData data = GetNextItem();
                     if (data != null)
                     {
                         // Items that another path has already made local are dropped without a
@@ -811,7 +852,10 @@ namespace mitevex.res
             // out of retries are queued again under their original priority.
             if (error)
             {
-                Add2Error(data, true);
+                lock (lockobj)
+                {
+                    Add2Error(data, true);
+                }
             }
             else if (retryCount >= 3)
             {
@@ -1107,6 +1151,7 @@ namespace mitevex.res
                 // exists and fall back to defaults for the rest.
                 CheckFirstLoadComplete(data.id); //先测试缺失文件，然后让加载的加载，
                 CheckForceLoadComplete(data.id); //该用默认模型的用默认模型	
+                CheckFirstUILoadComplete(data.id);
                 CheckNormalFirstLoadComplete(data.id);//该用什么用什么，还有最后在检测版本直接替换就成。
             }
             else
