@@ -123,6 +123,16 @@ namespace mitevex.res
 		{
 			if (o == null)
 			{
+				string key = p[0] as string;
+				List<LoadingItem> failed;
+				if (_loading.TryGetValue(key, out failed))
+				{
+					_loading.Remove(key);
+					for (int i = 0; i < failed.Count; i++)
+					{
+						failed[i].cb(null, this, failed[i].p);
+					}
+				}
 				return;
 			}
 			string text = p[0] as string;
