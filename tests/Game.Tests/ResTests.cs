@@ -78,6 +78,16 @@ namespace Game.Tests
             // The hot update takes remote files other than the silent kinds; the silent download takes those.
             Assert.Equal(new[] { CommonUtil.Md5Sum("data/data.db") }, VerMgr.Instance.GetHotDownloadList().ConvertAll(v => v.id));
             Assert.Equal(new[] { hero.id }, VerMgr.Instance.GetSilentDownloadList().ConvertAll(v => v.id));
+
+            // An entry written at once lands after an entry that is only updated, and both are kept.
+            VerData boss = Ver("res/role/boss", VerData.ResPos.LOCAL, VerData.ResType.MODEL_DOWN);
+            VerMgr.Instance.UpdateVerDb(Ver("res/role/wolf", VerData.ResPos.LOCAL, VerData.ResType.MODEL_DOWN));
+            VerMgr.Instance.WriteVerDb(boss);
+            VerMgr.Instance.Save();
+            VerMgr.Dispose();
+            VerMgr.Instance.PrepareDb2();
+            Assert.Equal(4, VerMgr.Instance.GetVerDataCount());
+            Assert.Equal(boss.ck, VerMgr.Instance.GetVerDataById(boss.id).ck);
         }
 
         [Fact]

@@ -236,6 +236,12 @@ namespace mitevex.res
                 {
                     int idx = data.idx;
                     int pos = idx * VerData.DATA_LEN;
+                    for (int j = (int)(br.BaseStream.Length / VerData.DATA_LEN); j < idx; j++)
+                    {
+                        br.Seek(j * VerData.DATA_LEN, SeekOrigin.Begin);
+                        verDatas[j].write(br);
+                        verDatas[j].dirty = false;
+                    }
                     if (pos >= br.BaseStream.Length)
                     {
                         pos = (int)br.BaseStream.Length;
@@ -245,7 +251,7 @@ namespace mitevex.res
                     data.dirty = false;
                 }
                 LoggerHelper.Debug("writeverdb tm:" + mitevex.ElapsedMilliseconds + ",id:" + data.id + ",ck:" + data.ck+",pos:"+data.pos);
-                dirty = false;
+                dirty = verDatas.Exists(v => v.dirty);
             }
         }
 
@@ -428,13 +434,12 @@ namespace mitevex.res
         public VerData.ResPos GetResPos(string subName, string assetBundleName)
         {
             string realName;
-            // The cache is keyed on assetBundleName alone, so the first subName used with a name
-            // decides its hash for every later call.
-            if (!filePathCache.TryGetValue(assetBundleName, out realName))
+            // The cache is keyed on the sub folder and bundle name together.
+            if (!filePathCache.TryGetValue(subName + "/" + assetBundleName, out realName))
             {
                 string path = subName + "/" + assetBundleName;
                 realName = CommonUtil.Md5Sum(path);
-                filePathCache[assetBundleName] = realName;
+                filePathCache[path] = realName;
             }
             return GetResPosByRealName(realName);
         }
@@ -452,11 +457,11 @@ namespace mitevex.res
         public VerData GetVerData(string subName, string assetBundleName)
         {
             string realName;
-            if (!filePathCache.TryGetValue(assetBundleName, out realName))
+            if (!filePathCache.TryGetValue(subName + "/" + assetBundleName, out realName))
             {
                 string path = subName + "/" + assetBundleName;
                 realName = CommonUtil.Md5Sum(path);
-                filePathCache[assetBundleName] = realName;
+                filePathCache[path] = realName;
             }
             return GetVerDataByRealName(realName);
         }
@@ -469,11 +474,11 @@ namespace mitevex.res
         public string GetSyncAssetUrl(string subName, string assetBundleName)
         {
             string realName;
-            if (!filePathCache.TryGetValue(assetBundleName, out realName))
+            if (!filePathCache.TryGetValue(subName + "/" + assetBundleName, out realName))
             {
                 string path = subName + "/" + assetBundleName;
                 realName = CommonUtil.Md5Sum(path);
-                filePathCache[assetBundleName] = realName;
+                filePathCache[path] = realName;
             }
             VerData vd = GetVerDataById(realName);
             if (vd != null)
@@ -504,11 +509,11 @@ namespace mitevex.res
         public string GetAssetUrl(string subName, string assetBundleName)
         {
             string realName;
-            if (!filePathCache.TryGetValue(assetBundleName, out realName))
+            if (!filePathCache.TryGetValue(subName + "/" + assetBundleName, out realName))
             {
                 string path = subName + "/" + assetBundleName;
                 realName = CommonUtil.Md5Sum(path);
-                filePathCache[assetBundleName] = realName;
+                filePathCache[path] = realName;
             }
             if (null == dbVer)
             {
