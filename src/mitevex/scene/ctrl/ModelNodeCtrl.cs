@@ -64,6 +64,7 @@ namespace mitevex.scene.ctrl
             // Pending loads must be cancelled before ResetData, because ResetData drops listenIds
             // without cancelling them.
             RemoveAllListen();
+            DelAllNodeEffect();
             ResetData();
             // Cleared so that load callbacks from this request are accepted.
             isDispose = false;
@@ -289,8 +290,8 @@ namespace mitevex.scene.ctrl
             double listenId = (double)param[1];
             RemoveListenId(listenId);
             
-            // The effect goes to the first node with the mapped name that has no effect yet. If
-            // there is none, the effect is despawned.
+            // The effect goes to the first node configured for this asset that has no effect yet.
+            // If there is none, the effect is despawned.
             GameObject node = GetFreeNodeGO(effAssetName);
 
             if (node == null)
@@ -377,7 +378,7 @@ namespace mitevex.scene.ctrl
                 {
                     continue;
                 }
-                if (kv.Key.name == name && kv.Value == null)
+                if (GetEffectName(kv.Key.name) == assetName && kv.Value == null)
                 {
                     ret = kv.Key;
                     break;
