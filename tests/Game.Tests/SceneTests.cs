@@ -482,6 +482,19 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AStoryStartedWhileItsPreloadLoadsStillPlays()
+        {
+            object[] ended = null;
+            double id = EventDispatcher.AddEventListener("STORY_CANCEL", a => ended = a);
+            EventDispatcher.DispatchEvent("STORY_PRELOAD", "intro");
+            EventDispatcher.DispatchEvent("start.story", "intro", false);
+            bool played = game.run(3, () => ended != null);
+            EventDispatcher.RemoveEventListener("STORY_CANCEL", id);
+            Assert.True(played);
+            Assert.False(StoryController.Instance.Playing);
+        }
+
+        [Fact]
         public void AStoryWithoutABundleIsAnsweredOnceAndLaterLoadsGoOn()
         {
             List<string> failed = new List<string>();

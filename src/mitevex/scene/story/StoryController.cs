@@ -1,6 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
+using System.Globalization;
 using CinemaDirector;
 using mitevex.scene.ctrl;
 using mitevex.scene.view;
@@ -343,9 +344,10 @@ namespace mitevex.scene.story
 			gameObj.transform.parent = _currentPreloadVO.Parent;
 			_currentPreloadVO.Story = gameObj;
 
-			// The preloaded cutscene also becomes _currentStory, so SkipHandler acts on it while
-			// the preload is running.
-			_currentStory = gameObj.GetComponent<CinemaDirector.Cutscene> ();
+			// The preloaded cutscene becomes _currentStory only while no story is playing.
+			if (!Playing) {
+				_currentStory = gameObj.GetComponent<CinemaDirector.Cutscene> ();
+			}
 			SetLoadInfos (gameObj, _currentPreloadName);
 			StoryLoadedVO storyLoadedVO = GetStoryLoadedVO (_currentPreloadName);
 			storyLoadedVO.isPreload = true;
@@ -456,7 +458,7 @@ namespace mitevex.scene.story
 			isNotSave = (bool)arg[1];
 			
 			StoryCacheVO vo = GetStoryCacheVO (_currentStoryName);
-			if (vo != null) {
+			if (vo != null && vo.Story != null) {
 				// A cached story reuses its instantiated root and goes straight to setting up
 				// actors; otherwise the bundle loads and setup waits for ToLocalOver.
 				SetLoadedStory (vo.Story);
@@ -508,6 +510,11 @@ namespace mitevex.scene.story
 		/// <param name="storyPrefab">Story prefab.</param>
 		/// <param name="prefabName">Prefab name.</param>
 		private void SetLoadInfos(GameObject storyPrefab, string prefabName) {
+			if (!storyLoadedInfos.ContainsKey (prefabName)) {
+				StoryLoadedVO loadedVO = new StoryLoadedVO();
+				loadedVO.storyName = prefabName;
+				storyLoadedInfos.Add (prefabName, loadedVO);
+			}
 			Cutscene cutcenne = storyPrefab.GetComponent<Cutscene>();
 			
 			string effectInfo = cutcenne.AllEffectName;
@@ -628,7 +635,9 @@ namespace mitevex.scene.story
 				effect = vo.GetChcheObj(effectName);
 			}
 			// effect stays null when neither the live objects nor the cache hold the name.
-			effect.SetActive (false);
+			if (effect != null) {
+				effect.SetActive (false);
+			}
 		}
 		/// <summary>
 		/// 播放特效
@@ -642,6 +651,9 @@ namespace mitevex.scene.story
 				effect = gameObjDict[vo.EffectName];
 			}else if(storyCacheVO != null && storyCacheVO.GetChcheObj(vo.EffectName) != null) {
 				effect = storyCacheVO.GetChcheObj(vo.EffectName);
+			}
+			if (effect == null) {
+				return;
 			}
 			// Turning the effect off and then on again restarts its particle systems or animations
 			// even when it is already active.
@@ -721,6 +733,9 @@ namespace mitevex.scene.story
 				effect = gameObjDict [effectName];
 			} else if(storyCacheVO != null && storyCacheVO.GetChcheObj(effectName) != null) {
 				effect = storyCacheVO.GetChcheObj (effectName);
+			}
+			if (effect == null) {
+				return;
 			}
 			SetAnimatorEffect (effect);
 			LoadAnimatorEffectOver (effect, effectName, animationName, actor);
@@ -888,11 +903,11 @@ namespace mitevex.scene.story
 			string[] scale = infos[1].Replace("(", string.Empty).Replace(")", string.Empty).Split(',');
 			string[] pos = infos [2].Replace ("(", string.Empty).Replace (")", string.Empty).Split (',');
 			string[] rotate= infos [3].Replace ("(", string.Empty).Replace (")", string.Empty).Split (',');
-			Vector3 scaleVec = new Vector3(float.Parse(scale [0]), float.Parse(scale [1]), float.Parse(scale [2]));
-			Vector3 posVec = new Vector3(float.Parse(pos [0]), float.Parse(pos [1]), float.Parse(pos [2]));
+			Vector3 scaleVec = new Vector3(float.Parse(scale [0], CultureInfo.InvariantCulture), float.Parse(scale [1], CultureInfo.InvariantCulture), float.Parse(scale [2], CultureInfo.InvariantCulture));
+			Vector3 posVec = new Vector3(float.Parse(pos [0], CultureInfo.InvariantCulture), float.Parse(pos [1], CultureInfo.InvariantCulture), float.Parse(pos [2], CultureInfo.InvariantCulture));
 			// The four values are used as raw quaternion components (x, y, z, w) and not as Euler
 			// angles.
-			Quaternion rotateVec = new Quaternion(float.Parse(rotate [0]), float.Parse(rotate [1]), float.Parse(rotate [2]),float.Parse(rotate [3]));
+			Quaternion rotateVec = new Quaternion(float.Parse(rotate [0], CultureInfo.InvariantCulture), float.Parse(rotate [1], CultureInfo.InvariantCulture), float.Parse(rotate [2], CultureInfo.InvariantCulture),float.Parse(rotate [3], CultureInfo.InvariantCulture));
 			obj = new GameObject(name);
 			
 			gameObjDict.Add(name, obj);
@@ -967,6 +982,7 @@ namespace mitevex.scene.story
 				}else{
 					// 普通模型
 					if (modelObjDict.ContainsKey(modelName)) {
+						tmpGroup.Actor = modelObjDict[modelName].transform;
 						SetModel(modelObjDict[modelName], modelName, infos);
 					} else if(storyCacheVO != null && storyCacheVO.GetChcheObj(modelName) != null) {
 						storyCacheVO.GetChcheObj(modelName).SetActive(true);
@@ -1007,10 +1023,15 @@ namespace mitevex.scene.story
 		/// <param name="actorTrackGroup">Actor track group.</param>
 		/// <param name="model">Model.</param>
 		private void SetLoadedModel(string realName, string[] dat, ActorTrackGroup actorTrackGroup, GameObject model) {
-			// Add throws on a duplicate name; LoadModelTransform checks modelObjDict first, but
-			// two asynchronous loads of the same model that are both still pending would both
-			// arrive here.
-			modelObjDict.Add (realName, model);
+			// LoadModelTransform checks modelObjDict first, but two asynchronous loads of the
+			// same model that are both still pending both arrive here; the later copy is dropped
+			// and the first instance is shared.
+			if (modelObjDict.ContainsKey (realName)) {
+				GameObject.Destroy (model);
+				model = modelObjDict [realName];
+			} else {
+				modelObjDict.Add (realName, model);
+			}
 			LayerUtil.SetLayer (model, 22);
 			actorTrackGroup.Actor = model.transform;
 			SetModel (model, realName, dat);
@@ -1029,9 +1050,9 @@ namespace mitevex.scene.story
 			string[] scale = data[1].Replace("(", string.Empty).Replace(")", string.Empty).Split(',');
 			string[] pos = data[2].Replace("(", string.Empty).Replace(")", string.Empty).Split(',');
 			string[] rotate= data[3].Replace("(", string.Empty).Replace(")", string.Empty).Split(',');
-			Vector3 scaleVec = new Vector3(float.Parse(scale[0]), float.Parse(scale[1]), float.Parse(scale[2]));
-			Vector3 posVec = new Vector3(float.Parse(pos[0]), float.Parse(pos[1]), float.Parse(pos[2]));
-			Quaternion rotateVec = new Quaternion(float.Parse(rotate[0]), float.Parse(rotate[1]), float.Parse(rotate[2]),float.Parse(rotate[3]));
+			Vector3 scaleVec = new Vector3(float.Parse(scale[0], CultureInfo.InvariantCulture), float.Parse(scale[1], CultureInfo.InvariantCulture), float.Parse(scale[2], CultureInfo.InvariantCulture));
+			Vector3 posVec = new Vector3(float.Parse(pos[0], CultureInfo.InvariantCulture), float.Parse(pos[1], CultureInfo.InvariantCulture), float.Parse(pos[2], CultureInfo.InvariantCulture));
+			Quaternion rotateVec = new Quaternion(float.Parse(rotate[0], CultureInfo.InvariantCulture), float.Parse(rotate[1], CultureInfo.InvariantCulture), float.Parse(rotate[2], CultureInfo.InvariantCulture),float.Parse(rotate[3], CultureInfo.InvariantCulture));
 			
 			model.transform.parent = GetStoryParent();
 			model.transform.localScale = scaleVec;
