@@ -60,6 +60,10 @@ namespace mitevex.scene.view{
 
 			setLayer(layer);
 
+			if (this.shadow != null) {
+				SceneObjectPool.Instance.Despawn(shadow);
+				this.shadow = null;
+			}
 			RemoveShadowCb();
 			// Cancels a shadow load that is still pending so an old callback cannot bind a second
 			// shadow.
