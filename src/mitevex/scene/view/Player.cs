@@ -2069,7 +2069,7 @@ namespace mitevex.scene.view
             }
             else
             {
-                Vector3 curPt = Vector3.Lerp(_endPt, _startPt, (float)diffTm / _assaultTm);
+                Vector3 curPt = Vector3.Lerp(_startPt, _endPt, (float)diffTm / _assaultTm);
                 SetPos(curPt, 0);
             }
         }
