@@ -969,7 +969,7 @@ namespace mitevex.scene.view
         }
 
         /// <summary>
-        /// Note the object is active exactly when the flag is true.
+        /// Note the object is active exactly when the flag is false.
         /// </summary>
         public bool hide
         {
@@ -978,7 +978,7 @@ namespace mitevex.scene.view
                 if (this._hide != value)
                 {
                     this._hide = value;
-                    base.gameObject.SetActive(value);
+                    base.gameObject.SetActive(!value);
                     this.updateStatus();
                 }
             }
