@@ -36,6 +36,7 @@ namespace mitevex.scene.view
             {
                 return;
             }
+            ptpobj = gobj;
             string fxname = param[0] as string;
             // Moves the effect onto layer 0 and all its children with it.
             GameObjectUtil.ChangeLayers(gobj, 0);
@@ -61,8 +62,7 @@ namespace mitevex.scene.view
             {
                 _end();
             }
-            // ptpobj is never assigned in this class, so this branch does nothing and the effect
-            // is not despawned here.
+            // ptpobj holds the most recently loaded effect, which is despawned here.
             if (ptpobj != null)
             {
                 GameNodeLoader.instance.EffectDespawn(ptpobj);
