@@ -243,6 +243,37 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void MonstersKeepMovingAfterStopsShortenAMoveQueueCutOffLastFrame()
+        {
+            // 31 moves: the scene moves 30 a frame, then two monsters stop before the next frame
+            for (uint i = 0; i < 31; i++)
+            {
+                game.addMonster(300 + i, 40 + (int)i / 8, 56 + (int)i % 8);
+            }
+            Assert.True(game.run(6, () => Enumerable.Range(300, 31).All(i => GameScene.Instance.getBoss((uint)i) != null)));
+            for (uint i = 0; i < 31; i++)
+            {
+                npcMove(300 + i, 40 + (int)i / 8 + 2, 56 + (int)i % 8, 10000);
+            }
+            SceneGame.frames(1);
+            npcMove(300, 41, 56, 0);
+            npcMove(301, 41, 57, 0);
+            Vector3 from = GameScene.Instance.getBoss(310).trans.position;
+            Assert.True(game.run(2, () => GameScene.Instance.getBoss(310).trans.position != from));
+        }
+
+        static void npcMove(uint id, int x, int y, uint tm)
+        {
+            stNpcMoveMoveUserCmd move = new stNpcMoveMoveUserCmd();
+            move.dwNpcTempID = id;
+            move.x = (uint)(x * 50 + 25);
+            move.y = (uint)(y * 50 + 25);
+            move.dwMoveSpeed = tm;
+            move.byStep = 10;
+            SceneGame.loopback(move);
+        }
+
+        [Fact]
         public void ASkillPressedOnAMonsterWhileTheLastClipEndsAttacksOnlyTheMonster()
         {
             EventDispatcher.DispatchEvent("cancel.currect.target");

@@ -103,6 +103,9 @@ namespace mitevex.scene.view
 				mainNode = node;
 			}
 			node.SetPos (pos);
+			if (!_userDict.ContainsKey (node.id)) {
+				_userCnt++;
+			}
 			_userDict [node.id] = node;
 
 		}
@@ -120,6 +123,7 @@ namespace mitevex.scene.view
 				_userDict [node.id] = node;
 			} else {
 				_userDict.Add (node.id, node);
+				_userCnt++;
 			}
 		}
 		public Player getMainPlayer ()
@@ -170,6 +174,9 @@ namespace mitevex.scene.view
 			}
 			node.SetPos (pos);
 
+			if (!_bossDict.ContainsKey (node.id)) {
+				_bossCnt++;
+			}
 			_bossDict [node.id] = node;
 		}
 
@@ -420,7 +427,7 @@ namespace mitevex.scene.view
 			}
 			// Only a full pass rewinds to 0; an early return keeps the position for the next
 			// frame.
-			if (_userMovePos == lastCnt) {
+			if (_userMovePos >= lastCnt) {
 				_userMovePos = 0;
 			}
 			return cnt;
@@ -479,7 +486,7 @@ namespace mitevex.scene.view
 				if (cnt >= MAX_MOVE_CNT)
 					return cnt;
 			}
-			if (_bossMovePos == lastCnt) {
+			if (_bossMovePos >= lastCnt) {
 				_bossMovePos = 0;
 			}
 			return cnt;
@@ -490,7 +497,7 @@ namespace mitevex.scene.view
 		int _bossCnt = 0;
 
 		/// <summary>
-		/// Player count is only decremented here; no add method increments it.
+		/// Player count is incremented when a new player is added and decremented here.
 		/// </summary>
 		public void onUserRemove (uint id)
 		{
@@ -542,6 +549,7 @@ namespace mitevex.scene.view
 					GameObject.Destroy (_Temp.Value.gameObject);
 				}
 				_bossDict = new Dictionary<uint, Role> ();
+				_bossCnt = 0;
 			}
 			if (_npcDict != null) {
 				foreach (KeyValuePair<uint, Npc> _Temp in _npcDict) {
