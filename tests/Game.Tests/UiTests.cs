@@ -265,6 +265,8 @@ namespace Game.Tests
 
                 EventDispatcher.DispatchEvent("ui.show.dialog.sub", "InspectPlayerView", new mitevex.ui.ctrl.ShowDialogData());
                 Assert.True(layer.isShow("InspectPlayerView"));
+                EventDispatcher.DispatchEvent("ui.hide.dialog", "InspectPlayerView");
+                Assert.False(layer.isShow("InspectPlayerView"));
             }
             finally
             {

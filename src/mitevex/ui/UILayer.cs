@@ -1053,14 +1053,15 @@ namespace mitevex.ui {
                 case ShowDialogData.LayerType.NORMAL:
                     int normalOrder = NORMAL_BASE;
 
-                    // NORMAL takes the topmost non-TOPMOST entry, which can be a LOWEST one.
-                    // Example: LOWEST at 0 and 1 with no NORMAL gives order 2, not 100; the base
-                    // only applies when everything present is TOPMOST or the stack is empty.
+                    // NORMAL is inserted after the topmost non-TOPMOST entry, which can be a
+                    // LOWEST one, but its order only follows a NORMAL entry; otherwise the base
+                    // applies.
                     for (int i = uiStack.Count - 1; i >= 0; i--)
                     {
                         if (uiStack[i].layer != ShowDialogData.LayerType.TOPMOST)
                         {
-                            normalOrder = uiStack[i].order + 1;
+                            if (uiStack[i].layer == ShowDialogData.LayerType.NORMAL)
+                                normalOrder = uiStack[i].order + 1;
                             insertPos = i + 1;
                             break;
                         }
@@ -1227,6 +1228,7 @@ namespace mitevex.ui {
                 }
             }
 
+            removeOnShowDic(ui.GetDilogName());
             // The main view is restored only when no remaining active dialog hides it, and only
             // when the closed dialog had hidden it itself.
             if (!hasActive)
@@ -1242,7 +1244,6 @@ namespace mitevex.ui {
                     }
                 }
                 showMainUI(true);
-                removeOnShowDic(ui.GetDilogName());
             }
         }
 
