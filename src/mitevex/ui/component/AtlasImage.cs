@@ -36,7 +36,9 @@ namespace mitevex.ui.component
         protected override void OnEnable()
         {
             base.OnEnable();
-            spriteName = mSpriteName;
+            string name = mSpriteName;
+            mSpriteName = null;
+            spriteName = name;
         }
     }
 }
