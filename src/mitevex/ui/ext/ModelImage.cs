@@ -236,6 +236,7 @@ namespace mitevex.ui.ext
             if ((string)param[0] != _prefab && !reuse)
             {
                 //如果和当前加载的模型不一致，则不用创建
+                if (obj is GameObject) GameObjectUtil.DisposeGameObject((GameObject)obj);
                 return;
             }
             //删除之前的模型
