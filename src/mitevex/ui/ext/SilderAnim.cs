@@ -56,12 +56,12 @@ namespace mitevex.ui.ext
                     {
                         restart = false;
                     }
-                    // Crossing 1 restarts the bar at 0 and shifts the target down by 1; 0.995
+                    // Crossing 1 restarts the bar at 0 and shifts start and target down by 1; 0.995
                     // catches the wrap when interpolation never lands exactly above 1.
                     if (cv > 1 || (endVal > 1 && cv > 0.995))
                     {
                         cv = cv - 1;
-                        startVal = 0;
+                        startVal = startVal - 1;
                         endVal = endVal - 1;
                     }
                     
