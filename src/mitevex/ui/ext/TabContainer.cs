@@ -27,7 +27,10 @@ namespace mitevex.ui.ext
         {
             started = true;
             // Shows the tab requested before Start, or else the first registered sibling.
-            ShowTab(firstTab);
+            if (firstTab != null)
+            {
+                ShowTab(firstTab);
+            }
         }
 
         public object context;
