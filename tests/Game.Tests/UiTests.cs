@@ -145,6 +145,32 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void UIListMakesItemsOfAPrefabWithoutLuaBehaviour()
+        {
+            Application.persistentDataPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ui-" + System.Guid.NewGuid().ToString("N"));
+            try
+            {
+                GameStart.Start();
+                RectTransform scroll = Rect("scroll", null, new Vector2(200, 300), Vector2.zero);
+                RectTransform content = Rect("content", scroll, new Vector2(200, 300), Vector2.zero);
+                scroll.gameObject.AddComponent<ScrollRect>().content = content;
+                mitevex.ui.ext.UIList list = content.gameObject.AddComponent<mitevex.ui.ext.UIList>();
+                list.prefab = "ui/Row";
+                list.pWide = 200;
+                list.pHigh = 50;
+
+                list.UpdateItems(2);
+                Assert.Equal(2, content.childCount);
+                Object.DestroyImmediate(scroll.gameObject);
+            }
+            finally
+            {
+                GameStart.Clean();
+                Application.persistentDataPath = null;
+            }
+        }
+
+        [Fact]
         public void TabClickShowsItsPageAndHidesTheOther()
         {
             RectTransform canvas = Canvas();

@@ -252,7 +252,7 @@ namespace mitevex.ui.ext
                 prefabObj = AssetLoader2.Instance.loadUIObject("prefab/" + prefab.ToLower() + ".unity3d", name, typeof(GameObject));
                 // Each list entry needs its own LuaBehaviour instance, so singleton prefabs are
                 // reported.
-                if (prefabObj != null && (prefabObj as GameObject).GetComponent<LuaBehaviour>().singleton)
+                if (prefabObj != null && (prefabObj as GameObject).GetComponent<LuaBehaviour>() != null && (prefabObj as GameObject).GetComponent<LuaBehaviour>().singleton)
                 {
                     LoggerHelper.Error("UIList item should not be singleton! name:prefab/" + prefab.ToLower() + ".unity3d", true);
                 }
