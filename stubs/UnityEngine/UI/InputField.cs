@@ -19,6 +19,12 @@ namespace UnityEngine.UI
         public OnValidateInput onValidateInput;
         public OnChangeEvent onValueChanged = new OnChangeEvent();
 
+        public Text textComponent
+        {
+            get { return m_TextComponent; }
+            set { m_TextComponent = value; }
+        }
+
         /// <summary>
         /// Each character passes onValidateInput when set (a '\0' answer drops it).
         /// </summary>

@@ -28,10 +28,10 @@ namespace mitevex.ui.ext
                     UnityEngine.UI.Text text = graphic as UnityEngine.UI.Text;
                     if (text != null)
                     {
-                        // Inside an InputField the field's text is set, because the field would
-                        // overwrite its child Text.
+                        // For an InputField's text component the field's text is set, because the
+                        // field would overwrite its child Text.
                         UnityEngine.UI.InputField input = text.gameObject.GetComponentInParent<UnityEngine.UI.InputField>();
-                        if (input != null)
+                        if (input != null && input.textComponent == text)
                         {
                             input.text = value;
                         }
