@@ -165,10 +165,14 @@ namespace mitevex.util
                     break;
                 case TAG_MAP_JUMP:
                     {
-                        return StringUtils.substitute("[evt='event:jump_{1}_{2}_{3}]" +
-                                                      "<img link='event:jump_{1}_{2}_{3}' class='jd' src='jindouyun' width='28' height='30' />[/evt]",
-                            new string[] { ps[0], ps[1], ps[2], ps[3] });
+                        if (ps.Length >= 4)
+                        {
+                            return StringUtils.substitute("[evt='event:jump_{1}_{2}_{3}]" +
+                                                          "<img link='event:jump_{1}_{2}_{3}' class='jd' src='jindouyun' width='28' height='30' />[/evt]",
+                                new string[] { ps[0], ps[1], ps[2], ps[3] });
+                        }
                     }
+                    break;
                 case TAG_TEAM_INVITE:
                     {
                         if (ps != null && ps.Length == 2)
