@@ -158,8 +158,8 @@ namespace mitevex.util
         public static string getStrExp(LuaInterface.LuaTable exps)
         {
             ulong result = getLuaExp(exps);
-            // (int) keeps only the low 32 bits, read as signed, e.g. 4294967301 prints "5".
-            return ((int)result).ToString();
+            // The full 64-bit value is printed, e.g. 4294967301 prints "4294967301".
+            return result.ToString();
         }
 
         public static float getExpProportion(LuaInterface.LuaTable now_exp, LuaInterface.LuaTable max_exp)
