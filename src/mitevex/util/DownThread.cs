@@ -205,7 +205,9 @@ namespace mitevex.util
 				// The ticks give each length probe a distinct URL, avoiding a cached response.
 				tsk.request = (HttpWebRequest)WebRequest.Create(tsk.url + "?tm=" + DateTime.Now.Ticks);
 				tsk.request.Timeout = 30000;
-				tsk.contentLen = tsk.request.GetResponse().ContentLength;
+				using (WebResponse probe = tsk.request.GetResponse()) {
+					tsk.contentLen = probe.ContentLength;
+				}
 				// If the local file is already full length, only the checksum decides; on a match
 				// nothing is downloaded.
 				if(tsk.contentLen == filelength) {
