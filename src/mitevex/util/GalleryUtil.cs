@@ -139,6 +139,7 @@ namespace mitevex.util
             if(faceId > 60000010)
             {
                 faceId = faceId - 11;
+                fileName = FileUtilNew.GetPersisitPath() + "/face/" + faceId + ".png";
             }
             if (!FileManager.IsFileExists(fileName))
             {
