@@ -59,15 +59,15 @@ namespace mitevex.util
         }
 
         /// <summary>
-        /// With delExists true, an existing component is replaced by a fresh one. Destroy is
-        /// deferred to the end of the frame, so the old component lingers until then.
+        /// With delExists true, an existing component is replaced by a fresh one. The old
+        /// component is destroyed immediately, before the new one is added.
         /// </summary>
         public static Component GetOrAddComponent(Type tp, GameObject go, bool delExists = true)
         {
             Component tex = go.GetComponent(tp);
             if (tex!=null && delExists)
             {
-                UnityEngine.Object.Destroy(tex);
+                UnityEngine.Object.DestroyImmediate(tex);
                 tex = null;
             }
             if(tex==null)
