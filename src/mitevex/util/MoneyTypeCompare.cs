@@ -13,7 +13,7 @@ namespace mitevex.util
 
         public static string returnTypeAndNum(List<UInt32> allMoney, int type)
         {
-            string numString = ConfigAsset2.Instance.GetById<MoneyConfig>(type).name + ":" + string.Format("{0}", allMoney[type]);
+            string numString = ConfigAsset2.Instance.GetById<MoneyConfig>(type).name + ":" + string.Format("{0}", allMoney[type - 1]);
             
             return numString;
         }
