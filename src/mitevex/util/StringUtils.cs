@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System;
 using System.Globalization;
 using UnityEngine;
@@ -154,7 +155,7 @@ namespace mitevex.util
             if (result != -1)
             {
                 text = text.Replace("<font color='", "[");
-                text = text.Replace("'>", "]");
+                text = Regex.Replace(text, "\\[([^\\[\\]'<>]*)'>", "[$1]");
                 text = text.Replace("</font>", "[-]");
                 text = text.Replace("[#", "[");
             }
