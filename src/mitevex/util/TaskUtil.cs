@@ -153,7 +153,7 @@ namespace mitevex.util
                 // The first band with a minLevel above the player ends the search. The band before
                 // it is the one the player is in.
                 if (playerLevel < info.minLevel)
-                    return cfgs[i - 1];
+                    return i > 0 ? cfgs[i - 1] : null;
             }
             // An empty list leaves info null. A player above the last band's maxLevel gets no
             // circle task. For example, with a last band of 50 to 60 and level 61 the result is
@@ -949,12 +949,12 @@ namespace mitevex.util
                                             else if (taskinfo.circleTaskInfo.lianfuTaskCfg != null)
                                                 kind = 256;
                                         }
-                                        if ((kind & idx) > 0)
+                                        if (taskinfo != task && (kind & idx) > 0)
                                         {
                                             info += "完成任务" + COLOR + "[" + taskinfo.KindName + "][-]";
                                             // Appends the matched task's own track text. Only the
-                                            // first match in dictionary order is shown. A task
-                                            // whose mask matches itself would recurse without end.
+                                            // first match in dictionary order is shown. The task
+                                            // itself is skipped so it never matches its own mask.
                                             info += getTrackInfo(taskinfo, config, dataRepo);
                                             break;
                                         }
