@@ -19,37 +19,37 @@ namespace mitevex.util.config
 
 			if (ConfigAsset2.Instance.getAll<FamilyMainCityConfig> () != null
 			    && ConfigAsset2.Instance.getAll<FamilyMainCityConfig> ().Count > 0) {
-				level = ConfigAsset2.Instance.getAll<FamilyMainCityConfig> () [i-1];
+				level = ConfigAsset2.Instance.getAll<FamilyMainCityConfig> ().Count >= i ? ConfigAsset2.Instance.getAll<FamilyMainCityConfig> () [i-1] : null;
 			}
 
 			if ( ConfigAsset2.Instance.getAll<FamilyShopConfig>() != null 
 			    && ConfigAsset2.Instance.getAll<FamilyShopConfig> ().Count > 0) {
-				level = ConfigAsset2.Instance.getAll<FamilyShopConfig> () [i-1];
+				level = ConfigAsset2.Instance.getAll<FamilyShopConfig> ().Count >= i ? ConfigAsset2.Instance.getAll<FamilyShopConfig> () [i-1] : null;
 			}
 
 			if ( ConfigAsset2.Instance.getAll<FamilyStoreConfig>() != null 
 				&& ConfigAsset2.Instance.getAll<FamilyStoreConfig> ().Count > 0) {
-				level = ConfigAsset2.Instance.getAll<FamilyStoreConfig> () [i-1];
+				level = ConfigAsset2.Instance.getAll<FamilyStoreConfig> ().Count >= i ? ConfigAsset2.Instance.getAll<FamilyStoreConfig> () [i-1] : null;
 			}
 
 			if ( ConfigAsset2.Instance.getAll<FamilyWudaotang>() != null 
 				&& ConfigAsset2.Instance.getAll<FamilyWudaotang> ().Count > 0) {
-				level = ConfigAsset2.Instance.getAll<FamilyWudaotang> () [i-1];
+				level = ConfigAsset2.Instance.getAll<FamilyWudaotang> ().Count >= i ? ConfigAsset2.Instance.getAll<FamilyWudaotang> () [i-1] : null;
 			}
 
 			if ( ConfigAsset2.Instance.getAll<FamilyJianglingtaiConfig>() != null 
 				&& ConfigAsset2.Instance.getAll<FamilyJianglingtaiConfig> ().Count > 0) {
-				level = ConfigAsset2.Instance.getAll<FamilyJianglingtaiConfig> () [i-1];
+				level = ConfigAsset2.Instance.getAll<FamilyJianglingtaiConfig> ().Count >= i ? ConfigAsset2.Instance.getAll<FamilyJianglingtaiConfig> () [i-1] : null;
 			}
 
 			if ( ConfigAsset2.Instance.getAll<FamilyFulutangConfig>() != null 
 				&& ConfigAsset2.Instance.getAll<FamilyFulutangConfig> ().Count > 0) {
-				level = ConfigAsset2.Instance.getAll<FamilyFulutangConfig> () [i-1];
+				level = ConfigAsset2.Instance.getAll<FamilyFulutangConfig> ().Count >= i ? ConfigAsset2.Instance.getAll<FamilyFulutangConfig> () [i-1] : null;
 			}
 
 			if ( ConfigAsset2.Instance.getAll<FamilyHuanxian>() != null 
 				&& ConfigAsset2.Instance.getAll<FamilyHuanxian> ().Count > 0) {
-				level = ConfigAsset2.Instance.getAll<FamilyHuanxian> () [i-1];
+				level = ConfigAsset2.Instance.getAll<FamilyHuanxian> ().Count >= i ? ConfigAsset2.Instance.getAll<FamilyHuanxian> () [i-1] : null;
 			}
 
 			return level;
