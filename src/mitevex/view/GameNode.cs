@@ -215,9 +215,9 @@ namespace mitevex.view
 				if(_hide == value)
 					return;
 				_hide = value;
-				// The object's active flag follows the hide value itself, so hide = true makes the
-				// object active.
-				obj.SetActive(value);
+				// The object's active flag is the inverse of the hide value, so hide = true makes the
+				// object inactive.
+				obj.SetActive(!value);
 			}
 		}
 		
