@@ -42,7 +42,7 @@ public class selelctScript : MonoBehaviour {
     string playername;
     int whitenum;
     //记录测试的日志
-    StringBuilder testlog;
+    StringBuilder testlog = new StringBuilder();
     /// <summary>
     /// Does nothing while a script is running.
     /// </summary>
