@@ -15,7 +15,7 @@ namespace uiext
 			// Y is negated because content moves opposite to the item; subtracting half the
 			// viewport and adding half the item centers it.
 			itempos.y = -itempos.y - viewport.sizeDelta.y / 2 + item.sizeDelta.y / 2;
-			itempos.x = -itempos.x - viewport.sizeDelta.x / 2 + item.sizeDelta.x / 2;
+			itempos.x = -itempos.x + viewport.sizeDelta.x / 2 - item.sizeDelta.x / 2;
 			velocity = Vector2.zero;
 			SetContentAnchoredPosition (itempos);
 		}

@@ -145,6 +145,27 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void CenterOnItemCentersAnItemOfAHorizontalList()
+        {
+            RectTransform scroll = Rect("scroll", null, new Vector2(200, 100), Vector2.zero);
+            RectTransform viewport = Rect("viewport", scroll, new Vector2(200, 100), Vector2.zero);
+            RectTransform content = Rect("content", viewport, new Vector2(1000, 100), Vector2.zero);
+            content.anchorMin = content.anchorMax = content.pivot = new Vector2(0, 1);
+            content.anchoredPosition = Vector2.zero;
+            RectTransform item = Rect("item", content, new Vector2(100, 100), Vector2.zero);
+            item.anchorMin = item.anchorMax = item.pivot = new Vector2(0, 1);
+            item.anchoredPosition = new Vector2(500, 0);
+            uiext.ScrollRectEx sr = scroll.gameObject.AddComponent<uiext.ScrollRectEx>();
+            sr.viewport = viewport;
+            sr.content = content;
+
+            sr.CenterOnItem(item.gameObject);
+            Vector3 center = viewport.InverseTransformPoint(item.TransformPoint(item.rect.center));
+            Assert.Equal(viewport.rect.center.x, center.x, 3);
+            Object.DestroyImmediate(scroll.gameObject);
+        }
+
+        [Fact]
         public void UIListMakesItemsOfAPrefabWithoutLuaBehaviour()
         {
             Application.persistentDataPath = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ui-" + System.Guid.NewGuid().ToString("N"));
