@@ -150,6 +150,10 @@ namespace uiext
             EffectItem item = param[0] as EffectItem;
             if (item.target == null || obj == null || item.status == EffectStatus.DELETED)
             {
+                if (obj != null)
+                {
+                    mitevex.util.GameObjectUtil.DisposeGameObject(obj as GameObject);
+                }
                 items.Remove(item);
                 if(item.onload != null)
                 {
