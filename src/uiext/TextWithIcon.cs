@@ -87,17 +87,18 @@ namespace uiext
 			// Child i serves the i-th quad tag; children beyond the tag count are destroyed.
 			icons = new List<IconItem>();
 			int iconIdx = 0;
-			int pos = text.IndexOf ("<quad ");
+			string outText = GetOutputText ();
+			int pos = outText.IndexOf ("<quad ");
 			while (pos >= 0) {
 				// An unterminated quad tag stops the scan, so later tags are ignored.
-				var end = text.IndexOf ("/>", pos);
+				var end = outText.IndexOf ("/>", pos);
 				if (end < 0) {
 					break;
 				}
-				string match = text.Substring (pos, end - pos + 2);
+				string match = outText.Substring (pos, end - pos + 2);
 				prepareImage (iconIdx++, pos, match);
 				
-				pos = text.IndexOf ("<quad ", end);
+				pos = outText.IndexOf ("<quad ", end);
 			}
 			for (int i = iconIdx; i < trans.childCount; i++) {
                 UnityEngine.Object.Destroy(trans.GetChild(i).gameObject);				
@@ -220,9 +221,12 @@ namespace uiext
 			Sprite s = mitevex.res.AssetLoader2.Instance.loadUIObject ("atlas/" + spriteCat + ".unity3d", sprite, typeof(Sprite)) as Sprite;
 			if (s != null) {
 				img.sprite = s;
-				// Another UIFrameImages is added each time a different sprite is loaded into this
-				// image.
-				var anim = img.gameObject.AddComponent<UIFrameImages> ();
+				// One UIFrameImages is reused for this image when a different sprite is loaded into
+				// it.
+				var anim = img.gameObject.GetComponent<UIFrameImages> ();
+				if (anim == null) {
+					anim = img.gameObject.AddComponent<UIFrameImages> ();
+				}
 				frameAnim (anim, spriteCat, sprite);
 			}
 		}
@@ -242,6 +246,8 @@ namespace uiext
 				int num;
 				if (int.TryParse (sprite.Substring (i), out num)) {
 					anim.Play (spriteCat, clipName, num, true);
+				} else {
+					anim.Play (spriteCat, clipName, 0, false);
 				}
 			}
 		}
