@@ -78,7 +78,7 @@ namespace uiext
                     parent.RemoveByInstanceId(gameObject.GetInstanceID());
                 return;
             }
-            if (dest != null)
+            if (dest != null && targetImg != null && corners != null)
             {
                 Vector3 pos = target.position;
                 // Repositions only on the first frame or after the target moves more than about
@@ -96,8 +96,8 @@ namespace uiext
             }
             else
             {
-                // Without a camera, the offset is applied in the target's local space and follows
-                // its rotation and scale.
+                // Without a camera or target image, the offset is applied in the target's local
+                // space and follows its rotation and scale.
                 trans.position = target.TransformPoint(offset);
             }
         }
