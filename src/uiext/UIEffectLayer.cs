@@ -53,9 +53,9 @@ namespace uiext
         {
             get
             {
-                // When no layer has woken yet, the fallback builds the component with new instead
-                // of AddComponent, so it has no transform or layer.
-                return _instance ?? (_instance = new UIEffectLayer());
+                // When no layer has woken yet, the fallback adds the component to a new GameObject
+                // so it has a transform and layer.
+                return _instance ?? (_instance = new GameObject("UIEffectLayer").AddComponent<UIEffectLayer>());
             }
         }
 
@@ -181,6 +181,10 @@ namespace uiext
             // loading, and releases the Lua callback so it is not leaked.
             if (item.target == null || obj == null || item.status == EffectStatus.DELETED)
             {
+                if (obj != null)
+                {
+                    GameObjectUtil.DisposeGameObject(obj as GameObject);
+                }
                 items.Remove(item);
                 if (item.onload != null)
                 {
