@@ -55,6 +55,7 @@ namespace uiext
 
             m_count = m_spriteList.Count;
             m_auto = auto;
+            m_play = auto;
         }
 
         private void Stop()
@@ -84,7 +85,10 @@ namespace uiext
                         m_play = m_loop;
                     }
 
-                    m_image.sprite = m_spriteList[m_curIndex];
+                    if (m_spriteList.Count > 0)
+                    {
+                        m_image.sprite = m_spriteList[m_curIndex];
+                    }
                 }
             }
         }
