@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.HideFlags and SendMessageOptions, PrimitiveType (editor/object flags kept as values).
+// Stands in for UnityEngine.HideFlags and SendMessageOptions (editor/object flags kept as values).
 using System;
 
 namespace UnityEngine

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.MissingReferenceException, UnassignedReferenceException and MissingComponentException.
+// Stands in for UnityEngine.MissingReferenceException.
 using System;
 
 namespace UnityEngine

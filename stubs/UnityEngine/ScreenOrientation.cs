@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.DeviceOrientation and ScreenOrientation: how the device is held and the screen turned.
+// Stands in for UnityEngine.ScreenOrientation: how the screen is turned.
 namespace UnityEngine
 {
 

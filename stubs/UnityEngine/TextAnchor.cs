@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.TextAnchor, FontStyle, HorizontalWrapMode and VerticalWrapMode: text layout settings.
+// Stands in for UnityEngine.TextAnchor and FontStyle: text layout settings.
 namespace UnityEngine
 {
     public enum TextAnchor

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.TextureFormat, RenderTextureFormat, RenderTextureReadWrite, FilterMode and TextureWrapMode.
+// Stands in for UnityEngine.TextureFormat and RenderTextureFormat.
 namespace UnityEngine
 {
     public enum TextureFormat

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Touch, TouchPhase and TouchType: a finger on the screen, as a test sets it.
+// Stands in for UnityEngine.Touch: a finger on the screen, as a test sets it.
 namespace UnityEngine
 {
 

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Networking.UploadHandler and UploadHandlerRaw: a request body and its content type.
+// Stands in for UnityEngine.Networking.UploadHandler: a request body and its content type.
 using System;
 
 namespace UnityEngine.Networking
