@@ -31,7 +31,7 @@ namespace UnityEngine
 
         public static int NameToLayer(string layerName)
         {
-            for (int i = 0; i < 32; i++)
+            for (int i = 0; i < s_Names.Length; i++)
             {
                 if (s_Names[i] == layerName)
                     return i;

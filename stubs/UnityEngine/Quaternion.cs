@@ -111,7 +111,7 @@ namespace UnityEngine
             if (dot < -0.999999f)
             {
                 Vector3 axis = Vector3.Cross(Vector3.right, f);
-                if (axis.sqrMagnitude < 1E-06f)
+                if (axis.sqrMagnitude < kEpsilon)
                     axis = Vector3.Cross(Vector3.up, f);
                 return AngleAxis(180f, axis);
             }
