@@ -1,5 +1,4 @@
 // Stand-in for UnityEngine.UI.Graphic: a UI element's colour, raycast flag and mesh, built through OnPopulateMesh and the mesh modifiers beside it.
-using System.Collections.Generic;
 using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
@@ -79,8 +78,8 @@ namespace UnityEngine.UI
         {
             m_VertsDirty = false;
             OnPopulateMesh(m_Mesh);
-            List<Component> modifiers = new List<Component>(GetComponents<Component>());
-            for (int i = 0; i < modifiers.Count; i++)
+            Component[] modifiers = GetComponents<Component>();
+            for (int i = 0; i < modifiers.Length; i++)
             {
                 IMeshModifier modifier = modifiers[i] as IMeshModifier;
                 if (modifier != null)

@@ -1,6 +1,4 @@
 // Stand-in for UnityEngine.UI.LayoutUtility: reads the min, preferred and flexible sizes the layout elements on a rect ask for.
-using System.Collections.Generic;
-
 namespace UnityEngine.UI
 {
     public static class LayoutUtility
@@ -18,8 +16,8 @@ namespace UnityEngine.UI
             }
             float value = defaultValue;
             int priority = int.MinValue;
-            List<Component> components = new List<Component>(rect.GetComponents<Component>());
-            for (int i = 0; i < components.Count; i++)
+            Component[] components = rect.GetComponents<Component>();
+            for (int i = 0; i < components.Length; i++)
             {
                 ILayoutElement element = components[i] as ILayoutElement;
                 if (element == null)
