@@ -1,6 +1,4 @@
 // Stands in for UnityEngine.AudioClip: a sound's length and samples kept in memory; nothing is played.
-using System;
-
 namespace UnityEngine
 {
     public sealed class AudioClip : Object

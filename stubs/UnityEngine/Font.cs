@@ -1,6 +1,4 @@
 // Stands in for UnityEngine.Font: a font by name whose glyphs all share one advance; nothing is rasterised.
-using System;
-
 namespace UnityEngine
 {
     public sealed class Font : Object

@@ -1,6 +1,4 @@
 // Stands in for UnityEngine.LayerMask: a bit mask of layers, with the engine's layer names.
-using System.Collections.Generic;
-
 namespace UnityEngine
 {
     public struct LayerMask

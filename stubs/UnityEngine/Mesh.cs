@@ -1,6 +1,4 @@
 // Stands in for UnityEngine.Mesh: vertex and index arrays kept in memory, with their bounds.
-using System.Collections.Generic;
-
 namespace UnityEngine
 {
     public sealed class Mesh : Object

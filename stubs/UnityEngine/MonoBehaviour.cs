@@ -1,7 +1,6 @@
 // Stands in for UnityEngine.MonoBehaviour: script messages in the engine's order, coroutines and Invoke.
 using System;
 using System.Collections;
-using System.Collections.Generic;
 
 namespace UnityEngine
 {

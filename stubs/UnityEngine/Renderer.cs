@@ -1,6 +1,4 @@
 // Stands in for UnityEngine.Renderer: what a drawn object uses (materials, bounds, sorting), kept as values; nothing is drawn.
-using UnityEngine.Rendering;
-
 namespace UnityEngine
 {
     public class Renderer : Component

@@ -1,7 +1,6 @@
 // Stands in for UnityEngine.Networking.UnityWebRequest: a request over file:// or http(s):// sent in the background.
 using System;
 using System.Collections.Generic;
-using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 
