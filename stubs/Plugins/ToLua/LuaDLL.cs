@@ -33,7 +33,7 @@ namespace LuaInterface
 
         public static LuaTypes lua_type(IntPtr L, int index)
         {
-            return (LuaTypes)(int)Lua.FromIntPtr(L).Type(index);
+            return (LuaTypes)Lua.FromIntPtr(L).Type(index);
         }
 
         public static double lua_tonumber(IntPtr L, int index)
