@@ -1,5 +1,6 @@
 // Stands in for the game's login, server list and role creation dialogs (Lua UI, not in this repository): with --account the player does what a user does in them.
 using Common;
+using Config2.configParam;
 using ProtoCmd;
 using UnityEngine;
 using mitevex.game;
@@ -49,7 +50,7 @@ namespace Player
             EventDispatcher.AddEventListener(ServerHandler.LOGIN_FAIL, args => Debug.Log("player: login failed dialog, code " + args[0]));
             EventDispatcher.AddEventListener("server.reconnect.failed", args => Debug.Log("player: reconnect failed dialog"));
             // The role creation dialog, shown while the account has no role.
-            EventDispatcher.AddEventListener(SocketEventType.getCmdMsgType(24, 1), args =>
+            EventDispatcher.AddEventListener(SocketEventType.getCmdMsgType(stUserInfoUserCmd.TYPE, stUserInfoUserCmd.SUBTYPE), args =>
             {
                 // The login and server list dialogs give way to the role dialog.
                 EventDispatcher.DispatchEvent("ui.hide.dialog", "LoginUI");
@@ -65,7 +66,7 @@ namespace Player
                 stCreateSelectUserCmd cmd = new stCreateSelectUserCmd();
                 cmd.strUserName = created.name;
                 // the first career the dialog offers
-                cmd.charType = 1;
+                cmd.charType = CareerConfigParam.QIMEN;
                 Debug.Log("player: create role " + created.name);
                 EventDispatcher.DispatchEvent("server.send.cmd", cmd);
             });
