@@ -543,7 +543,7 @@ namespace mitevex.game
             {
                 return;
             }
-            bool exists = _curSelection.type == 1 ? getUser(_curSelection.id) != null : getBossStatus(_curSelection.id) != null;
+            bool exists = _curSelection.type == TargetSelection.USER_TYPE ? getUser(_curSelection.id) != null : getBossStatus(_curSelection.id) != null;
             if (!exists)
             {
                 TryClearSelection(_curSelection.id);
@@ -2442,14 +2442,14 @@ namespace mitevex.game
             }
             switch (target.type)
             {
-                case 0:
+                case TargetSelection.BOSS_TYPE:
                     BossStatus boss = getBossStatus(target.id);
                     if (boss != null && boss.petData != null)
                     {
                         return canAttackPet(target.id, skill);
                     }
                     return canAttackBoss(target.id, skill);
-                case 1:
+                case TargetSelection.USER_TYPE:
                     return canAttackUser(target.id, skill);
                 default:
                     return false;
@@ -2458,7 +2458,7 @@ namespace mitevex.game
 
         public bool canCollectTarget(TargetSelection target, SkillConfig skill)
         {
-            return target != null && target.type != 1 && canCollectBoss(target.id, skill);
+            return target != null && target.type != TargetSelection.USER_TYPE && canCollectBoss(target.id, skill);
         }
 
         public bool canCollectBoss(uint id, SkillConfig skill)
@@ -2836,7 +2836,7 @@ namespace mitevex.game
         public void addWing(stWingDataWingCmd cmd)
         {
             WingInfo info = new WingInfo();
-            info.initData(_mainPlayerData != null && _mainPlayerData.userData != null ? _mainPlayerData.userData.sex : 1u, cmd.data);
+            info.initData(_mainPlayerData != null && _mainPlayerData.userData != null ? _mainPlayerData.userData.sex : (uint)PlayerData.MALE, cmd.data);
             _wings[(int)cmd.data.index] = info;
         }
 
