@@ -100,12 +100,12 @@ namespace mitevex
             LoggerHelper.Debug("ConfigAsset2 open " + dbPath + " playerLevelCap:" + Config2.configutil.BasicConfigUtil.getFuncDesc("playerLevelCap"));
             EventDispatcher.AddEventListener("ConfigAsset.Close", (args) => Config2.ConfigAsset2.Dispose());
             gameObject.AddComponent<LuaManager>();
-            mitevex.ui.UILayer uiLayer = mitevex.ui.UILayer.Instance;
-            global::Common.ServerHandler serverHandler = global::Common.ServerHandler.Instance;
-            mitevex.game.UIController uiController = mitevex.game.UIController.Instance;
-            mitevex.game.GameController gameController = mitevex.game.GameController.Instance;
-            mitevex.game.MapController mapController = mitevex.game.MapController.Instance;
-            mitevex.game.TaskController taskController = mitevex.game.TaskController.Instance;
+            _ = mitevex.ui.UILayer.Instance;
+            _ = global::Common.ServerHandler.Instance;
+            _ = mitevex.game.UIController.Instance;
+            _ = mitevex.game.GameController.Instance;
+            _ = mitevex.game.MapController.Instance;
+            _ = mitevex.game.TaskController.Instance;
             Loader.CreateSingleton();
             gameObject.AddComponent<CmdRunner>();
             LoggerHelper.Debug("ProjectRoot started config, Lua, UILayer, ServerHandler, controllers");
