@@ -687,7 +687,7 @@ namespace Game.Tests
             stages._goalItemStatus.Add(stage);
             loopback(stages);
             stGoalStatusChangeUserCmd change = new stGoalStatusChangeUserCmd();
-            change.goalItemType = 2;
+            change.goalItemType = (uint)GoalItemType.UI_GOAL_STAGE;
             change.parentId = 9101;
             change.id = 3;
             change.progress = 1;

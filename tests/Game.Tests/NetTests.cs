@@ -80,8 +80,8 @@ namespace Game.Tests
             Assert.NotNull(got);
             Assert.Equal(sent.pstrName, got.pstrName);
             Assert.Equal("pw", got.pstrPassword);
-            Assert.Equal(1u, got.cmdVal);
-            Assert.Equal(2u, got.paramVal);
+            Assert.Equal(stUserRequestLoginCmd.TYPE, got.cmdVal);
+            Assert.Equal(stUserRequestLoginCmd.SUBTYPE, got.paramVal);
 
             bool closed = false;
             socket.OnClosed = () => closed = true;
@@ -97,7 +97,7 @@ namespace Game.Tests
             listener.Start();
             TcpClient peer;
             Dictionary<int, int> both = new Dictionary<int, int>();
-            both[(1 << 8) + 2] = 1;
+            both[(stUserRequestLoginCmd.TYPE << 8) + stUserRequestLoginCmd.SUBTYPE] = 1;
             GameSocket2 socket = connect(listener, new Dictionary<int, int>(), both, out peer);
             stUserVerifyVerCmd ver = new stUserVerifyVerCmd();
             ver.version = 2;
@@ -107,10 +107,10 @@ namespace Game.Tests
             echoFrame(peer.GetStream());
 
             ByteCmd luaOnly = wait(() => socket.getCmd(), socket) as ByteCmd;
-            Assert.Equal(1u, luaOnly.paramVal);
+            Assert.Equal(stUserVerifyVerCmd.SUBTYPE, luaOnly.paramVal);
             Assert.IsType<stUserRequestLoginCmd>(wait(() => socket.getCmd(), socket));
             ByteCmd luaToo = wait(() => socket.getCmd(), socket) as ByteCmd;
-            Assert.Equal(2u, luaToo.paramVal);
+            Assert.Equal(stUserRequestLoginCmd.SUBTYPE, luaToo.paramVal);
             socket.Dispose();
             listener.Stop();
         }
@@ -308,8 +308,8 @@ namespace Game.Tests
 
             public VerifyProcessor()
             {
-                addProcessor(1, new CmdHandler<stUserVerifyVerCmd>(cmd => version = cmd.version));
-                addProcessor(2, new CmdHandler<stUserRequestLoginCmd>(cmd => { throw new InvalidOperationException(); }));
+                addProcessor(stUserVerifyVerCmd.SUBTYPE, new CmdHandler<stUserVerifyVerCmd>(cmd => version = cmd.version));
+                addProcessor(stUserRequestLoginCmd.SUBTYPE, new CmdHandler<stUserRequestLoginCmd>(cmd => { throw new InvalidOperationException(); }));
             }
         }
 

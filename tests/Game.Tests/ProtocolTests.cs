@@ -44,7 +44,7 @@ namespace Game.Tests
         public void FactoryFindsTheClassOfAKnownPairAndNothingForAnUnknownOne()
         {
             Assert.Equal(typeof(stDupDataUserCmd), CommandFactory.getType(stDupDataUserCmd.TYPE, stDupDataUserCmd.SUBTYPE));
-            Assert.Equal(typeof(stAttackMagicUserCmd), CommandFactory.getType(18, 5));
+            Assert.Equal(typeof(stAttackMagicUserCmd), CommandFactory.getType(stAttackMagicUserCmd.TYPE, stAttackMagicUserCmd.SUBTYPE));
             Assert.Null(CommandFactory.getType(250, 250));
         }
     }
