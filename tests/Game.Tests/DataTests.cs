@@ -83,7 +83,7 @@ namespace Game.Tests
             stDelMail del = new stDelMail();
             del.mailID = 77;
             object[] done = lastArgs("delete.mail.succ", () => loopback(del));
-            Assert.Equal(77u, (uint)done[0]);
+            Assert.Equal(77u, done[0]);
             Assert.Null(repo.getMailData(77));
         }
 

@@ -36,8 +36,8 @@ namespace Game.Tests
             Assert.Equal(3u, back.data.qiancengta.mapLevelSpecial);
             Assert.Equal(new uint[] { 501, 502 }, back.data.cave.taskId);
             Assert.Null(back.data.xp);
-            Assert.Equal((uint)stDupDataUserCmd.TYPE, back.cmdVal);
-            Assert.Equal((uint)stDupDataUserCmd.SUBTYPE, back.paramVal);
+            Assert.Equal(stDupDataUserCmd.TYPE, back.cmdVal);
+            Assert.Equal(stDupDataUserCmd.SUBTYPE, back.paramVal);
         }
 
         [Fact]

@@ -309,7 +309,7 @@ namespace Game.Tests
             string noticeId = Publish("data", "2", "ui/prefab/notice.unity3d", notice, VerData.ResType.UI);
             check = Require(5);
             Assert.True((bool)check[3]);
-            Assert.Equal((long)(hero.Length + notice.Length), (long)Require(6)[3]);
+            Assert.Equal(hero.Length + notice.Length, (long)Require(6)[3]);
             Assert.True((bool)Require(7)[1]);
             EventDispatcher.DispatchEvent("require.resupdate", 9);
 
