@@ -15,7 +15,7 @@ namespace Game.Tests
         // its command number as the gateway's commands are run.
         static void loopback(BaseCmd cmd)
         {
-            Common.ServerHandler handler = Common.ServerHandler.Instance;
+            _ = Common.ServerHandler.Instance;
             EventDispatcher.DispatchEvent(Common.ServerHandler.LOOPBACK_CMD, cmd);
         }
 

@@ -331,7 +331,7 @@ namespace Game.Tests
             Application.streamingAssetsPath = dir;
             GameObject root = new GameObject("UIRoot", typeof(UIRoot), typeof(LuaFramework.LuaManager));
             mitevex.ui.UILayer layer = mitevex.ui.UILayer.Instance;
-            mitevex.game.UIController controller = mitevex.game.UIController.Instance;
+            _ = mitevex.game.UIController.Instance;
             try
             {
                 Assert.True(LuaFramework.LuaManager.Instance.PrepareFile("RankViewCtrl"));
