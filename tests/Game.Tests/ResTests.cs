@@ -335,7 +335,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void VersionsAreComparedAsTheCodeSays()
+        public void UnpackReplacesOnlyAnOlderVersionAndDownloadTakesOnlyAHigherOneWithAnotherMd5()
         {
             StartUpdateServer();
             string saved = Path.Combine(dir, "ver_res.info");

@@ -77,7 +77,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void NoPathAndBlockedGoal()
+        public void AWallOrABlockedGoalGivesNoPathAndTheNearestFreeCellWhenAsked()
         {
             AStarPathFinder finder = grid(
                 "..#..",
