@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.AudioListener: the ears of the scene, with the global volume and pause kept as values.
+// Stands in for UnityEngine.AudioListener: the ears of the scene; nothing is heard.
 namespace UnityEngine
 {
     public sealed class AudioListener : Behaviour

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Handheld: device movie playback and vibration, which do nothing here.
+// Stands in for UnityEngine.Handheld: device movie playback, which does nothing here.
 namespace UnityEngine
 {
     public class Handheld

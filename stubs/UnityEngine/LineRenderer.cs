@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.LineRenderer: a polyline's points and widths, kept as values; nothing is drawn.
+// Stands in for UnityEngine.LineRenderer: a polyline's points, kept as values; nothing is drawn.
 using System;
 
 namespace UnityEngine

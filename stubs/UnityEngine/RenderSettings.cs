@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.RenderSettings: the scene's fog and ambient settings, kept as values.
+// Stands in for UnityEngine.RenderSettings: the scene's fog setting, kept as a value.
 namespace UnityEngine
 {
     public sealed class RenderSettings : Object

@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Renderer: what a drawn object uses (materials, bounds, sorting), kept as values; nothing is drawn.
+// Stands in for UnityEngine.Renderer: what a drawn object uses (materials, property blocks, sorting), kept as values; nothing is drawn.
 namespace UnityEngine
 {
     public class Renderer : Component

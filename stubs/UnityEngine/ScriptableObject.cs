@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.ScriptableObject: a data object made by CreateInstance, sent Awake, OnEnable and OnDisable.
+// Stands in for UnityEngine.ScriptableObject: a data object, sent OnDisable and OnDestroy when it is destroyed.
 using System;
 
 namespace UnityEngine

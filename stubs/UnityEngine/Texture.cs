@@ -1,4 +1,4 @@
-// Stands in for UnityEngine.Texture: an image's size and sampling settings; nothing is uploaded or drawn.
+// Stands in for UnityEngine.Texture: an image's size; nothing is uploaded or drawn.
 namespace UnityEngine
 {
     public class Texture : Object
