@@ -11,6 +11,6 @@ public class MovingJoystick
   {
     // Atan2(x, y) measures from straight up toward +x, so axis (1,0) gives 90 degrees.
     float num = Mathf.Atan2(joystickAxis.x, joystickAxis.y);
-    return !inDegree ? num : num * 57.29578f;
+    return !inDegree ? num : num * Mathf.Rad2Deg;
   }
 }

@@ -248,7 +248,7 @@ public class RoleInput : MonoBehaviour
 			PlayerAIData data = new PlayerAIData();
 			// tp 1 with isClickGround makes the player walk to the hit point on the ground plane,
 			// using x and z.
-			data.tp = 1;
+			data.tp = PlayerAIType.WALK;
 			data.isClickGround=true;
 			tempV3=hitResult.point;
 			data.targetPt = new Vector2(tempV3.x, tempV3.z);
@@ -330,7 +330,7 @@ public class RoleInput : MonoBehaviour
 		joystickAxis = Vector2.zero;
 		joystickAxis.Normalize ();
 		
-		EventDispatcher.DispatchEvent("player.do.ai", new PlayerAIData(){tp = 10, data = this});
+		EventDispatcher.DispatchEvent("player.do.ai", new PlayerAIData(){tp = PlayerAIType.AI_JOYSTICK_WALK, data = this});
 	}
 
 	private void NewGameMove(float x,float y){
@@ -347,8 +347,8 @@ public class RoleInput : MonoBehaviour
 		joystickAxis.Normalize ();
 		// Sends the joystick AI request only when aiType is not already 10, so repeated moves do
 		// not restart it.
-		if(DataRepository.Instance.aiType != 10){
-			EventDispatcher.DispatchEvent("player.do.ai", new PlayerAIData(){tp = 10, data = this});
+		if(DataRepository.Instance.aiType != PlayerAIType.AI_JOYSTICK_WALK){
+			EventDispatcher.DispatchEvent("player.do.ai", new PlayerAIData(){tp = PlayerAIType.AI_JOYSTICK_WALK, data = this});
 		}
 	}
 
@@ -690,7 +690,7 @@ public class RoleInput : MonoBehaviour
 			
 			// Layers 10 to 12 are treated as selectable; a hit there marks the coming tap so it
 			// does not also walk.
-			if (layer == 10 || layer == 11 || layer == 12)
+			if (layer == LayerUtil.LayerNpc || layer == LayerUtil.LayerMonster || layer == LayerUtil.LayerPlayer)
 			{
 				groundReture = true;
 				// Passes the field hit, not tempHit, to the receiver.
@@ -784,7 +784,7 @@ public class RoleInput : MonoBehaviour
 		joystickAxis.y = -joystickAxis.y;
 		joystickAxis.Normalize();
 
-		EventDispatcher.DispatchEvent("player.do.ai", new PlayerAIData(){tp = 10, data = this});
+		EventDispatcher.DispatchEvent("player.do.ai", new PlayerAIData(){tp = PlayerAIType.AI_JOYSTICK_WALK, data = this});
 	}
 	
 	private void OnTouchUp(MovingJoystick move)
@@ -819,8 +819,8 @@ public class RoleInput : MonoBehaviour
 		joystickAxis.Normalize ();
 
 		// dr is used without a null check here, although the check above allows a null dr.
-		if(dr.aiType != 10){
-			EventDispatcher.DispatchEvent("player.do.ai", new PlayerAIData(){tp = 10, data = this});
+		if(dr.aiType != PlayerAIType.AI_JOYSTICK_WALK){
+			EventDispatcher.DispatchEvent("player.do.ai", new PlayerAIData(){tp = PlayerAIType.AI_JOYSTICK_WALK, data = this});
 		}
 	
 	}

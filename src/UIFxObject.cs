@@ -65,7 +65,7 @@ public class UIFxObject : MonoBehaviour
             depth.order = currentFxData.order;
         }
         // 屏蔽bloom效果
-        SceneUtil.ChangeLayers(gameObject, 5);
+        SceneUtil.ChangeLayers(gameObject, LayerUtil.LayerUI);
         string name = param[0] as string;
         double id = (double)param[1];
         CheckFx(id, go);

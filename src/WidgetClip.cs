@@ -99,7 +99,7 @@ public class WidgetClip
 					gridList[_index].goList[i].Add(widgetGroup[i].transform.GetChild(j).gameObject);
 					// Layer 24 marks an object as hidden. Show restores the parent's layer and
 					// Hide sets 24 again.
-					widgetGroup[i].transform.GetChild(j).gameObject.layer = 24;
+					widgetGroup[i].transform.GetChild(j).gameObject.layer = LayerUtil.LayerGameObjectHide;
 				}
 			}
 			catch(Exception e)
@@ -274,9 +274,9 @@ public class WidgetClip
 						
 						for (int index = 0; index < _goList.Count; index++)
 						{
-							if (24 != _goList[index].layer)
+							if (LayerUtil.LayerGameObjectHide != _goList[index].layer)
 							{
-								_goList[index].layer = 24;
+								_goList[index].layer = LayerUtil.LayerGameObjectHide;
 							}
 						}
 					}

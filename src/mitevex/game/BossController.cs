@@ -68,7 +68,7 @@ namespace mitevex.game
             monsterCtrl.ResetBind();
 
             monsterCtrl.id = bossStatus.id;
-            player.layer = 12;
+            player.layer = LayerUtil.LayerPlayer;
             player.isSelf = false;
             player.isBoss = true;
             player.isInScene = true;

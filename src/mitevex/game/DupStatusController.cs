@@ -118,7 +118,7 @@ namespace mitevex.game
                     this.isshowarrow = true;
                     TimerManager2.AddTimer(0, 10, new Action(this.OnUpDateArrowTimer));
                     PlayerAIData data = new PlayerAIData();
-                    data.tp = 5;
+                    data.tp = PlayerAIType.AUTO_ATTACK;
                     data.initIndex = nextZoneIdx;
                     EventDispatcher.DispatchEvent("player.change.ai", new object[] { data });
                 }
@@ -210,7 +210,7 @@ namespace mitevex.game
                 if ((waypoint.type == 1) && (waypoint.state == 1))
                 {
                     this.actwp = new PlayerAIData();
-                    this.actwp.tp = 4;
+                    this.actwp.tp = PlayerAIType.TALK;
                     this.actwp.targetId = waypoint.index;
                     this.actwp.targetType = 7;
                     EventDispatcher.DispatchEvent("player.change.ai", new object[] { this.actwp });
@@ -229,7 +229,7 @@ namespace mitevex.game
             this._currentMoveTo_pause = false;
             this._currentMoveTo = null;
             PlayerAIData data = new PlayerAIData();
-            data.tp = 5;
+            data.tp = PlayerAIType.AUTO_ATTACK;
             EventDispatcher.DispatchEvent("player.change.ai", new object[] { data });
         }
 
@@ -242,7 +242,7 @@ namespace mitevex.game
             if (DataRepository.Instance.curPlayingDup != null)
             {
                 // aiType 10 suppresses the action. The timer keeps running while a dup is active.
-                if ((DataRepository.Instance.aiType != 10) && (this._lastCmd != null))
+                if ((DataRepository.Instance.aiType != PlayerAIType.AI_JOYSTICK_WALK) && (this._lastCmd != null))
                 {
                     this.onFentianDupPlayerAction(this._lastCmd, true);
                 }

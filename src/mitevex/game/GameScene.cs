@@ -1482,7 +1482,7 @@ namespace mitevex.game
                     if (curAct != null)
                     {
                         curAct.targetId = near.id;
-                        curAct.targetType = 0;
+                        curAct.targetType = TargetSelection.BOSS_TYPE;
                     }
 					var sele = new TargetSelection(0, 0);
 					sele.data = near;
@@ -1550,7 +1550,7 @@ namespace mitevex.game
                     if (curAct != null)
                     {
                         curAct.targetId = nearUser.mapData.parentfield.dwUserTempID;
-                        curAct.targetType = 1;
+                        curAct.targetType = TargetSelection.USER_TYPE;
                     }
 					var sele = new TargetSelection(0, 0);
 					sele.data = nearUser;

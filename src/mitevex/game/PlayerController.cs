@@ -1939,7 +1939,7 @@ namespace mitevex.game
                     // playerModelReady steps of the other branch are skipped.
                     Player node = createPlayerNode(data.mapData);
                     node.isSelf = true;
-                    node.layer = 20;
+                    node.layer = LayerUtil.LayerSelf;
                     node.isInScene = true;
 
                     node.CheckShowShadow();

@@ -246,7 +246,7 @@ namespace mitevex.game
 			case 1:
 				if( task.cfg.kind == 64)
 				{
-					var bit = new PlayerAIData(6);
+					var bit = new PlayerAIData(PlayerAIType.TASK);
 					bit.targetId = task.id;
 					Messenger.Broadcast<PlayerAIData>("player.change.ai", bit);
 				}
@@ -276,7 +276,7 @@ namespace mitevex.game
 						}
 						if ((colo & kind)>0)
 						{
-							var bit = new PlayerAIData(6);
+							var bit = new PlayerAIData(PlayerAIType.TASK);
 							bit.targetId = st.id;
 							Messenger.Broadcast<PlayerAIData>("player.change.ai",bit);
 							// Only the first matching task from getAllTask gets auto-play.

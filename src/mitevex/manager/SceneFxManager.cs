@@ -309,7 +309,7 @@ namespace mitevex.manager
             // Keeps the world position while moving under the shared root.
             go.transform.SetParent(GetSceneFxRoot().transform,true);
             go.SetActive(true);
-            go.layer = 25;
+            go.layer = mitevex.util.LayerUtil.LayerSkillEffect;
             // param[1] must be a boxed double, since unboxing to double fails for any other
             // numeric type.
             string assetName = param[0] as string;

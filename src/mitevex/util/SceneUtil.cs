@@ -10,7 +10,7 @@ namespace mitevex.util {
         /// <summary>
         /// Only colliders on layer 8 count as terrain.
         /// </summary>
-        static LayerMask terrainMask = 1 << 8;
+        static LayerMask terrainMask = 1 << LayerUtil.LayerTile;
 
 
 

@@ -15,7 +15,7 @@ public class NpcCtrl : MonoBehaviour{
 			
 		// Clicking an NPC switches the player AI to tp 4, aimed at this NPC's id and type.
 		PlayerAIData data = new PlayerAIData();
-		data.tp = 4;
+		data.tp = PlayerAIType.TALK;
 		data.targetId = id;
 		data.targetType = type;
 		

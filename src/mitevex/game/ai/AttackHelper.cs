@@ -916,7 +916,7 @@ namespace mitevex.game.ai
                 status =>
                 {
                     //死亡不选
-                    if (status.status == 5)
+                    if (status.status == NpcStatus.DEAD)
                         return;
 
                     //无法攻击
@@ -985,7 +985,7 @@ namespace mitevex.game.ai
                     if (DataRepository.Instance.lastCollectId <= 0)
                     {
                         act.targetId = nearResource.id;
-                        act.targetType = 0;
+                        act.targetType = TargetSelection.BOSS_TYPE;
                         retVal = true;
                         return true;
                     }
@@ -998,7 +998,7 @@ namespace mitevex.game.ai
             if (nearBoss != null)
             {
                 act.targetId = nearBoss.id;
-                act.targetType = 0;
+                act.targetType = TargetSelection.BOSS_TYPE;
                 retVal = true;
                 return true;
             }
@@ -1053,7 +1053,7 @@ namespace mitevex.game.ai
             if (nearUser != null)
             {
                 act.targetId = nearUser.parentfield.dwUserTempID;
-                act.targetType = 1;
+                act.targetType = TargetSelection.USER_TYPE;
                 retVal = true;
                 return true;
             }
@@ -1156,7 +1156,7 @@ namespace mitevex.game.ai
                 status =>
                 {
                     //死亡不选
-                    if (status.status == 5)
+                    if (status.status == NpcStatus.DEAD)
                         return;
 
                     //无法攻击

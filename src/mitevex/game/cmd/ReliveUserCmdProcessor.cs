@@ -15,7 +15,7 @@ namespace mitevex.game.cmd
         private void reliveAndAutofight()
         {
             PlayerAIData data = new PlayerAIData();
-            data.tp = 5;
+            data.tp = PlayerAIType.AUTO_ATTACK;
             EventDispatcher.DispatchEvent("player.change.ai", new object[] { data });
         }
     }

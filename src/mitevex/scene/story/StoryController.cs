@@ -240,7 +240,7 @@ namespace mitevex.scene.story
 						GameObject gameObj =  GameObjectUtil.Instantiate(player.body) as GameObject;
 						gameObj.transform.parent = _currentPreloadVO.Parent;
 						gameObj.SetActive (false);
-						LayerUtil.SetLayer (gameObj, 22);
+						LayerUtil.SetLayer (gameObj, LayerUtil.LayerStory);
 						_currentPreloadVO.AddToChche (limit_mymodel, gameObj);
 					}
 				}else {
@@ -372,12 +372,12 @@ namespace mitevex.scene.story
 			GameObject gameObj = GameObjectUtil.Instantiate (obj);
 			ModelNodeCtrl nodeCtrl = gameObj.GetComponent<ModelNodeCtrl> ();
 			if (nodeCtrl != null) {
-				nodeCtrl.LoadNodeEffectByLayer (modelName, 22);
+				nodeCtrl.LoadNodeEffectByLayer (modelName, LayerUtil.LayerStory);
 			}
 
 			gameObj.transform.parent = _currentPreloadVO.Parent;
 			gameObj.SetActive (false);
-			LayerUtil.SetLayer (gameObj, 22);
+			LayerUtil.SetLayer (gameObj, LayerUtil.LayerStory);
 			_currentPreloadVO.AddToChche (modelName, gameObj);
 		}
 
@@ -587,7 +587,7 @@ namespace mitevex.scene.story
 			_currentUSSequencerObj.transform.localPosition = Vector3.zero;
 			_currentUSSequencerObj.name = "name:" + _currentStoryName;
 			_currentStory = _currentUSSequencerObj.GetComponent<Cutscene>();
-			LayerUtil.SetLayer (_currentUSSequencerObj, 22);
+			LayerUtil.SetLayer (_currentUSSequencerObj, LayerUtil.LayerStory);
 
 			_currentStory.CutsceneFinished += OnPlayFinished;
 
@@ -686,7 +686,7 @@ namespace mitevex.scene.story
 				gameObjDict.Add (effectName, gameObj);
 			}
 
-			LayerUtil.SetLayer (gameObj, 22);
+			LayerUtil.SetLayer (gameObj, LayerUtil.LayerStory);
 			gameObj.SetActive (false);
 		}
 		/// <summary>
@@ -697,14 +697,14 @@ namespace mitevex.scene.story
 		private void LoadEffectOver(PlayEffectEventVO vo, GameObject effect) {
 			if (vo.EffectType == StoryEffectType.Scene) {
 				effect.transform.parent = GetStoryParent ();
-				LayerUtil.SetLayer (effect, 22);
+				LayerUtil.SetLayer (effect, LayerUtil.LayerStory);
 			}else if (vo.EffectType == StoryEffectType.UI) {
 				// UI effects go under "UIRoot/storyUI/<UILayout>Canvas" on layer 5, Unity's UI
 				// layer; scene effects stay on story layer 22.
 				string str0 = StringTools.AppendString (vo.UILayout.ToString (), "Canvas");
 				GameObject layer = GameObject.Find (StringTools.AppendString("UIRoot/storyUI/", str0));
 				effect.transform.parent = layer.transform;
-				LayerUtil.SetLayer(effect, 5);
+				LayerUtil.SetLayer(effect, LayerUtil.LayerUI);
 			}
 			effect.transform.localScale = vo.LocalScale;
 			effect.transform.localPosition = vo.LocalPosition;
@@ -753,7 +753,7 @@ namespace mitevex.scene.story
 			effect.transform.localScale = Vector3.one;
 			effect.transform.localPosition = Vector3.zero;
 			effect.transform.localEulerAngles = Vector3.zero;
-			LayerUtil.SetLayer (effect, 22);
+			LayerUtil.SetLayer (effect, LayerUtil.LayerStory);
 			
 			if (gameObjDict.ContainsKey(effectName)) {
 				gameObjDict [effectName] = effect;
@@ -916,7 +916,7 @@ namespace mitevex.scene.story
 			obj.transform.localScale = scaleVec;
 			obj.transform.localPosition = posVec;
 			obj.transform.localRotation = rotateVec;
-			LayerUtil.SetLayer (obj, 22);
+			LayerUtil.SetLayer (obj, LayerUtil.LayerStory);
 			
 			// Only objects whose kind contains "camera" or "Director Group" get a Camera. They
 			// start inactive and are switched on by OpenCameras just before playback.
@@ -975,7 +975,7 @@ namespace mitevex.scene.story
 						}
 						gameObj.name = group.name;
 						modelObjDict.Add(group.name, gameObj);
-						LayerUtil.SetLayer(gameObj, 22);
+						LayerUtil.SetLayer(gameObj, LayerUtil.LayerStory);
 						tmpGroup.Actor = gameObj.transform;
 						SetModel(gameObj, group.name, infos);
 					}
@@ -1007,7 +1007,7 @@ namespace mitevex.scene.story
 			GameObject gameObj = GameObjectUtil.Instantiate (obj);
 			ModelNodeCtrl nodeCtrl = gameObj.GetComponent<ModelNodeCtrl> ();
 			if (nodeCtrl != null) {
-				nodeCtrl.LoadNodeEffectByLayer (modelName, 22);
+				nodeCtrl.LoadNodeEffectByLayer (modelName, LayerUtil.LayerStory);
 			}
 			StoryCacheVO storyCacheVO = GetStoryCacheVO (_currentStoryName);
 			if (storyCacheVO != null) {
@@ -1032,7 +1032,7 @@ namespace mitevex.scene.story
 			} else {
 				modelObjDict.Add (realName, model);
 			}
-			LayerUtil.SetLayer (model, 22);
+			LayerUtil.SetLayer (model, LayerUtil.LayerStory);
 			actorTrackGroup.Actor = model.transform;
 			SetModel (model, realName, dat);
 		}
@@ -1192,7 +1192,7 @@ namespace mitevex.scene.story
 			if (_storyParent == null) {
 				GameObject gameObj = new GameObject ("StoryParent");
 				_storyParent = gameObj.transform;
-				LayerUtil.SetLayer (gameObj, 22);
+				LayerUtil.SetLayer (gameObj, LayerUtil.LayerStory);
 				// The story root survives scene loads, so cached stories stay valid across maps.
 				GameObject.DontDestroyOnLoad (gameObj);
 			}
@@ -1205,7 +1205,7 @@ namespace mitevex.scene.story
 			if (_cacheParent == null) {
 				GameObject gameObj = new GameObject("Caches");
 				gameObj.transform.parent = GetStoryParent();
-				LayerUtil.SetLayer (gameObj, 22);
+				LayerUtil.SetLayer (gameObj, LayerUtil.LayerStory);
 				_cacheParent = gameObj.transform;
 			}
 			return _cacheParent;
@@ -1234,7 +1234,7 @@ namespace mitevex.scene.story
 						GameObject gameObj = new GameObject (_StoryName);
 						gameObj.transform.parent = StoryController.Instance.GetCacheRootParent ();
 						Parent = gameObj.transform;
-						LayerUtil.SetLayer (gameObj, 22);
+						LayerUtil.SetLayer (gameObj, LayerUtil.LayerStory);
 					}
 				}
 			}

@@ -53,7 +53,7 @@ namespace mitevex.scene.view {
         protected override void Awake()
         {
             base.Awake();
-            this.layer = 11;
+            this.layer = LayerUtil.LayerMonster;
             if (Camera.main != null)
             {
                 this.camShake = Camera.main.gameObject.GetComponent<CamShake>();

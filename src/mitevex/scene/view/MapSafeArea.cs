@@ -112,7 +112,7 @@ namespace mitevex.scene.view
         {
             base.Awake();
             // Layer 21 is fixed for the safe-area trigger.
-            layer = 21;
+            layer = LayerUtil.LayerTrigger;
         }
 
 		private void RemoveCollider()

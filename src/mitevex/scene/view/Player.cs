@@ -124,7 +124,7 @@ namespace mitevex.scene.view
         protected override void Awake()
         {
             base.Awake();
-            layer = 12;
+            layer = LayerUtil.LayerPlayer;
             _canShowIndex = EventDispatcher.AddEventListener("UPDATA_SCENE_OBJECT_NEAR", canShow);
             if (camShake == null && Camera.main != null)
             {
@@ -383,7 +383,7 @@ namespace mitevex.scene.view
             p.SetParent(rider);
             p.localPosition = Vector3.zero;
             p.localRotation = Quaternion.identity;
-            mitevex.util.GameObjectUtil.ChangeLayersExcept(go.gameObject, layer, 26);
+            mitevex.util.GameObjectUtil.ChangeLayersExcept(go.gameObject, layer, LayerUtil.LayerModelNodeEffect);
         }
         /// <summary>
         /// 设置角色主体
@@ -1093,7 +1093,7 @@ namespace mitevex.scene.view
             {
                 bindRoot = go;
             }
-            mitevex.util.GameObjectUtil.ChangeLayersExcept(p.gameObject, layer, 26);
+            mitevex.util.GameObjectUtil.ChangeLayersExcept(p.gameObject, layer, LayerUtil.LayerModelNodeEffect);
             p.SetParent(bindRoot);
             p.localPosition = Vector3.zero;
             p.localRotation = Quaternion.identity;
@@ -2155,7 +2155,7 @@ namespace mitevex.scene.view
             if (obj != null)
             {
                 Arrow = (GameObject)obj;
-                GameObjectUtil.ChangeLayers(Arrow, 14);
+                GameObjectUtil.ChangeLayers(Arrow, LayerUtil.SceneEffectLayer);
                 Arrow.transform.SetParent(this.trans);
                 Arrow.transform.localPosition = Vector3.zero;
                 Arrow.transform.localScale = Vector3.one;

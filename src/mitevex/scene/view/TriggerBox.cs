@@ -92,7 +92,7 @@ namespace mitevex.scene.view
         {
             base.Awake();
             // Layer 21 is fixed for trigger boxes.
-            this.layer = 21;
+            this.layer = mitevex.util.LayerUtil.LayerTrigger;
         }
 
         double _onDupWaveOverIndex = 0;
