@@ -74,7 +74,7 @@ public class CamShake : MonoBehaviour
 		// A non-positive FOV is replaced with 50.
 		if (fov <= 0f)
 		{
-			LoggerHelper.Debug((object)"fov less than 0");
+			LoggerHelper.Debug("fov less than 0");
 			fov = 50f;
 		}
 		camera.fieldOfView = fov;

@@ -103,7 +103,7 @@ public class TestNewUI : MonoBehaviour
             Object go0 = a.LoadAsset<Object>("Achievement_View");
             // This is null if the loaded object is not a GameObject, and SetParent would then
             // throw.
-            GameObject go = GameObjectUtil.Instantiate(go0, Vector3.zero, Quaternion.identity) as GameObject;
+            GameObject go = GameObjectUtil.Instantiate(go0, Vector3.zero, Quaternion.identity);
             go.transform.SetParent(root);
             go.transform.localScale = Vector3.one;
         }

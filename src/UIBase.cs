@@ -217,7 +217,7 @@ public abstract class UIBase
             // "bag/BagView" loads "prefab/bag/bagview.unity3d" with asset "BagView".
             int index = folder.IndexOf("/");
             if (index != -1) folder = folder.Substring(index + 1);
-            NowUIPanel = AssetLoader2.Instance.LoadUI("prefab/" + getPanelName().ToLower() + ".unity3d", folder, typeof(GameObject)) as GameObject;
+            NowUIPanel = AssetLoader2.Instance.LoadUI("prefab/" + getPanelName().ToLower() + ".unity3d", folder, typeof(GameObject));
 
             if (NowUIPanel == null)
                 return false;
@@ -253,7 +253,7 @@ public abstract class UIBase
 
         NowUIPanel.transform.SetSiblingIndex(showOrder);
 
-        var panel = NowUIPanel.GetComponent<UIPanel>() as UIPanel;
+        var panel = NowUIPanel.GetComponent<UIPanel>();
         if (panel != null)
         {
             panel.sortingOrder = showOrder;
@@ -439,7 +439,7 @@ public abstract class UIBase
         }
 
         // Throws if the load fails, since objTmp is used without a null check.
-        GameObject objTmp = (GameObject)AssetLoader2.Instance.LoadUI("prefab/" + strChildItem.ToLower() + ".unity3d", strChildItem, typeof(GameObject));
+        GameObject objTmp = AssetLoader2.Instance.LoadUI("prefab/" + strChildItem.ToLower() + ".unity3d", strChildItem, typeof(GameObject));
         objTmp.transform.parent = obj.transform;
         objTmp.transform.localPosition = Vector3.zero;
         objTmp.transform.localScale = new Vector3(1, 1, 1);

@@ -42,7 +42,7 @@ public class UITools : GameSingle<UITools>
 	public GameObject GetLanguagePre(string pathName){
 		// Only the bundle path is lowercased; the asset name keeps its case. Example: "Tab_Item"
 		// loads "prefab/tab_item.unity3d". The result can be null.
-		GameObject go =AssetLoader2.Instance.LoadUI("prefab/"+pathName.ToLower()+".unity3d",pathName,typeof(GameObject)) as GameObject;
+		GameObject go =AssetLoader2.Instance.LoadUI("prefab/"+pathName.ToLower()+".unity3d",pathName,typeof(GameObject));
 		if(go != null)
 		{
 			return go;

@@ -150,7 +150,7 @@ public class test1 : MonoBehaviour {
     [ContextMenu("copy")]
     public void copy()
     {
-        GameObject go = GameObjectUtil.Instantiate(this.pool) as GameObject;
+        GameObject go = GameObjectUtil.Instantiate(this.pool);
         go.transform.parent = this.transform.parent;
     }
     [ContextMenu("Do1")]

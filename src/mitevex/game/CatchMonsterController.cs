@@ -165,7 +165,7 @@ public class CatchMonsterController
     {
         // The order of checks decides which tip the player sees: dead, then total attempts, owner,
         // level, and per-monster attempts.
-        if (bossStatus.status == (int)NpcStatus.DEAD)
+        if (bossStatus.status == NpcStatus.DEAD)
         {
             return enumCheckCatch.DEAD;
         }

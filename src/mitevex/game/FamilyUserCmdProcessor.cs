@@ -251,7 +251,7 @@ namespace mitevex.game
 		protected void openFubenResult(ProtoCmd.stFamilyOpenFubenResultUserCmd cmd)
 		{
 			FamilyInfo data = DataRepository.Instance.familyInfo;
-			data.status.fanrongdu = (int)cmd.fanrongduNow;
+			data.status.fanrongdu = cmd.fanrongduNow;
 			data.status.dupTimeLeft = cmd.timeLeft;
 			data.status.shenshouCountLeft = cmd.shenshouCountLeft;
 			data.status.shenshouStatus = cmd.shenshouState;

@@ -1843,7 +1843,7 @@ namespace mitevex.game
 				}
 				else
 				{
-					player.updateFabao((string)null);
+					player.updateFabao(null);
 				}
 			}
 		}
@@ -1863,7 +1863,7 @@ namespace mitevex.game
 				}
 				else
 				{
-					player.updateGuard((string)null);
+					player.updateGuard(null);
 				}
 			}
 		}

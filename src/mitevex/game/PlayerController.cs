@@ -2331,7 +2331,7 @@ namespace mitevex.game
 
             // Steps back one cell along the major axis at a time. The jump is abandoned as soon as
             // either delta hits 0, which includes purely axis-aligned jumps.
-            while (GameScene.Instance.pathFinder.canWalk(jumpTarget.x, jumpTarget.y, (int)db.mainPlayerData.walkLevel) == false) {
+            while (GameScene.Instance.pathFinder.canWalk(jumpTarget.x, jumpTarget.y, db.mainPlayerData.walkLevel) == false) {
                 if (deltaX > deltaY) {
                     deltaY = (deltaX - 1) * deltaY / deltaX;
                     deltaX -= 1;
@@ -2442,7 +2442,7 @@ namespace mitevex.game
 
 
 
-            while (GameScene.Instance.pathFinder.canWalk(jumpTarget.x, jumpTarget.y, (int)db.mainPlayerData.walkLevel) == false)
+            while (GameScene.Instance.pathFinder.canWalk(jumpTarget.x, jumpTarget.y, db.mainPlayerData.walkLevel) == false)
             {
                 if (deltaX > deltaY)
                 {

@@ -185,7 +185,7 @@ namespace mitevex.game
 			// All unlocked ids go out in one event; nothing is sent when the list is empty.
 			if (check)
 			{
-				Messenger.Broadcast<GameController.ActionEventType, object>("enter_event",GameController.ActionEventType.FUNCTIONOPEN,(object)functionIdList);
+				Messenger.Broadcast<GameController.ActionEventType, object>("enter_event",GameController.ActionEventType.FUNCTIONOPEN,functionIdList);
 			}
 		}
 		

@@ -867,7 +867,7 @@ namespace mitevex.ui {
                 loadTounch = false;
                 return;
             }
-            TouchCtrl = GameObjectUtil.Instantiate(obj) as GameObject;
+            TouchCtrl = GameObjectUtil.Instantiate(obj);
 
             // Throws if the prefab has no "MoveJoystick" child.
             joyStick = TouchCtrl.transform.FindChild("MoveJoystick").GetComponent<EasyJoystick>();

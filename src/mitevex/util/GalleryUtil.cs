@@ -179,7 +179,7 @@ namespace mitevex.util
                 }
                 if (luaCallback != null)
                 {
-                    luaCallback((object)faceId, (object)spr);
+                    luaCallback(faceId, spr);
                 }
                 
             }
@@ -365,7 +365,7 @@ namespace mitevex.util
         void CallLuaCallback(int faceID, Sprite spr)
         {
             List<EventDispatcher.EventBack> cacheListBack = null;
-            if(loadingFaceDic.TryGetValue((int)faceID, out cacheListBack))
+            if(loadingFaceDic.TryGetValue(faceID, out cacheListBack))
             {
                 for (int i = 0; i < loadingFaceDic[faceID].Count; i++ )
                 {

@@ -73,7 +73,7 @@ namespace mitevex.util
 				string name ="RootTips" ;
                 // The prefab is loaded once and kept across scene loads. rootLabel is the
                 // transform of its UICamera.
-                GameObject go = AssetLoader2.Instance.LoadUI("prefab/" + name.ToLower() + ".unity3d", name, typeof(GameObject)) as GameObject;
+                GameObject go = AssetLoader2.Instance.LoadUI("prefab/" + name.ToLower() + ".unity3d", name, typeof(GameObject));
                 SceneUtil.AddToNoDestroy(go);
                 rootTips = go.GetComponent<RootTips>();
                 UICamera root = rootTips.camera;

@@ -59,7 +59,7 @@ namespace mitevex.util
             ray.origin = new Vector3(x,1000,z);
             ray.direction = new Vector3(0, -1, 0);
             RaycastHit hitInfo;
-            LayerMask ml = (LayerMask)(LayerUtil.Terrain);
+            LayerMask ml = LayerUtil.Terrain;
             if (Physics.Raycast(ray, out hitInfo, 1500 , (int)ml))
             {
                 float h = 1000 - hitInfo.distance;

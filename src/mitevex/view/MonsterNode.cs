@@ -68,7 +68,7 @@ namespace mitevex.view {
 			}
 			
 			if(shadow == null){
-				shadow = AssetLoader2.Instance.LoadUI("prefab/shadow" + "shadow".ToLower() + ".unity3d", "Shadow", typeof(GameObject)) as GameObject;	
+				shadow = AssetLoader2.Instance.LoadUI("prefab/shadow" + "shadow".ToLower() + ".unity3d", "Shadow", typeof(GameObject));	
 				shadow.transform.parent = trans;
 				shadow.transform.localPosition = new Vector3(0, 0, 0.1f);
 				shadow.transform.localScale = new Vector3(0.3f,0.15f,1f); 
@@ -98,7 +98,7 @@ namespace mitevex.view {
 				
 			}
 			
-			statusNodes[status] = node as AnimNode;
+			statusNodes[status] = node;
 			
 			_statusLayer.addChild(node);
 		}

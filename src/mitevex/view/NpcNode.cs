@@ -46,7 +46,7 @@ namespace mitevex.view {
 			}
 			
 			if(shadow == null){
-				shadow = AssetLoader2.Instance.LoadUI("prefab/shadow.unity3d", "Shadow", typeof(GameObject)) as GameObject;	
+				shadow = AssetLoader2.Instance.LoadUI("prefab/shadow.unity3d", "Shadow", typeof(GameObject));	
 				shadow.transform.parent = trans;
 				shadow.transform.localPosition = new Vector3(0, 0, 0.1f);
 				shadow.transform.localScale = new Vector3(0.3f,0.15f,1f); 

@@ -309,7 +309,7 @@ namespace mitevex.game.ai
                     _insertSkills.Remove((uint)play.cfg.skillid);
                 }
 
-                Player _p = GameScene.Instance.getMainPlayer() as Player;
+                Player _p = GameScene.Instance.getMainPlayer();
                 if (_p != null)
                 {
                     _p.OnPlaySkill = null;
@@ -562,7 +562,7 @@ namespace mitevex.game.ai
             IntPoint logicPos = GameScene.Instance.getMainUserLogicPos();
             buffskillCmd.dwUserTempID = DataRepository.Instance.mainPlayerData.userData.dwUserTempID;
             buffskillCmd.dwDefenceTempID = DataRepository.Instance.mainPlayerData.userData.dwUserTempID;
-            buffskillCmd.wdMagicType = (uint)skill.id;
+            buffskillCmd.wdMagicType = skill.id;
             buffskillCmd.xDes = (ushort)logicPos.x;
             buffskillCmd.yDes = (ushort)logicPos.y;
             buffskillCmd.byAttackType = 0;

@@ -310,7 +310,7 @@ namespace mitevex.game.cmd
         {
             // Assumes selfTeamInfo is never null here. The first member message for a team with no
             // info fills the team header from that message.
-            mitevex.game.model.TeamInfo tmp = (mitevex.game.model.TeamInfo)DataRepository.Instance.selfTeamInfo;
+            mitevex.game.model.TeamInfo tmp = DataRepository.Instance.selfTeamInfo;
 
             if (tmp.info == null)
             {
@@ -417,7 +417,7 @@ namespace mitevex.game.cmd
         private void onTeamRemoveMember(stTeamRemoveMemberUserCmd cmd)
         {
             bool self = false;//标示是否是自己被踢了
-            mitevex.game.model.TeamInfo tmp = (mitevex.game.model.TeamInfo)DataRepository.Instance.selfTeamInfo;
+            mitevex.game.model.TeamInfo tmp = DataRepository.Instance.selfTeamInfo;
             for (int i = 0; i < tmp.members.Count; i++)
             {
                 if (tmp.members[i].userId == cmd.usrid)
@@ -433,7 +433,7 @@ namespace mitevex.game.cmd
                     }
                     else
                     {
-                        tmp.members.RemoveAt((int)i);
+                        tmp.members.RemoveAt(i);
                         DataRepository.Instance.selfTeamInfo = tmp;
                     }
                     EventDispatcher.DispatchEvent("ui.self.team.change", tmp);
@@ -597,7 +597,7 @@ namespace mitevex.game.cmd
 
         public void onTeamRefresh(stTeamRefreshDataUserCmd cmd)
         {
-            mitevex.game.model.TeamInfo tmp = (mitevex.game.model.TeamInfo)DataRepository.Instance.selfTeamInfo;
+            mitevex.game.model.TeamInfo tmp = DataRepository.Instance.selfTeamInfo;
             // A refresh can arrive before any create or add message. A new TeamInfo is then built
             // with mode 0 and an empty member list.
             if (tmp == null)

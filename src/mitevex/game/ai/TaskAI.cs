@@ -301,7 +301,7 @@ namespace mitevex.game.ai
 		/// </summary>
 		public void talkToEndNpc(TaskInfo taskInfo)
 		{         
-			if (DataRepository.Instance.aiType!=(int)PlayerAIData.AI_TASK) {
+			if (DataRepository.Instance.aiType!=PlayerAIData.AI_TASK) {
 				PlayerAIData act = new PlayerAIData (PlayerAIData.AI_TASK);
 				act.targetId = taskInfo.id;
 				EventDispatcher.DispatchEvent ("player.change.ai", act);
@@ -634,11 +634,11 @@ namespace mitevex.game.ai
 				switch(task.cfg.openWindowType)
 				{
 				case 1:
-					string _windowName= (string)task.cfg.openWindowParam;
+					string _windowName= task.cfg.openWindowParam;
 					OpenWindow(_windowName);
 					break;
 				case 2://地图位置
-					string[] datas= ((string)task.cfg.openWindowParam).Split(',');
+					string[] datas= task.cfg.openWindowParam.Split(',');
 
 					Vector2 pos= new Vector2(float.Parse(datas[1], CultureInfo.InvariantCulture),float.Parse(datas[2], CultureInfo.InvariantCulture));
 					EventDispatcher.DispatchEvent ("map.goto",int.Parse(datas[0]),pos);
@@ -737,7 +737,7 @@ namespace mitevex.game.ai
 				//怪我咯，现在如果偶遇阻塞的，需要做一次切换任务，（此任务除外：比如正常做任务时触发随机任务，就不会阻塞，）
 				if(task.cfg.kind == (int)TaskKind.KIND_RANDOM_FUNCTION_GUIDE && task.cfg.isMustDoTask > 0 && (int)DataRepository.Instance.curMainTask > 0)
 				{
-					var curMainTask = DataRepository.Instance.getTask((uint)DataRepository.Instance.curMainTask);
+					var curMainTask = DataRepository.Instance.getTask(DataRepository.Instance.curMainTask);
 					if(curMainTask != null)
 					{
 						var curMainNpcStatus = DataRepository.Instance.getNpcStatus((uint)curMainTask.cfg.startnpcid);
@@ -1128,7 +1128,7 @@ namespace mitevex.game.ai
                         return;
 					}
 
-					if(DataRepository.Instance.aiType!= (int)PlayerAIData.AI_TASK)
+					if(DataRepository.Instance.aiType!= PlayerAIData.AI_TASK)
 					{
 						this.checkResume(data);
 						return;
@@ -1205,7 +1205,7 @@ namespace mitevex.game.ai
 
 			TaskInfo task= DataRepository.Instance.getTask((uint)DataRepository.Instance.curTask);
 			if(task!=null && task.cfg.kind== TaskInfo.KIND_NORMAL_QUEST 
-				&& DataRepository.Instance.aiType== (int)PlayerAIData.AI_TASK
+				&& DataRepository.Instance.aiType== PlayerAIData.AI_TASK
 				&& DataRepository.Instance.getMapInfo()!=null && 
 				DataRepository.Instance.getMapInfo().cfg.type != 4)
 			{

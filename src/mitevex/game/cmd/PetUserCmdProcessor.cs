@@ -56,7 +56,7 @@ namespace mitevex.game.cmd
             // second time.
             EventDispatcher.DispatchEvent("mainUI_setPet", cmd.data);
 
-            switch ((uint)cmd.reason)
+            switch (cmd.reason)
             {
                 case (uint)PetRefreshReason.PETREFRESH_FangSheng:
                     EventDispatcher.DispatchEvent("pet.refresh", (int)cmd.reason, (int)cmd.data.index);

@@ -565,7 +565,7 @@ namespace mitevex.game.cmd
                 return;
             }
 
-            SkillShowConfig effectCfg = ConfigAsset2.Instance.GetById<SkillShowConfig>((int)cfg.skillid);
+            SkillShowConfig effectCfg = ConfigAsset2.Instance.GetById<SkillShowConfig>(cfg.skillid);
             if (effectCfg != null)
 			{
 				skill.modelId = effectCfg.effectId;

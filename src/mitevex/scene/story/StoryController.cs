@@ -237,7 +237,7 @@ namespace mitevex.scene.story
 					// 主角加载
 					if (_currentPreloadVO.GetChcheObj(limit_mymodel) == null) {
 						Player player = GameScene.Instance.getMainPlayer ();
-						GameObject gameObj =  GameObjectUtil.Instantiate(player.body) as GameObject;
+						GameObject gameObj =  GameObjectUtil.Instantiate(player.body);
 						gameObj.transform.parent = _currentPreloadVO.Parent;
 						gameObj.SetActive (false);
 						LayerUtil.SetLayer (gameObj, LayerUtil.LayerStory);
@@ -968,7 +968,7 @@ namespace mitevex.scene.story
 							gameObj.SetActive(true);
 						}else {
 							Player player = GameScene.Instance.getMainPlayer();
-							gameObj =  GameObjectUtil.Instantiate(player.body) as GameObject;
+							gameObj =  GameObjectUtil.Instantiate(player.body);
 							if (storyCacheVO != null) {
 								storyCacheVO.AddToChche(limit_mymodel, gameObj);
 							}

@@ -503,7 +503,7 @@ namespace mitevex.scene.view
             {
                 SceneObjectPool.Instance.Despawn(shadow);
             }
-            shadow = obj as GameObject;
+            shadow = obj;
             addShadowBind(shadow.transform, 12);
             if (isSelf)
             {

@@ -49,7 +49,7 @@ namespace mitevex.ui.component
         {
             string assetbundle = "prefab/Hero/star.unity3d";
             // The bundle path is lowercased before loading.
-            GameObject prefab = (GameObject)AssetLoader2.Instance.LoadUI(assetbundle.ToLower(), "star", typeof(GameObject));
+            GameObject prefab = AssetLoader2.Instance.LoadUI(assetbundle.ToLower(), "star", typeof(GameObject));
             mStar = prefab.GetComponent<Image>();
         }
         /// <summary>

@@ -125,7 +125,7 @@ namespace mitevex.ui.ext
             }
             // The bundle path uses the lowercased prefab path, while the asset name keeps its
             // case.
-            GameObject go = mitevex.res.AssetLoader2.Instance.LoadUI("prefab/" + prefab.ToLower() + ".unity3d", name, typeof(GameObject)) as GameObject;
+            GameObject go = mitevex.res.AssetLoader2.Instance.LoadUI("prefab/" + prefab.ToLower() + ".unity3d", name, typeof(GameObject));
             if (go == null)
             {
                 return null;

@@ -97,7 +97,7 @@ namespace mitevex.ui.ext
         
         private void updateChildVisible()
         {
-            var scrollRect = (RectTransform)scroll.viewport;
+            var scrollRect = scroll.viewport;
             Rect viewRect = scroll.viewport.rect;
             if (delStub == null)
             {
@@ -262,7 +262,7 @@ namespace mitevex.ui.ext
                 LoggerHelper.Error("failed to get prefab:" + prefab, true);
                 return null;
             }
-            GameObject o = GameObjectUtil.Instantiate(prefabObj) as GameObject;
+            GameObject o = GameObjectUtil.Instantiate(prefabObj);
             return o;
         }
 
