@@ -180,10 +180,8 @@ public class CamShake : MonoBehaviour
 			}
 			if (camera != null)
 			{
-				Vector3 localPosition = new Vector3(a, b, c);
-				base.transform.localPosition = localPosition;
-				float fov = num;
-				SetFOV(oldFOV + fov);
+				base.transform.localPosition = new Vector3(a, b, c);
+				SetFOV(oldFOV + num);
 			}
 			// A used curve must have at least one key. Its last key's time is when that channel
 			// ends, and unused channels count as ended at 0.

@@ -11,8 +11,7 @@ public class EffectLoader : MonoBehaviour
 	private void Start()
 	{
 		List<GameObject> list = new List<GameObject>();
-		GameObject[] array = prefabs;
-		foreach (GameObject gameObject in array)
+		foreach (GameObject gameObject in prefabs)
 		{
 			if (gameObject == null)
 			{

@@ -19,8 +19,7 @@ public class EffectLoader2 : MonoBehaviour
 		// objects keeps the same indexing as effectnames. Empty names leave their slot null.
 		objects = new GameObject[effectnames.Length];
 		int num = 0;
-		string[] array = effectnames;
-		foreach (string fxName in array)
+		foreach (string fxName in effectnames)
 		{
 			if (string.IsNullOrEmpty(fxName))
 			{

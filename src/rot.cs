@@ -8,10 +8,7 @@ public class rot : TEffectBase {
     }
     void Update()
     {
-        Vector3 rot;
-        rot = new Vector3();
-        rot = rotspeed * Time.deltaTime;
         // Adds rotspeed degrees per second to each Euler axis.
-        transform.eulerAngles += rot;
+        transform.eulerAngles += rotspeed * Time.deltaTime;
     }
 }

@@ -113,8 +113,7 @@ namespace mitevex.game
                 if (zoneCfg != null)
                 {
                     // The centre uses integer halves. For example, x=10 and width=5 give 12.
-                    Vector2 vector2 = new Vector2(zoneCfg.x + (zoneCfg.width / 2), zoneCfg.y + (zoneCfg.height / 2));
-                    this.targetpos = vector2;
+                    this.targetpos = new Vector2(zoneCfg.x + (zoneCfg.width / 2), zoneCfg.y + (zoneCfg.height / 2));
                     this.isshowarrow = true;
                     TimerManager2.AddTimer(0, 10, new Action(this.OnUpDateArrowTimer));
                     PlayerAIData data = new PlayerAIData();

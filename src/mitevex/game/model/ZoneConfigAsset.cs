@@ -29,9 +29,8 @@ namespace mitevex.game.model
 		{
 			this.zoneConfigDict = new Dictionary<string, string> ();
 			string[] array = data.Split (new char[]{ ';' });
-			string[] array2 = array;
-			for (int i = 0; i < array2.Length; i++) {
-				string text = array2 [i];
+			for (int i = 0; i < array.Length; i++) {
+				string text = array [i];
 				string[] array3 = text.Split (new char[]{ ':' });
 				if (array3.Length < 4) {
 					continue;
