@@ -161,7 +161,7 @@ public class CamShake : MonoBehaviour
 			float a = currentCurve[0].Evaluate(shakeStartTime);
 			float b = currentCurve[1].Evaluate(shakeStartTime);
 			float c = currentCurve[2].Evaluate(shakeStartTime);
-			float num = currentCurve[3].Evaluate(shakeStartTime);
+			float fovOffset = currentCurve[3].Evaluate(shakeStartTime);
 			if (!currentIsUsed[0])
 			{
 				a = 0f;
@@ -176,36 +176,36 @@ public class CamShake : MonoBehaviour
 			}
 			if (!currentIsUsed[3])
 			{
-				num = 0f;
+				fovOffset = 0f;
 			}
 			if (camera != null)
 			{
 				base.transform.localPosition = new Vector3(a, b, c);
-				SetFOV(oldFOV + num);
+				SetFOV(oldFOV + fovOffset);
 			}
 			// A used curve must have at least one key. Its last key's time is when that channel
 			// ends, and unused channels count as ended at 0.
-			float num2 = 0f;
+			float xEndTime = 0f;
 			if (currentIsUsed[0])
 			{
-				num2 = currentCurve[0][currentCurve[0].length - 1].time;
+				xEndTime = currentCurve[0][currentCurve[0].length - 1].time;
 			}
-			float num3 = 0f;
+			float yEndTime = 0f;
 			if (currentIsUsed[1])
 			{
-				num3 = currentCurve[1][currentCurve[1].length - 1].time;
+				yEndTime = currentCurve[1][currentCurve[1].length - 1].time;
 			}
-			float num4 = 0f;
+			float zEndTime = 0f;
 			if (currentIsUsed[2])
 			{
-				num4 = currentCurve[2][currentCurve[2].length - 1].time;
+				zEndTime = currentCurve[2][currentCurve[2].length - 1].time;
 			}
-			float num5 = 0f;
+			float fovEndTime = 0f;
 			if (currentIsUsed[3])
 			{
-				num5 = currentCurve[3][currentCurve[3].length - 1].time;
+				fovEndTime = currentCurve[3][currentCurve[3].length - 1].time;
 			}
-			if (shakeStartTime >= num2 && shakeStartTime >= num3 && shakeStartTime >= num4 && shakeStartTime >= num5)
+			if (shakeStartTime >= xEndTime && shakeStartTime >= yEndTime && shakeStartTime >= zEndTime && shakeStartTime >= fovEndTime)
 			{
 				isShaking = false;
 				// The camera rests at local origin, so it must be parented under whatever

@@ -63,9 +63,9 @@ public class EffectParaCurve : EffectBaseCtrl
 			return;
 		}
 		int currentTime = getCurrentTime();
-		int num = currentTime - startTm;
+		int elapsed = currentTime - startTm;
 		Vector3 vector = Vector3.zero;
-		if (num >= totalTm)
+		if (elapsed >= totalTm)
 		{
 			run = false;
 			vector = end;
@@ -73,53 +73,53 @@ public class EffectParaCurve : EffectBaseCtrl
 		else
 		{
 			// Requires time0 + time1 > 0; the divisions below fail otherwise.
-			int num2 = time0 + time1;
+			int cycleTm = time0 + time1;
 			if (loop)
 			{
-				bool flag = false;
-				int num3 = num;
+				bool toEnd = false;
+				int inCycleTm = elapsed;
 				// Example for loop mode: phases 100 and 100 with total 1000 give a cycle of 200
-				// and num4 = 5. From 0 to 800 it swings from→to→from. From 600 on, the return leg
+				// and cycleCount = 5. From 0 to 800 it swings from→to→from. From 600 on, the return leg
 				// heads to end. From 800 it holds end.
-				int num4 = totalTm / num2;
-				if (num < num2)
+				int cycleCount = totalTm / cycleTm;
+				if (elapsed < cycleTm)
 				{
-					num3 = num;
+					inCycleTm = elapsed;
 				}
-				else if (num >= num2 && num < (num4 - 1) * num2)
+				else if (elapsed >= cycleTm && elapsed < (cycleCount - 1) * cycleTm)
 				{
-					num3 = num % num2;
-				}
-				else
-				{
-					// Adding a full cycle pushes num3 past num2, which selects the end position.
-					num3 = num % num2 + num2;
-				}
-				if (num > (num4 - 2) * num2)
-				{
-					flag = true;
+					inCycleTm = elapsed % cycleTm;
 				}
 				else
 				{
-					flag = false;
+					// Adding a full cycle pushes inCycleTm past cycleTm, which selects the end position.
+					inCycleTm = elapsed % cycleTm + cycleTm;
 				}
-				if (num3 < time0)
+				if (elapsed > (cycleCount - 2) * cycleTm)
 				{
-					float num5 = (float)num3 / (float)time0;
-					num5 = animationCurve0.Evaluate(num5);
-					vector = Vector3.Slerp(from, to, num5);
+					toEnd = true;
 				}
-				else if (num3 >= time0 && num3 < num2)
+				else
 				{
-					float num6 = (float)(num3 - time0) / (float)time1;
-					num6 = animationCurve1.Evaluate(num6);
-					if (flag)
+					toEnd = false;
+				}
+				if (inCycleTm < time0)
+				{
+					float progress = (float)inCycleTm / (float)time0;
+					progress = animationCurve0.Evaluate(progress);
+					vector = Vector3.Slerp(from, to, progress);
+				}
+				else if (inCycleTm >= time0 && inCycleTm < cycleTm)
+				{
+					float progress = (float)(inCycleTm - time0) / (float)time1;
+					progress = animationCurve1.Evaluate(progress);
+					if (toEnd)
 					{
-						vector = Vector3.Slerp(to, end, num6);
+						vector = Vector3.Slerp(to, end, progress);
 					}
 					else
 					{
-						vector = Vector3.Slerp(to, from, num6);
+						vector = Vector3.Slerp(to, from, progress);
 					}
 				}
 				else
@@ -127,17 +127,17 @@ public class EffectParaCurve : EffectBaseCtrl
 					vector = end;
 				}
 			}
-			else if (num < time0)
+			else if (elapsed < time0)
 			{
-				float num7 = (float)num / (float)time0;
-				num7 = animationCurve0.Evaluate(num7);
-				vector = Vector3.Slerp(from, to, num7);
+				float progress = (float)elapsed / (float)time0;
+				progress = animationCurve0.Evaluate(progress);
+				vector = Vector3.Slerp(from, to, progress);
 			}
-			else if (num >= time0 && num < num2)
+			else if (elapsed >= time0 && elapsed < cycleTm)
 			{
-				float num8 = (float)(num - time0) / (float)time1;
-				num8 = animationCurve1.Evaluate(num8);
-				vector = Vector3.Slerp(to, end, num8);
+				float progress = (float)(elapsed - time0) / (float)time1;
+				progress = animationCurve1.Evaluate(progress);
+				vector = Vector3.Slerp(to, end, progress);
 			}
 			else
 			{

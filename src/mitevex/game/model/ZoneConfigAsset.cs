@@ -28,19 +28,19 @@ namespace mitevex.game.model
 		public void readData (string data)
 		{
 			this.zoneConfigDict = new Dictionary<string, string> ();
-			string[] array = data.Split (new char[]{ ';' });
-			for (int i = 0; i < array.Length; i++) {
-				string text = array [i];
-				string[] array3 = text.Split (new char[]{ ':' });
-				if (array3.Length < 4) {
+			string[] entries = data.Split (new char[]{ ';' });
+			for (int i = 0; i < entries.Length; i++) {
+				string entry = entries [i];
+				string[] fields = entry.Split (new char[]{ ':' });
+				if (fields.Length < 4) {
 					continue;
 				}
-				string[] array4 = array3 [2].Split (new char[]{ ',' });
-				string[] array5 = array3 [3].Split (new char[]{ ',' });
-				for (int j = 0; j < array5.Length; j++) {
-					string key = array5 [j];
+				string[] values = fields [2].Split (new char[]{ ',' });
+				string[] keys = fields [3].Split (new char[]{ ',' });
+				for (int j = 0; j < keys.Length; j++) {
+					string key = keys [j];
 					// If there are more keys than values this throws IndexOutOfRange.
-					this.zoneConfigDict [key] = array4 [j];
+					this.zoneConfigDict [key] = values [j];
 				}
 			}
 		}
