@@ -35,7 +35,8 @@ public class EffectAnimation
 
         if (itemPrefad != null)
         {
-            if (itemPrefad.GetComponent<UISpriteAnimation>() == null)
+            uiSprAnim = itemPrefad.GetComponent<UISpriteAnimation>();
+            if (uiSprAnim == null)
             {
                 uiSprAnim = itemPrefad.AddComponent<UISpriteAnimation>();
             }            

@@ -351,6 +351,56 @@ namespace Game.Tests
             }
         }
 
+        /// <summary>
+        /// Points the UI loader at plain bundles in a new persistent folder: each pair is a bundle under
+        /// res/ui and the component lines of its one prefab, named as the bundle.
+        /// </summary>
+        static string UiBundles(params string[] bundles)
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "uifx-" + System.Guid.NewGuid().ToString("N"));
+            for (int i = 0; i < bundles.Length; i += 2)
+            {
+                string path = System.IO.Path.Combine(dir, "res", "ui", bundles[i]);
+                System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(path));
+                using (System.IO.Compression.ZipArchive zip = System.IO.Compression.ZipFile.Open(path, System.IO.Compression.ZipArchiveMode.Create))
+                using (System.IO.StreamWriter w = new System.IO.StreamWriter(zip.CreateEntry(System.IO.Path.GetFileNameWithoutExtension(path) + ".prefab").Open()))
+                {
+                    w.Write(bundles[i + 1]);
+                }
+            }
+            Application.persistentDataPath = dir;
+            mitevex.AppConfig.useOutsideUI = true;
+            Object.DestroyImmediate(mitevex.res.AssetLoader2.Instance.gameObject);
+            return dir;
+        }
+
+        static void UiBundlesEnd(string dir)
+        {
+            Object.DestroyImmediate(mitevex.res.AssetLoader2.Instance.gameObject);
+            mitevex.AppConfig.useOutsideUI = false;
+            Application.persistentDataPath = null;
+            System.IO.Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void SpriteEffectSetsTheAnimationItsPrefabCarries()
+        {
+            string dir = UiBundles("prefab/effectitem.unity3d", "UISprite\nUISpriteAnimation");
+            GameObject icon = new GameObject("icon");
+            try
+            {
+                EffectAnimation.setEffect(icon, "star_", 2, 12);
+                UISpriteAnimation anim = icon.transform.Find("EffectItem(Clone)").GetComponent<UISpriteAnimation>();
+                Assert.Equal(12, anim.framesPerSecond);
+                Assert.Equal("star_", anim.namePrefix);
+            }
+            finally
+            {
+                Object.DestroyImmediate(icon);
+                UiBundlesEnd(dir);
+            }
+        }
+
         [Fact]
         public void AlertShowsAndItsButtonAnswersThroughAlertResult()
         {
