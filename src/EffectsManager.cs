@@ -135,14 +135,14 @@ public class EffectsManager
     public static void CreatEffectAsyn(string str, Transform perant, float releaseTime,  Callback<GameObject> _CallBack = null) {
         AssetLoader2.Instance.LoadUIAsync("fx/" + str.ToLower() + ".unity3d", str, typeof(GameObject), delegate(UnityEngine.Object obj, object[] p)
             {
+                // Checked before instantiating. If the parent was destroyed while loading, nothing is
+                // created and the callback is not called.
+                if (perant == null)
+                    return;
+
                 GameObject go = GameObjectUtil.Instantiate(obj);
                 if (go != null)
                 {
-                    // This check comes after instantiation. With a destroyed parent, the instance
-                    // stays unparented, is not auto released, and the callback is skipped.
-                    if (perant == null)
-                        return;
-
                     AssetLoader2.Instance.ReplaceShader(go);
                     go.transform.parent = perant;
                     go.transform.localPosition = Vector3.zero;

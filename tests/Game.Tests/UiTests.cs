@@ -402,6 +402,34 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void EffectLoadedForADestroyedParentIsNotMade()
+        {
+            string dir = UiBundles("fx/spark.unity3d", "");
+            GameObject gone = new GameObject("gone");
+            GameObject kept = new GameObject("kept");
+            try
+            {
+                int answered = 0;
+                EffectsManager.CreatEffectAsyn("Spark", gone.transform, 5f, go => answered++);
+                Object.DestroyImmediate(gone);
+                GameObject made = null;
+                EffectsManager.CreatEffectAsyn("Spark", kept.transform, 5f, go => made = go);
+                for (int i = 0; i < 20 && made == null; i++)
+                {
+                    Frames(1);
+                }
+                Assert.Same(kept.transform, made.transform.parent);
+                Assert.Equal(0, answered);
+                Assert.Single(Object.FindObjectsOfType<PrefabReference>(), r => r.name == "Spark(Clone)");
+            }
+            finally
+            {
+                Object.DestroyImmediate(kept);
+                UiBundlesEnd(dir);
+            }
+        }
+
+        [Fact]
         public void AlertShowsAndItsButtonAnswersThroughAlertResult()
         {
             object[] shown = null;
