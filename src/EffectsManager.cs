@@ -316,10 +316,10 @@ public class EffectsManager
                 }
             }
 
-            // Runs last and relayers the whole parent subtree, siblings included, so it overrides
-            // any layer set earlier. The default of 0 moves them all to layer 0.
+            // Runs last and relayers the effect's subtree, so it overrides any layer set earlier.
+            // The parent and its other children keep theirs.
             if (parent != null)
-                EffectsManager.SetLayer(parent, layer);
+                EffectsManager.SetLayer(obj.transform, layer);
         }
         return obj;
     }
@@ -327,7 +327,7 @@ public class EffectsManager
     public static void SetEffectLayerDefa(GameObject obj, Transform parent)
     {
         // Zero release time, no target, depth 0 and layer 0. This only reparents and puts the
-        // parent subtree on layer 0.
+        // effect's subtree on layer 0.
         setEffectLayer(obj, parent, 0, null);
     }
 
@@ -385,7 +385,7 @@ public class EffectsManager
             }
 
             if (parent != null)
-                EffectsManager.SetLayer(parent, layer);
+                EffectsManager.SetLayer(obj.transform, layer);
         }
     }
 

@@ -430,6 +430,29 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void EffectTakesTheLayerAndLeavesItsParentsOther()
+        {
+            GameObject panel = new GameObject("panel");
+            GameObject label = new GameObject("label");
+            label.transform.SetParent(panel.transform);
+            panel.layer = label.layer = 5;
+            GameObject fx = new GameObject("fx");
+            new GameObject("spark").transform.SetParent(fx.transform);
+            fx.layer = fx.transform.GetChild(0).gameObject.layer = 5;
+
+            EffectsManager.createEffect(fx, panel.transform, 0f, null);
+            Assert.Equal(0, fx.transform.GetChild(0).gameObject.layer);
+            Assert.Equal(5, panel.layer);
+            Assert.Equal(5, label.layer);
+            GameObject fx2 = new GameObject("fx2");
+            fx2.layer = 5;
+            EffectsManager.SetEffectLayerDefa(fx2, panel.transform);
+            Assert.Equal(0, fx2.layer);
+            Assert.Equal(5, label.layer);
+            Object.DestroyImmediate(panel);
+        }
+
+        [Fact]
         public void AlertShowsAndItsButtonAnswersThroughAlertResult()
         {
             object[] shown = null;
