@@ -9,7 +9,7 @@ public class InitBaseTitle : MonoBehaviour
     {
         BasePabel = mitevex.res.AssetLoader2.Instance.LoadUI("prefab/" + BasePanel.ToLower() + ".unity3d", BasePanel, typeof(GameObject));
         BasePabel.transform.parent = gameObject.transform;
-        BasePabel.transform.position = Vector3.one;
+        BasePabel.transform.localPosition = Vector3.zero;
         BasePabel.transform.localScale = Vector3.one; 
         BasePabel.gameObject.SetActive(false);
     }

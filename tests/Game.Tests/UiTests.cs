@@ -402,6 +402,25 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void TitlePanelSitsAtItsParentsOrigin()
+        {
+            string dir = UiBundles("prefab/bg&title.unity3d", "");
+            GameObject window = new GameObject("window");
+            window.transform.position = new Vector3(10, 20, 0);
+            try
+            {
+                InitBaseTitle title = window.AddComponent<InitBaseTitle>();
+                Assert.Same(window.transform, title.BasePabel.transform.parent);
+                Assert.Equal(window.transform.position, title.BasePabel.transform.position);
+            }
+            finally
+            {
+                Object.DestroyImmediate(window);
+                UiBundlesEnd(dir);
+            }
+        }
+
+        [Fact]
         public void EffectLoadedForADestroyedParentIsNotMade()
         {
             string dir = UiBundles("fx/spark.unity3d", "");
