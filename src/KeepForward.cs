@@ -10,6 +10,7 @@ private  Quaternion rot;
 	void Awake ()
 {
 	trans = transform;
+	rot = trans.rotation;
 }
 	public void Reset(){
 		// Captures the parent's rotation when a parent exists.
@@ -19,6 +20,7 @@ private  Quaternion rot;
 
 void  LateUpdate ()
 {
+	if (trans != null) trans.rotation=rot;
 	if (trans != null && target != null) {
 		// Runs after all Update calls, so it copies the target's final local position for the
 		// frame.

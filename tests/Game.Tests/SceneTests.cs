@@ -541,6 +541,21 @@ namespace Game.Tests
             Assert.True(loaded);
             Assert.Single(failed);
         }
+
+        [Fact]
+        public void KeepForwardKeepsItsTurnWhileItsParentTurns()
+        {
+            GameObject model = new GameObject("model");
+            GameObject bar = new GameObject("bar");
+            bar.transform.SetParent(model.transform);
+            bar.transform.localRotation = Quaternion.Euler(90, 0, 0);
+            bar.AddComponent<KeepForward>();
+            SceneGame.frames(1);
+            model.transform.rotation = Quaternion.Euler(0, 90, 0);
+            SceneGame.frames(1);
+            Assert.True(Quaternion.Angle(Quaternion.Euler(90, 0, 0), bar.transform.rotation) < 0.01f);
+            Object.Destroy(model);
+        }
     }
 
     // The main player's server position as each frame begins, before any other script runs.
