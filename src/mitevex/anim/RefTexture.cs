@@ -5,7 +5,7 @@ namespace mitevex.anim
 {
     /// <summary>
     /// Wraps either a plain Texture2D with an optional alpha texture or a shared BundleTex. The tex
-    /// property reads from the bundle when there is one.
+    /// and alphaTex properties read from the bundle when there is one.
     /// </summary>
     public class RefTexture : BaseRefObject
     {
@@ -52,6 +52,10 @@ namespace mitevex.anim
         {
             get
             {
+                if (bundleTex != null)
+                {
+                    return bundleTex.alphaTex;
+                }
                 return _alphaTex;
             }
         }
