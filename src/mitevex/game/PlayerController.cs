@@ -2035,12 +2035,11 @@ namespace mitevex.game
         /// move is still in progress.
         /// </summary>
         Vector3 getUserPos(MoveData _moveData,out bool run) {
-            Vector2 realPos;
-            realPos = new Vector2();
+            Vector3 realPos;
+            realPos = new Vector3();
             int curTm = TimerManager.getCurrentTime();
             float per = 0;
-            // A zero duration returns startPt unchanged, as the full Vector3 through implicit
-            // conversion.
+            // A zero duration returns startPt unchanged.
             if (_moveData.tm == 0)
             {
                 run = false;
@@ -2056,17 +2055,15 @@ namespace mitevex.game
             {
                 run = false;
                 realPos.x = _moveData.endPt.x;
-                realPos.y = _moveData.endPt.z;
+                realPos.z = _moveData.endPt.z;
             }
             else
             {
                 run = true;
                 Vector3 tmp = Vector3.Lerp(_moveData.startPt, _moveData.endPt, per);
                 realPos.x = tmp.x;
-                realPos.y = tmp.z;
+                realPos.z = tmp.z;
             }
-            // The Vector2 holds x and z and is widened back to a Vector3, so z lands in the y
-            // component.
             return realPos;
         }
 
