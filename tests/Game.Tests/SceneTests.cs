@@ -156,6 +156,32 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AWalkWithAStopDistanceEndsThatFarFromItsCellOrGroundPoint()
+        {
+            int ended = 0;
+            PlayerAIData walk = new PlayerAIData(PlayerAIData.kMove);
+            walk.targetMapId = 1;
+            walk.logicPt = new Vector2(50, 58);
+            walk.stopDistance = 3;
+            walk.callback_end = () => ended++;
+            EventDispatcher.DispatchEvent("player.change.ai", walk);
+            Assert.True(game.run(5, () => ended > 0 && !WalkHelper.Instance.moving));
+            Assert.Equal(new IntPoint(50, 55), GameScene.Instance.getMainUserLogicPos());
+
+            // a target given as a point on the ground, as a tap gives it
+            game.reset();
+            walk = new PlayerAIData(PlayerAIData.kMove);
+            walk.targetMapId = 1;
+            walk.targetPt = PathUtil.LogicCenter2Real(new IntPoint(50, 42));
+            walk.stopDistance = 3;
+            ended = 0;
+            walk.callback_end = () => ended++;
+            EventDispatcher.DispatchEvent("player.change.ai", walk);
+            Assert.True(game.run(5, () => ended > 0 && !WalkHelper.Instance.moving));
+            Assert.Equal(new IntPoint(50, 45), GameScene.Instance.getMainUserLogicPos());
+        }
+
+        [Fact]
         public void AnotherUserTheServerAddsStandsAtItsCellUntilRemoved()
         {
             SceneGame.addUser(8, 52 * 50 + 25, 48 * 50 + 25);

@@ -14,6 +14,7 @@ namespace mitevex.game.ai
     {
 
         private PlayerAIData _curAct;
+        private Vector2 _targetPos;
         private int _nextTp;
 
         public PlayerWalkAI()
@@ -40,7 +41,7 @@ namespace mitevex.game.ai
             //到传送点
             if (cur != null && _curAct.targetMapId == cur.mapid)
             {
-                checkDistance(_curAct.targetPt.x, _curAct.targetPt.y);
+                checkDistance(_targetPos.x, _targetPos.y);
 				DataRepository.Instance.PlayerMoveTryClearSelection ();
             }
             
@@ -58,7 +59,8 @@ namespace mitevex.game.ai
             int dst = _curAct.stopDistance;
 
             var pos = GameScene.Instance.getMainUserLogicPos();
-            bool ret = dst >= Mathf.Max(Mathf.Abs(pos.x - x), Mathf.Abs(pos.y - y));
+            var to = PathUtil.Real2Logic(new Vector2(x, y));
+            bool ret = dst >= Mathf.Max(Mathf.Abs(pos.x - to.x), Mathf.Abs(pos.y - to.y));
 
             if (ret)
             {
@@ -80,8 +82,8 @@ namespace mitevex.game.ai
         }
 
         /// <summary>
-        /// Does nothing if the player cannot move. A positive logicPt takes priority over the pixel
-        /// targetPt as the walk target, but the arrival check always uses targetPt.
+        /// Does nothing if the player cannot move. A positive logicPt takes priority over the real
+        /// targetPt as the walk target, and the arrival check uses the same target.
         /// </summary>
         public void start(PlayerAIData act)
         {
@@ -99,6 +101,7 @@ namespace mitevex.game.ai
             {
                 realPos = _curAct.targetPt;
             }
+            _targetPos = realPos;
             
             
 
@@ -106,7 +109,7 @@ namespace mitevex.game.ai
             
             //到达目的地
             if (cur != null && act.targetMapId == cur.mapid &&
-                checkDistance(_curAct.targetPt.x, _curAct.targetPt.y, true))
+                checkDistance(realPos.x, realPos.y, true))
                 return;
 
             // The end callbacks can fire twice: once from OnStep arriving and once when the walk
