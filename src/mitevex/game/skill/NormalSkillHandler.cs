@@ -271,6 +271,7 @@ namespace mitevex.game.skill
             _flyDir = new Vector2(posDes.x - posSrc.x, posDes.y - posSrc.y);
             _lastFlyPos = posSrc;
             _lastFlyTm = tm;
+            _flySpeed = (float)cfg.distance * util.PathUtil.CELL_PIXEL / showConfig.flyTm;
             // Flight lasts at least MIN_FLY_TIME ms; speed is then recomputed so the projectile
             // arrives exactly at _endFlyTm, e.g. distance 100 at speed 1 gives 200 ms and speed
             // 0.5.
