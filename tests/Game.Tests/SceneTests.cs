@@ -112,14 +112,21 @@ namespace Game.Tests
             float gap = 0;
             FrameStart start = new GameObject("frame start").AddComponent<FrameStart>();
             double timer = TimeCtrl.Instance.SetEveryMsByTime((t, l) => gap = Mathf.Max(gap, Vector2.Distance(player.ServerPos, new Vector2(player.trans.position.x, player.trans.position.z)) - Vector2.Distance(player.ServerPos, FrameStart.pos)), 10);
+            // the role layer tells its listener each move of the main player
+            RoleLayer layer = GameObject.Find("rolelayer").GetComponent<RoleLayer>();
+            List<Vector3> told = new List<Vector3>();
+            layer.onMainPosChange = role => told.Add(role.trans.position);
             PlayerAIData walk = new PlayerAIData(PlayerAIData.kMove);
             walk.targetMapId = 1;
             walk.logicPt = walk.targetPt = new Vector2(60, 50);
             EventDispatcher.DispatchEvent("player.change.ai", walk);
             Assert.True(game.run(5, () => GameScene.Instance.getMainUserLogicPos() == new IntPoint(60, 50) && !WalkHelper.Instance.moving));
             TimeCtrl.Instance.RemoveTime(timer);
+            layer.onMainPosChange = null;
             Object.Destroy(start.gameObject);
             Assert.True(gap < 0.05f, "drawn " + gap + " behind this frame");
+            Assert.True(told.Count > 1);
+            Assert.Equal(player.trans.position, told[told.Count - 1]);
 
             List<stUserMoveMoveUserCmd> moves = game.sent.OfType<stUserMoveMoveUserCmd>().ToList();
             Assert.NotEmpty(moves);

@@ -211,11 +211,15 @@ namespace mitevex.scene.view
 
 			// A true result means the move finished; the main move is dropped and the end callback
 			// fires once.
-			if (_mainUserMove != null && moveGameNode (tm, _mainUserMove, mainNode)) {
+			bool mainMoved = _mainUserMove != null;
+			if (mainMoved && moveGameNode (tm, _mainUserMove, mainNode)) {
 				_mainUserMove = null;
 				if (_onMainMoveEnd != null){
 					_onMainMoveEnd();
 				}
+			}
+			if (mainMoved && _onMainPosChange != null){
+				_onMainPosChange(mainNode);
 			}
 
 			if (_bossMovePos > 0) {
