@@ -559,6 +559,19 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void APreloadAskedWhileAnotherStoryPreloadsLeavesTheFirstInItsOwnCache()
+        {
+            StoryController.Instance.RemoveStoryCacheVO("intro");
+            EventDispatcher.DispatchEvent("STORY_PRELOAD", "intro");
+            EventDispatcher.DispatchEvent("STORY_PRELOAD", "outro");
+            bool loaded = game.run(3, () => StoryController.Instance.GetStoryCacheVO("intro").Story != null);
+            SceneGame.frames(10);
+            Assert.True(loaded);
+            StoryController.StoryCacheVO other = StoryController.Instance.GetStoryCacheVO("outro");
+            Assert.True(other == null || other.Story == null);
+        }
+
+        [Fact]
         public void AStoryWithoutABundleIsAnsweredOnceAndLaterLoadsGoOn()
         {
             List<string> failed = new List<string>();

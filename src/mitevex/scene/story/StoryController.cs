@@ -247,7 +247,7 @@ namespace mitevex.scene.story
 					if (_currentPreloadVO.GetChcheObj(modelName) == null) {
 						// 加载Model预制资源
 						string filePath = "model/" + modelName + ".unity3d";
-						AssetLoader2.Instance.LoadAsset (filePath.ToLower (), modelName, typeof(UnityEngine.Object), onPreloadModelPrefab, new object[]{modelName, infos, group});
+						AssetLoader2.Instance.LoadAsset (filePath.ToLower (), modelName, typeof(UnityEngine.Object), onPreloadModelPrefab, new object[]{modelName, infos, group, _currentPreloadVO});
 					}
 				}
 				
@@ -259,7 +259,7 @@ namespace mitevex.scene.story
 				string effectName = _preloadEffects[0];
 				if (_currentPreloadVO.GetChcheObj(effectName) == null) {
 					string strs2 = "fx/" + effectName.ToLower() + ".unity3d";
-					AssetLoader2.Instance.LoadAsset(strs2, effectName, typeof(UnityEngine.Object), LoadAllEffectOver, new object[]{effectName, true});
+					AssetLoader2.Instance.LoadAsset(strs2, effectName, typeof(UnityEngine.Object), LoadAllEffectOver, new object[]{effectName, true, _currentPreloadVO});
 				}
 				_preloadEffects.RemoveAt(0);
 			}
@@ -270,10 +270,10 @@ namespace mitevex.scene.story
 		/// </summary>
 		private void PreloadHandler(params object[] arg) {
 			string storyName = (string)arg[0];
-			// A repeat request for the story already being preloaded, or for one already in the
-			// cache, is ignored. The cache entry is added before any asset arrives, so a later
-			// play finds a partly filled cache.
-			if (_currentPreloadName == storyName) {
+			// A request while a story is being preloaded, or for one already in the cache, is
+			// ignored. The cache entry is added before any asset arrives, so a later play finds a
+			// partly filled cache.
+			if (_currentPreloadName != string.Empty) {
 				return;
 			}
 			if (GetStoryCacheVO (storyName) != null) {
@@ -368,6 +368,7 @@ namespace mitevex.scene.story
 			string modelName = param [0] as string;
 			string[] data = param [1] as string[];
 			ActorTrackGroup group = param [2] as ActorTrackGroup;
+			StoryCacheVO vo = param [3] as StoryCacheVO;
 
 			GameObject gameObj = GameObjectUtil.Instantiate (obj);
 			ModelNodeCtrl nodeCtrl = gameObj.GetComponent<ModelNodeCtrl> ();
@@ -375,10 +376,10 @@ namespace mitevex.scene.story
 				nodeCtrl.LoadNodeEffectByLayer (modelName, LayerUtil.LayerStory);
 			}
 
-			gameObj.transform.parent = _currentPreloadVO.Parent;
+			gameObj.transform.parent = vo.Parent;
 			gameObj.SetActive (false);
 			LayerUtil.SetLayer (gameObj, LayerUtil.LayerStory);
-			_currentPreloadVO.AddToChche (modelName, gameObj);
+			vo.AddToChche (modelName, gameObj);
 		}
 
 		/// <summary>
@@ -673,8 +674,9 @@ namespace mitevex.scene.story
 
 
 			if (isBeforeLoad) {
-				gameObj.transform.parent = _currentPreloadVO.Parent;
-				_currentPreloadVO.AddToChche (effectName, gameObj);
+				StoryCacheVO vo = param [2] as StoryCacheVO;
+				gameObj.transform.parent = vo.Parent;
+				vo.AddToChche (effectName, gameObj);
 			} else {
 				gameObj.transform.parent = GetStoryParent ();
 				StoryCacheVO storyCacheVO = GetStoryCacheVO (_currentStoryName);
