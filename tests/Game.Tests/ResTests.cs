@@ -384,6 +384,37 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void DownThreadMergesEveryTableOfADownloadedDatabase()
+        {
+            string ha = CommonUtil.Md5Sum("data/data.db");
+            Directory.CreateDirectory(Path.Combine(dir, ha.Substring(0, 1)));
+            SQLiteBase local = DBManager.Instance.GetDB(Path.Combine(dir, ha.Substring(0, 1), ha), false);
+            local.ExecuteNonQuery("create table a(v integer); insert into a values(1); create table b(v integer);");
+            string fn = Path.Combine(dir, "update.db");
+            SQLiteBase update = DBManager.Instance.GetDB(fn, false);
+            update.ExecuteNonQuery("create table a(v integer); insert into a values(2); create table b(v integer); insert into b values(3);");
+            DBManager.Instance.CloseDB(update);
+
+            DownResThread down = new DownResThread(new List<VerData>());
+            Assert.True((bool)typeof(DownResThread).GetMethod("UpdateDb", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(down, new object[] { fn }));
+            Func<string, string> rows = table =>
+            {
+                string got = string.Empty;
+                using (SQliteDataReader read = local.ExecuteQuery("select v from " + table))
+                {
+                    while (read.Step())
+                    {
+                        read.ReadRow((name, val, tp) => got += val + ";");
+                    }
+                }
+                return got;
+            };
+            Assert.Equal("2;", rows("a"));
+            Assert.Equal("3;", rows("b"));
+            down.Stop();
+        }
+
+        [Fact]
         public void SilentDownloadFetchesModelsInTheBackground()
         {
             StartUpdateServer();

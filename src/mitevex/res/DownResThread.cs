@@ -207,7 +207,7 @@ namespace mitevex.res
                     SQLiteBase newdb = DBManager.Instance.GetDB(fn, false);
                     try
                     {
-
+                        db.ExecuteNonQuery("attach database '" + fn.Replace("'", "''") + "' as db2;");
                         using (SQliteDataReader read = newdb.ExecuteQuery("SELECT name,sql FROM sqlite_master WHERE type='table';"))
                         {
                             while (read.Step())
@@ -231,10 +231,6 @@ namespace mitevex.res
                                     db.ExecuteNonQuery("drop table if exists " + QuoteName(tablename));
                                     long sw2 = sw.ElapsedMilliseconds;
                                     db.ExecuteNonQuery(sql);
-                                    // The attach runs once per table, but the detach only runs in
-                                    // finally. With two or more tables, the second attach of the
-                                    // name db2 is likely to throw.
-                                    db.ExecuteNonQuery("attach database '" + fn.Replace("'", "''") + "' as db2;");
                                     long sw3 = sw.ElapsedMilliseconds;
                                     // SELECT * relies on the column order of the newly created
                                     // table matching the source, which holds because the table was
