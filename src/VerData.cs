@@ -70,9 +70,7 @@ public class VerData
 
     public string GetUrlName()
     {
-        // This also overwrites the cached filename with the form without sub, and a later
-        // GetFileName() that does not force an update returns that form.
-        return filename = id.Substring(0, 1) + "/" + id;
+        return id.Substring(0, 1) + "/" + id;
     }
 
     /// <summary>

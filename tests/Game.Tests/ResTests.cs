@@ -127,6 +127,15 @@ namespace Game.Tests
             Assert.Equal(VerData.ResPos.NULL, VerMgr.Instance.GetResPos("res", "none"));
         }
 
+        [Fact]
+        public void FileNameKeepsItsSubAfterTheUrlName()
+        {
+            VerData v = Ver("res/a", VerData.ResPos.REMOTE_RES, VerData.ResType.MODEL_DOWN);
+            v.sub = 2;
+            Assert.Equal(v.id.Substring(0, 1) + "/" + v.id, v.GetUrlName());
+            Assert.Equal(v.id.Substring(0, 1) + "/" + v.id + "2", v.GetFileName());
+        }
+
         static HttpListener Serve(Dictionary<string, byte[]> files, out string baseUrl)
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
