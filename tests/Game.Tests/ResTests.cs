@@ -376,6 +376,35 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void ABundledListThatFailsToImportFailsTheStepAndSavesNoVersion()
+        {
+            string bundled = Path.Combine(dir, "bundled");
+            Directory.CreateDirectory(bundled);
+            foreach (string f in new[] { "ver_data.info", "ver_res.info", "ver_res.dat" })
+            {
+                File.Copy(Path.Combine(Application.streamingAssetsPath, f), Path.Combine(bundled, f));
+            }
+            File.WriteAllText(Path.Combine(bundled, "ver_data.dat"), "not a list");
+            Application.streamingAssetsPath = bundled;
+            try
+            {
+                StartUpdateServer();
+                Assert.True((bool)Require(1)[1]);
+                Assert.False((bool)Require(4)[1]);
+                Assert.False(File.Exists(Path.Combine(dir, "ver_data.info")));
+                // The hot check's first-run import of the same list fails the check too.
+                served[Cdn + "/res/ver_res.info"] = File.ReadAllBytes(Path.Combine(bundled, "ver_res.info"));
+                Publish("data", "2");
+                Assert.False((bool)Require(5)[1]);
+                Assert.False(File.Exists(Path.Combine(dir, "ver_data.dat")));
+            }
+            finally
+            {
+                Application.streamingAssetsPath = null;
+            }
+        }
+
+        [Fact]
         public void MissingFileFailsTheDownloadStep()
         {
             StartUpdateServer();

@@ -612,14 +612,25 @@ namespace mitevex.res
         /// </summary>
         IEnumerator UpdateVerFun()
         {
+            ErrorCode = string.Empty;
             //更新data及ver_data文件
             yield return  StartCoroutine(ExtractOrig("data"));
+            if (!string.IsNullOrEmpty(ErrorCode))
+            {
+                SendResult(4, false, ErrorCode);
+                yield break;
+            }
             FileManager.SaveFile(localVerDataInfoPath,
                 insiderDataVerStr, false);
             localDataVer = insiderDataVer;
             localDataMd5 = insiderDataMd5;
             //更新res及ver_res文件
             yield return StartCoroutine(ExtractOrig("res"));
+            if (!string.IsNullOrEmpty(ErrorCode))
+            {
+                SendResult(4, false, ErrorCode);
+                yield break;
+            }
             FileManager.SaveFile(localVerResInfoPath,
                 insiderResVerStr, false);
             localResVer = insiderResVer;
@@ -651,6 +662,7 @@ namespace mitevex.res
                 List<VerData> loadedData = GetExtractList(wOrigConfig.bytes);
                 if (loadedData == null)
                 {
+                    ErrorCode = "failed to extract dat:" + origCfgVerFile;
                     yield break;
                 }
                 // The caller's transaction wraps the same rows that GetExtractList has already
@@ -919,6 +931,10 @@ namespace mitevex.res
                     if (verDataCount == 0)
                     {
                         yield return StartCoroutine(ExtractOrig(verName.Substring("ver_".Length)));
+                        if (!string.IsNullOrEmpty(ErrorCode))
+                        {
+                            yield break;
+                        }
                     }
 
                     UpdateChangeFile(wConfig.bytes, remoteType);
