@@ -373,6 +373,12 @@ namespace Game.Tests
             Assert.False((bool)Require(5)[1]);
             served[Cdn + "/res/ver_res.info"] = info;
             Assert.True((bool)Require(5)[3]);
+            // A list that cannot be read fails the step and is not saved.
+            byte[] list = File.ReadAllBytes(Path.Combine(dir, "ver_res.dat"));
+            served[Cdn + "/res/ver_res.dat"] = Encoding.UTF8.GetBytes("not a list");
+            served[Cdn + "/res/ver_res.info"] = Encoding.UTF8.GetBytes(CommonUtil.Md5Sum(served[Cdn + "/res/ver_res.dat"]) + ",3");
+            Assert.False((bool)Require(5)[1]);
+            Assert.Equal(list, File.ReadAllBytes(Path.Combine(dir, "ver_res.dat")));
         }
 
         [Fact]

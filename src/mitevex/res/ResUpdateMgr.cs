@@ -938,6 +938,10 @@ namespace mitevex.res
                     }
 
                     UpdateChangeFile(wConfig.bytes, remoteType);
+                    if (!string.IsNullOrEmpty(ErrorCode))
+                    {
+                        yield break;
+                    }
 
                     if (SaveFile(verFn, wConfig.bytes))
                     {
@@ -1008,6 +1012,7 @@ namespace mitevex.res
             catch (Exception ex)
             {
                 LoggerHelper.Error("error:" + ex, true);
+                ErrorCode = ex.Message;
             }
             finally
             {
